@@ -1,0 +1,626 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace App.Dimensions
+{
+    public partial class MainForm : Form
+    {
+        private void LoadImage()
+        {
+            Bitmap image;
+            try
+            {
+                if (canPersistSettings)
+                {
+                    try
+                    {
+                        OpenDialog.InitialDirectory = PassbildGenerator.Properties.Settings.Default.LadePfad;
+                    }
+                    catch (Exception)
+                    {
+                        canPersistSettings = false;
+                    }
+                }
+                OpenDialog.FileName = StringDecoder.DecodeString("\u0290F\u0295U\u0294O\u0293[\u0292~\u0291\u007f\u0290E\u0295P\u0294X\u0293_\u0292~\u0291\u007f\u0290F\u0295U\u0294O\u0293[\u0292~\u0291\u007f\u0290E\u0295P\u0294X\u0293{\u0292~\u0291\u007f_\u0290E\u0295P\u0294X\u0293t\u0292~\u0291D");
+                if (OpenDialog.ShowDialog() != DialogResult.OK)
+                {
+                    ImagePanel.Focus();
+                    return;
+                }
+                md();
+                this.Cursor = Cursors.WaitCursor;
+                SourcePicture.Visible = false;
+                SourcePicture.Location = new Point(0, 0);
+                image = (Bitmap)Image.FromFile(OpenDialog.FileName);
+                Bitmap copy = new Bitmap(image.Width, image.Height);
+                Graphics graphics = Graphics.FromImage(copy);
+                graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height), new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);
+                image = copy;
+                GC.Collect();
+                while (image.Width > 3500 || image.Height > 3500)
+                {
+                    int width;
+                    int height;
+                    if (image.Width <= image.Height)
+                    {
+                        height = (int)(image.Height / 100d * (330000d / image.Height));
+                        width = (int)(height * ((double)image.Width / image.Height));
+                    }
+                    else
+                    {
+                        width = (int)(image.Width / 100d * (330000d / image.Width));
+                        height = (int)(width * ((double)image.Height / image.Width));
+                    }
+                    Bitmap scaled = new Bitmap(image, width, height);
+                    image = (Bitmap)scaled.Clone();
+                    scaled.Dispose();
+                }
+                md();
+                displayImage = (Bitmap)image.Clone();
+                originalImage = (Bitmap)image.Clone();
+                image.Dispose();
+                md();
+                SourcePicture.BackColor = Color.Black;
+                ImagePanel.BackColor = Color.Black;
+                SourcePicture.Image = displayImage;
+                SourcePicture.Width = ImageWidth;
+                md();
+                SourcePicture.Height = ImageHeight;
+                md();
+                PreviewPicture.Width = ImageWidth;
+                md();
+                PreviewPicture.Height = ImageHeight;
+                md();
+                saveMenuItem.Enabled = true;
+                printMenuItem.Enabled = true;
+                exportMenuItem.Enabled = true;
+                saveButton.Enabled = true;
+                resetButton.Enabled = true;
+                fitButton.Enabled = true;
+                if (canPersistSettings)
+                {
+                    try
+                    {
+                        PassbildGenerator.Properties.Settings.Default.LadePfad = OpenDialog.FileName;
+                        PassbildGenerator.Properties.Settings.Default.Save();
+                    }
+                    catch (Exception)
+                    {
+                        canPersistSettings = false;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(StringDecoder.DecodeString("\u0310E\u030fB\u030eO\u030d[\u030c~\u030b\u007f\u0310S\u030fO\u030eR\u030dR\u030c~\u030b\u007f\u0310D\u0311Y\u030fN\u030eA\u030d}\u030c~\u030b\u007f} \u0310F\u030fE\u030eH\u030dL\u030c~\u030b\u007f_\u0310E\u030fS\u030eE\u030d}\u030c~\u030b\u007f}\ufffd\ufffd"), StringDecoder.DecodeString("\u02aa\u02abR\u02acR\u02adO\u02ae[\u02af~\u02b0\u007f\u02aaI\u02abN\u02acF\u02adO\u02ae}\u02af~\u02b0\u007f\u02aaM\u02abE\u02acL\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaP\u02abR\u02acO\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaG\u02abE\u02acB\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaL\u02abA\u02acD\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaE\u02abN\u02ac/\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaO\u02abF\u02acF\u02ad~\u02ae~\u02af~\u02b0\u007f\u02aaE\u02abN\u02ac<\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaI\u02abN\u02ac/\u02ad}\u02ae~\u02af~\u02b0\u007f\u02aaF\\u02arted"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                ImagePanel.Focus();
+                try
+                {
+                    ProgressBar.Value = 0;
+                }
+                catch (Exception)
+                {
+                }
+                ProgressBar.Refresh();
+                return;
+            }
+            BlendAmount = 0f;
+            IsDragging = false;
+            md();
+            SourcePicture.Location = new Point(SourcePicture.Location.X - SourcePicture.Width / 2, SourcePicture.Location.Y - SourcePicture.Height / 2);
+            md();
+            int doubledWidth = SourcePicture.Width * 2;
+            SourcePicture.Width = doubledWidth;
+            int doubledHeight = SourcePicture.Height * 2;
+            SourcePicture.Height = doubledHeight;
+            SourcePicture.Size = new Size(doubledWidth, doubledHeight);
+            try
+            {
+                mc();
+            }
+            catch (Exception)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(StringDecoder.DecodeString("\u0372E\u0373B\u0372O\u0371[\u0370~\u036f\u007f\u0372I\u0373N\u0372F\u0371O\u0370}\u036f~\u0372M\u0373E\u0372L\u0371}\u0370~\u036f~\u0372P\u0373R\u0372O\u0371}\u0370~\u036f~\u0372G\u0373E\u0372B\u0371}\u0370~\u036f~\u0372L\u0373A\u0372D\u0371}\u0370~\u036f~\u0372E\u0373N\u0372/\u0371}\u0370~\u036f~\u0372O\u0373F\u0372F\u0371~\u0370~\u036f~\u0372E\u0373N\u0372<\u0371}\u0370~\u036f~\u0372I\u0373N\u0372/\u0371}\u0370~\u036f~\u0372F\u0373a\u0372i\u0371l\u0370e\u036fd\u0370"), StringDecoder.DecodeString("̋8́?̀F́=̍F́1̌\u007f̋4́?̀Ć)̍Ĺ)̌\u007f̋4́>̀Á.̍Ć=̌}̌\u007f̋4́3̀D́.̍Ń9̌}̌\u007f̋4́>̀Ń9̌<̌}̌\u007f̋4́&̀V́3̍Ś&̌\u007f̋4́-̀É1̍Ń/̌<̌Ž\u007f̋4́/̀Ĺ4̍D́)̌ŽŽ\u007f̋4́5̀Á1̍<̌\u007f̌\u007f"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                ImagePanel.Focus();
+                try
+                {
+                    ProgressBar.Value = 0;
+                }
+                catch (Exception)
+                {
+                }
+                ProgressBar.Refresh();
+                SourcePicture.Visible = false;
+                return;
+            }
+            md();
+            PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
+            md();
+            ToolsPanel.Height = ImagePanel.Height;
+            BottomButton.Location = new Point(BottomButton.Location.X, ToolsPanel.Height - BottomButton.Height);
+            md();
+            ZoomTrack.Height = ToolsPanel.Height - ZoomTrack.Location.Y - BottomButton.Height / 2 - 1;
+            md();
+            ZoomTrack.Maximum = ZoomMaximum;
+            md();
+            ZoomTrack.Minimum = ZoomMinimum;
+            md();
+            if (!(SourcePicture.Height <= ZoomTrack.Minimum || SourcePicture.Height >= ZoomTrack.Maximum))
+            {
+                try
+                {
+                    ZoomTrack.Value = SourcePicture.Height;
+                }
+                catch (Exception)
+                {
+                }
+            }
+            md();
+            SourcePicture.Refresh();
+            md();
+            SourcePicture.Visible = true;
+            ProgressBar.Value = 0;
+            this.Cursor = Cursors.Default;
+            IsReady = false;
+            ImagePanel.Focus();
+        }
+        private void UpButtonMouseEnter(object sender, EventArgs e)
+        {
+            upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.N_enter;
+        }
+        private void UpButtonMouseLeave(object sender, EventArgs e)
+        {
+            upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.North;
+        }
+        private void UpButtonMouseDown(object sender, MouseEventArgs e)
+        {
+            upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.N_down;
+            PendingOffset = 3;
+            StartRepeat();
+        }
+        private void UpButtonMouseUp(object sender, MouseEventArgs e)
+        {
+            upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.N_enter;
+            StopRepeat();
+        }
+        private void LeftButtonMouseEnter(object sender, EventArgs e)
+        {
+            leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_enter;
+        }
+        private void LeftButtonMouseLeave(object sender, EventArgs e)
+        {
+            leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.West;
+        }
+        private void LeftButtonMouseDown(object sender, MouseEventArgs e)
+        {
+            leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_down;
+            PendingOffset = 5;
+            StartRepeat();
+        }
+        private void LeftButtonMouseUp(object sender, MouseEventArgs e)
+        {
+            leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_enter;
+            StopRepeat();
+        }
+        private void OpenButtonMouseEnter(object sender, EventArgs e)
+        {
+            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_enter;
+        }
+        private void OpenButtonMouseLeave(object sender, EventArgs e)
+        {
+            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.East;
+        }
+        private void OpenButtonMouseDown(object sender, MouseEventArgs e)
+        {
+            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_down;
+            PendingOffset = 6;
+            StartRepeat();
+        }
+        private void OpenButtonMouseUp(object sender, MouseEventArgs e)
+        {
+            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_enter;
+            StopRepeat();
+        }
+        private void DownButtonMouseEnter(object sender, EventArgs e)
+        {
+            downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.S_enter;
+        }
+        private void DownButtonMouseLeave(object sender, EventArgs e)
+        {
+            downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.South;
+        }
+        private void DownButtonMouseDown(object sender, MouseEventArgs e)
+        {
+            downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.S_down;
+            PendingOffset = 4;
+            StartRepeat();
+        }
+        private void DownButtonMouseUp(object sender, MouseEventArgs e)
+        {
+            downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.S_enter;
+            StopRepeat();
+        }
+        private void ZoomOutButtonMouseEnter(object sender, EventArgs e)
+        {
+            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
+        }
+        private void ZoomOutButtonMouseLeave(object sender, EventArgs e)
+        {
+            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
+        }
+        private void ZoomOutButtonMouseDown(object sender, MouseEventArgs e)
+        {
+            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
+            PendingOffset = 2;
+            StartRepeat();
+        }
+        private void ZoomOutButtonMouseUp(object sender, MouseEventArgs e)
+        {
+            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
+            StopRepeat();
+        }
+        private void ZoomInButtonMouseEnter(object sender, EventArgs e)
+        {
+            zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_enter;
+        }
+        private void ZoomInButtonMouseLeave(object sender, EventArgs e)
+        {
+            zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus;
+        }
+        private void ZoomInButtonMouseDown(object sender, MouseEventArgs e)
+        {
+            zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_down;
+            PendingOffset = 1;
+            StartRepeat();
+        }
+        private void ZoomInButtonMouseUp(object sender, MouseEventArgs e)
+        {
+            zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_enter;
+            StopRepeat();
+        }
+        private void ZoomOutOverlayMouseDown(object sender, MouseEventArgs e)
+        {
+            zoomOutOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
+            PendingOffset = 2;
+            StartRepeat();
+        }
+        private void ZoomOutOverlayMouseEnter(object sender, EventArgs e)
+        {
+            zoomOutOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
+        }
+        private void ZoomOutOverlayMouseLeave(object sender, EventArgs e)
+        {
+            zoomOutOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
+        }
+        private void ZoomOutOverlayMouseUp(object sender, MouseEventArgs e)
+        {
+            zoomOutOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
+            StopRepeat();
+        }
+        private void ZoomInOverlayMouseDown(object sender, MouseEventArgs e)
+        {
+            zoomInOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_down;
+            PendingOffset = 1;
+            StartRepeat();
+        }
+        private void ZoomInOverlayMouseEnter(object sender, EventArgs e)
+        {
+            zoomInOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_enter;
+        }
+        private void ZoomInOverlayMouseLeave(object sender, EventArgs e)
+        {
+            zoomInOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus;
+        }
+        private void ZoomInOverlayMouseUp(object sender, MouseEventArgs e)
+        {
+            zoomInOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_enter;
+            StopRepeat();
+        }
+        private void StartRepeat()
+        {
+            repeatTimer.Enabled = true;
+        }
+        private void StopRepeat()
+        {
+            repeatTimer.Enabled = false;
+            PendingOffset = 0;
+        }
+        private void RepeatTimerTick(object sender, EventArgs e)
+        {
+            if (!SourcePicture.Visible)
+            {
+                return;
+            }
+            SourcePicture.SuspendLayout();
+            switch (PendingOffset)
+            {
+                case 1:
+                    ZoomIn();
+                    break;
+                case 2:
+                    ZoomOut();
+                    break;
+                case 3:
+                    PanUp();
+                    break;
+                case 4:
+                    PanDown();
+                    break;
+                case 5:
+                    PanLeft();
+                    break;
+                case 6:
+                    PanRight();
+                    break;
+            }
+            PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
+            SourcePicture.Refresh();
+        }
+        private void ZoomIn()
+        {
+            if (SourcePicture.Image == null)
+            {
+                return;
+            }
+            if (SourcePicture.Width > ZoomMaximum)
+            {
+                try
+                {
+                    ZoomTrack.Value = ZoomTrack.Maximum;
+                }
+                catch (Exception)
+                {
+                }
+                return;
+            }
+            SourcePicture.Width = SourcePicture.Width + StepSize;
+            SourcePicture.Height = SourcePicture.Height + StepSize;
+            SourcePicture.Location = new Point(SourcePicture.Location.X - StepSize / 2, SourcePicture.Location.Y - StepSize / 2);
+            if (!(SourcePicture.Height <= ZoomTrack.Minimum || SourcePicture.Height >= ZoomTrack.Maximum))
+            {
+                try
+                {
+                    ZoomTrack.Value = SourcePicture.Height;
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+        private void ZoomOut()
+        {
+            if (SourcePicture.Image == null)
+            {
+                return;
+            }
+            if (SourcePicture.Height <= ZoomMinimum || SourcePicture.Width <= ZoomMinimum)
+            {
+                return;
+            }
+            if (SourcePicture.Location.Y <= (SourcePicture.Height - MinMargin) * -1)
+            {
+                return;
+            }
+            if (SourcePicture.Location.Y >= ImagePanel.Height - MinMargin)
+            {
+                return;
+            }
+            if (SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1)
+            {
+                return;
+            }
+            SourcePicture.Width = SourcePicture.Width - StepSize;
+            SourcePicture.Height = SourcePicture.Height - StepSize;
+            SourcePicture.Location = new Point(SourcePicture.Location.X + StepSize / 2, SourcePicture.Location.Y + StepSize / 2);
+            if (!(SourcePicture.Height <= ZoomTrack.Minimum || SourcePicture.Height >= ZoomTrack.Maximum))
+            {
+                try
+                {
+                    ZoomTrack.Value = SourcePicture.Height;
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+        private void PanUp()
+        {
+            Point location = SourcePicture.Location;
+            if (location.Y <= (SourcePicture.Height - MinMargin) * -1)
+            {
+                return;
+            }
+            SourcePicture.Location = new Point(location.X, location.Y - GridSpacing);
+        }
+        private void PanDown()
+        {
+            Point location = SourcePicture.Location;
+            if (location.Y >= ImagePanel.Height - MinMargin)
+            {
+                return;
+            }
+            SourcePicture.Location = new Point(location.X, location.Y + GridSpacing);
+        }
+        private void PanLeft()
+        {
+            Point location = SourcePicture.Location;
+            if (location.X <= (SourcePicture.Width - MinMargin) * -1)
+            {
+                return;
+            }
+            SourcePicture.Location = new Point(location.X - GridSpacing, location.Y);
+        }
+        private void PanRight()
+        {
+            Point location = SourcePicture.Location;
+            if (location.X >= ImagePanel.Width - MinMargin)
+            {
+                return;
+            }
+            SourcePicture.Location = new Point(location.X + GridSpacing, location.Y);
+        }
+        private void ImageMouseDown(object sender, MouseEventArgs e)
+        {
+            IsBusy = true;
+            IsDirty = false;
+            PreviewPicture.Cursor = Cursors.NoMove2D;
+        }
+        private void ImageMouseMove(object sender, MouseEventArgs e)
+        {
+            if (!IsBusy)
+            {
+                return;
+            }
+            if (!IsDirty)
+            {
+                StartX = e.X;
+                StartY = e.Y;
+                IsDirty = true;
+                return;
+            }
+            PreviewPicture.Visible = false;
+            EndX = StartX - e.X;
+            EndY = StartY - e.Y;
+            bool outside = SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1
+                || SourcePicture.Location.X >= ImagePanel.Width - MinMargin
+                || SourcePicture.Location.Y >= ImagePanel.Height - MinMargin
+                || SourcePicture.Location.Y <= (SourcePicture.Height - MinMargin) * -1;
+            if (!outside)
+            {
+                SourcePicture.Location = new Point(SourcePicture.Location.X - EndX, SourcePicture.Location.Y - EndY);
+            }
+            bool inside = !(SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1)
+                && !(SourcePicture.Location.X >= ImagePanel.Width - MinMargin)
+                && !(SourcePicture.Location.Y >= ImagePanel.Height - MinMargin)
+                && SourcePicture.Location.Y > (SourcePicture.Height - MinMargin) * -1;
+            if (!inside)
+            {
+                SourcePicture.Location = new Point(SourcePicture.Location.X + EndX, SourcePicture.Location.Y + EndY);
+            }
+            PreviewPicture.Visible = true;
+            IsDirty = false;
+            PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
+        }
+        private void ImageMouseUp(object sender, MouseEventArgs e)
+        {
+            IsBusy = false;
+            PreviewPicture.Cursor = Cursors.Hand;
+        }
+        private void ImageMouseWheel(object sender, MouseEventArgs e)
+        {
+            if (!SourcePicture.Visible)
+            {
+                return;
+            }
+            int savedStep = StepSize;
+            StepSize = StepSize + 30;
+            SourcePicture.SuspendLayout();
+            if (e.Delta > 0)
+            {
+                ZoomIn();
+            }
+            if (e.Delta < 0)
+            {
+                ZoomOut();
+            }
+            PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
+            SourcePicture.Invalidate();
+            StepSize = savedStep;
+        }
+        protected void FormPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Up:
+                case Keys.Down:
+                case Keys.Left:
+                case Keys.Right:
+                    e.IsInputKey = true;
+                    break;
+            }
+        }
+        private void FormKeyDown(object sender, KeyEventArgs e)
+        {
+            if (!SourcePicture.Visible)
+            {
+                return;
+            }
+            if (e.KeyCode == Keys.Right)
+            {
+                openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_down;
+                PendingOffset = 6;
+                StartRepeat();
+            }
+            if (e.KeyCode == Keys.Left)
+            {
+                leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_down;
+                PendingOffset = 5;
+                StartRepeat();
+            }
+            if (e.KeyCode == Keys.Up)
+            {
+                upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.N_down;
+                PendingOffset = 3;
+                StartRepeat();
+            }
+            if (e.KeyCode == Keys.Down)
+            {
+                downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.S_down;
+                PendingOffset = 4;
+                StartRepeat();
+            }
+            if (e.KeyCode == Keys.Add)
+            {
+                zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_down;
+                PendingOffset = 1;
+                StartRepeat();
+            }
+            if (e.KeyCode == Keys.Subtract)
+            {
+                BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
+                PendingOffset = 2;
+                StartRepeat();
+            }
+        }
+        private void FormKeyUp(object sender, KeyEventArgs e)
+        {
+            if (!SourcePicture.Visible)
+            {
+                return;
+            }
+            if (e.KeyCode == Keys.Right)
+            {
+                openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.East;
+                StopRepeat();
+            }
+            if (e.KeyCode == Keys.Left)
+            {
+                leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.West;
+                StopRepeat();
+            }
+            if (e.KeyCode == Keys.Up)
+            {
+                upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.North;
+                StopRepeat();
+            }
+            if (e.KeyCode == Keys.Down)
+            {
+                downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.South;
+                StopRepeat();
+            }
+            if (e.KeyCode == Keys.Add)
+            {
+                zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus;
+                StopRepeat();
+            }
+            if (e.KeyCode == Keys.Subtract)
+            {
+                BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
+                StopRepeat();
+            }
+        }
+    }
+}

@@ -1,0 +1,761 @@
+namespace App.Dimensions {
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+public partial class MainForm : System.Windows.Forms.Form
+{
+		void ContrastPlusEnter(object sender, EventArgs e)
+		{
+			contrastPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
+		}
+		void ContrastPlusLeave(object sender, EventArgs e)
+		{
+			contrastPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
+		}
+		void ContrastPlusMouseEnter(object sender, MouseEventArgs e)
+		{
+			contrastPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
+		}
+
+		void ContrastMinusMouseDown(object sender, MouseEventArgs e)
+		{
+			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_down;
+		}
+		void ContrastMinusEnter(object sender, EventArgs e)
+		{
+			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_enter;
+		}
+		void ContrastMinusLeave(object sender, EventArgs e)
+		{
+			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
+		}
+		void ContrastMinusMouseEnter(object sender, MouseEventArgs e)
+		{
+			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_enter;
+		}
+
+		void ContrastPlus2MouseDown(object sender, MouseEventArgs e)
+		{
+			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_down;
+		}
+		void ContrastPlus2Enter(object sender, EventArgs e)
+		{
+			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
+		}
+		void ContrastPlus2Leave(object sender, EventArgs e)
+		{
+			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
+		}
+		void ContrastPlus2MouseEnter(object sender, MouseEventArgs e)
+		{
+			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
+		}
+
+		void RotateRightMouseDown(object sender, MouseEventArgs e)
+		{
+			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_down;
+		}
+		void RotateRightEnter(object sender, EventArgs e)
+		{
+			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
+		}
+		void RotateRightLeave(object sender, EventArgs e)
+		{
+			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts;
+		}
+		void RotateRightMouseEnter(object sender, MouseEventArgs e)
+		{
+			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
+		}
+
+		void RotateLeftMouseDown(object sender, MouseEventArgs e)
+		{
+			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_down;
+		}
+		void RotateLeftEnter(object sender, EventArgs e)
+		{
+			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
+		}
+		void RotateLeftLeave(object sender, EventArgs e)
+		{
+			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links;
+		}
+		void RotateLeftMouseEnter(object sender, MouseEventArgs e)
+		{
+			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
+		}
+
+		void OpenHelpLink(object sender, EventArgs e)
+		{
+			System.Diagnostics.Process.Start("http://www.photo-tool.example");
+		}
+		void OnCheckPositionClick(object sender, EventArgs e)
+		{
+			CheckPrintPosition();
+		}
+		void OnCheckPositionDoubleClick(object sender, EventArgs e)
+		{
+			CheckPrintPosition();
+		}
+
+	private void CheckPrintPosition()
+	{
+			if(SourcePicture.Location.X > 0
+			|| SourcePicture.Location.Y > 0)
+			{
+				MessageBox.Show(StringDecoder.DecodeString("\ue38c\ue3ad\ue386\ue3f0\ue390\ue3a7\ue416 \ue3e4\ue3f0 \ue3e5\u1cde \ue414\ue416 \ue386\ue390\ue3f0\ue3cc\ue3f3\ue3cc\ue3af\ue39c\ue3f0\ue3b1\u1cde \ue3e2\ue3cc\ue3f3\ue3b1\ue772\ue383\ue390\ue3c7\ue390\ue37f\ue351\ue351\ue3e4\u1c60\ue3f0\ue3af \ue3af\ue387\ue3af\ue3e4\ue3f0\ue3b1\ue390\ue3f2\ue3f0\u272f \ue415\ue416\ue41a\ue3b1\ue3f0\ue3da\ue390\ue37f\ue416\u272f"), StringDecoder.DecodeString(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+			}
+			else
+			{
+			
+				if(SourcePicture.Visible == true && SourcePicture.Image != null)
+				{
+					printPreviewDialog.Document = printDocument;
+					if(printPreviewDialog.ShowDialog() == DialogResult.OK)
+					{
+						printDocument.Print();
+					}
+				}
+			
+				ImagePanel.Focus();
+			}
+	}
+
+
+		void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+		{
+			ComputeAspectRatios();
+			ComputeCropPercentages();			
+			ComputeCropPixels();
+
+			System.Drawing.Bitmap Bild = CreateCroppedBitmap();
+			
+			if(Bild.Width > Bild.Height)
+			{
+				Bild.SetResolution((float)Math.Round(Bild.Width / ((double)AspectRatio / 2.54), 0), (float)Math.Round(Bild.Width / ((double)AspectRatio / 2.54), 0));
+			}
+			else
+			{
+				Bild.SetResolution((float)Math.Round(Bild.Height / ((double)AspectRatio / 2.54), 0), (float)Math.Round(Bild.Height / ((double)AspectRatio / 2.54), 0));
+			}
+			System.Drawing.Graphics graphics = e.Graphics;
+			graphics.DrawImage(Bild, 0, 0);
+		}
+		void OnPrintClick(object sender, EventArgs e)
+		{
+			ExecutePrint();
+		}
+		void OnPrintDoubleClick(object sender, EventArgs e)
+		{
+			ExecutePrint();
+		}
+private void ExecutePrint()
+		{
+			int iX; 
+			int iY;
+		
+			if(SourcePicture.Visible == true)
+			{	
+				if(IsReady == true)
+				{
+					imageProcessor.IsSaved = true;
+				}
+				else
+				{
+					imageProcessor.IsSaved = false;
+				}
+				
+				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+				
+				if(SourcePicture.Location.X >= 0)
+				{
+					iX = SourcePicture.Location.X;
+				}
+				else
+				{
+					iX = SourcePicture.Location.X * -1;
+				}	
+				
+				if(SourcePicture.Location.Y >= 0)
+				{
+					iY = SourcePicture.Location.Y;
+				}
+				else
+				{
+					iY = SourcePicture.Location.Y * -1;
+				}
+			
+				if( ((SourcePicture.Location.X) > 0) ||
+				((SourcePicture.Location.Y) > 0) ||
+				((ImagePanel.Width + iX) > SourcePicture.Width) ||
+				((ImagePanel.Height + iY) > SourcePicture.Height))
+				{
+					MessageBox.Show(StringDecoder.DecodeString("\ue512\ue491\ue494\ue49c\ue49d\ue499\ue447\ue49a\ue4b3\ue48b\ue491\ue49a\ue448\ue49c\ue494\ue46e\ue43d\ue474\ue46e\ue513\ue4a8\ue49c\ue4af\ue49c\ue4b3\ue4b0\ue48b\ue484\ue48b\ue498\ue491\ue47a\ue43d\ue48b\ue482\ue48b\ue498\ue491\ue408"), StringDecoder.DecodeString("\ue411\ue47e\ue47b\ue468"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+				}
+				else
+				{
+					ComputeAspectRatios();
+					ComputeCropPercentages();
+					ComputeCropPixels();
+					System.Drawing.Bitmap Bild1 = CreateCroppedBitmap();
+					
+					if(Bild1.Width > Bild1.Height)
+					{
+						Bild1.SetResolution((float)Math.Round((double)Bild1.Width / ((double)AspectRatio / 2.54), 0), (float)Math.Round((double)Bild1.Width / ((double)AspectRatio / 2.54), 0));
+					}
+					else
+					{
+						Bild1.SetResolution((float)Math.Round((double)Bild1.Height / ((double)AspectRatio / 2.54), 0), (float)Math.Round((double)Bild1.Height / ((double)AspectRatio / 2.54), 0));
+					}
+						
+					if(DisplayMode == 0 || DisplayMode == 9)
+					{
+						imageProcessor.DefaultFileName = StringDecoder.DecodeString("\ue6f8\ue6bb\ue6ba\ue6b6\ue6b1");
+					}
+					else
+					{
+						imageProcessor.DefaultFileName = StringDecoder.DecodeString("\ue739\ue741\ue747\ue76c\ue745\ue760\ue740\ue764\ue773\ue74f\ue766\ue743\ue773");
+					}
+					
+					imageProcessor.SetImage(Bild1);							
+					
+					try
+					{
+						imageProcessor.ShowDialog();
+					}
+					catch	
+					{
+					}
+					Bild1.Dispose();
+				}
+						
+				if(imageProcessor.IsSaved == false)
+				{
+					IsReady = false;
+				}
+				else
+				{
+					IsReady = true;
+				}
+						
+				this.Cursor = System.Windows.Forms.Cursors.Default;	
+			}
+			ImagePanel.Focus();
+		}
+		void ExitApplication(object sender, EventArgs e)
+		{
+			Application.Exit();
+		}
+		void OnFormClosing(object sender, FormClosingEventArgs e)
+		{
+			DialogResult myResult;
+			
+			if(SourcePicture.Visible == true)
+			{
+				if(IsReady == false)
+				{
+
+					string Text = "\ue537\ue512\ue514\ue549\ue518\ue52a\ue536\ue482\ue480\ue424\ue478\ue4a2\ue4e1\ue518\ue4c1\ue518\ue4c8\ue513\ue4b8\ue4c0\u0898\ue465\ue513\ue4c1\ue503\ue519\ue463\ue46a\ue408";
+
+					myResult = MessageBox.Show(StringDecoder.DecodeString(Text), StringDecoder.DecodeString("\ue431\ue46e\ue465\ue447\ue403\ue424\ue484\ue448\ue48b\ue492\ue493\ue47e\ue43d\u2787"), System.Windows.Forms.MessageBoxButtons.YesNoCancel);
+					
+					if(myResult == DialogResult.Yes)
+					{
+						SaveImageToFile();
+
+						e.Cancel = false;
+					}
+					
+					if(myResult == DialogResult.Cancel)
+					{
+						e.Cancel = true;
+					}
+				}
+			}
+			else
+			{
+				e.Cancel = false;
+			}
+			return;
+		}
+		void OnOpenSettingsClick(object sender, EventArgs e)
+		{
+			stateTracker.ShowDialog();
+		
+			ImagePanel.Focus();
+		}
+		void OnOpenSettingsDoubleClick(object sender, EventArgs e)
+		{
+			stateTracker.ShowDialog();
+		
+			ImagePanel.Focus();
+		}
+		void OnResetClick(object sender, EventArgs e)
+		{
+			LoadImage();
+		}
+		void OnToggleGe(object sender, EventArgs e)
+		{
+			DisplayMode = 0;
+		
+			if(IsPortrait == false)
+			{
+				IsPortrait = true;
+			}
+			ApplyLayout();
+		
+			ImagePanel.Focus();
+		}
+		void SelectLayout1(object sender, EventArgs e)
+		{
+			DisplayMode = 1;
+		
+			ApplyLayout();
+		}
+		void SelectLayout5(object sender, EventArgs e)
+		{
+			DisplayMode = 5;
+		
+			ApplyLayout();
+		}
+		void SelectLayout2(object sender, EventArgs e)
+		{
+			DisplayMode = 2;
+		
+			ApplyLayout();
+		}
+		void SelectLayout6(object sender, EventArgs e)
+		{
+			DisplayMode = 6;
+		
+			ApplyLayout();
+		}
+		void SelectLayout3(object sender, EventArgs e)
+		{
+			DisplayMode = 3;
+		
+			ApplyLayout();
+		}
+		void SelectLayout7(object sender, EventArgs e)
+		{
+			DisplayMode = 7;
+		
+			ApplyLayout();
+		}
+		void SelectLayout4(object sender, EventArgs e)
+		{
+			DisplayMode = 4;
+		
+			ApplyLayout();
+		}
+		void ShowOptions(object sender, EventArgs e)
+		{
+			ShowCustomSizeDialog();
+		}
+		void ClearModeChecks()
+		{
+			SizeOneItem.Checked = false;
+			SizeTwoItem.Checked = false;
+			SizeSixItem.Checked = false;
+			SizeThreeItem.Checked = false;
+			SizeSevenItem.Checked = false;
+			SizeFourItem.Checked = false;
+			SizeEightItem.Checked = false;
+			SizeFiveItem.Checked = false;
+			CustomSizeItem.Checked = false;
+		}
+		void SelectFormat3A(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3ĬȰ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3B(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȳ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3C(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3ĬȲ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3D(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȵ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3E(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȴ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3F(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȷ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3G(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȶ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3H(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȹ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat3I(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȸ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat2A(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȱ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat2B(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("2ĬȲ");
+						
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat2C(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȴ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat2D(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȶ");
+						
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat1A(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("1Ĭȱ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat1B(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("1Ĭȴ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat0A(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("0Ĭȱ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat0B(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("0Ĭȴ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat7A(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("7Ĭȱ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat7B(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("7Ĭȴ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat6A(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("6Ĭȱ");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormat0C(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("0ĶȬ̱");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void SelectFormatOther(object sender, EventArgs e)
+		{
+			SizeCombo.SelectedItem = StringDecoder.DecodeString("=ĳȬ̱");
+			
+			ClearFormatChecks();
+			ApplySelectedSize();
+		}
+		void ClearFormatChecks()
+		{
+			formatItem20.Checked = false;
+			formatItem1.Checked = false;
+			formatItem2.Checked = false;
+			formatItem3.Checked = false;
+			formatItem4.Checked = false;
+			formatItem5.Checked = false;
+			formatItem6.Checked = false;
+			formatItem7.Checked = false;
+			formatItem8.Checked = false;
+			formatItem9.Checked = false;
+			formatItem10.Checked = false;
+			formatItem11.Checked = false;
+			formatItem12.Checked = false;
+			formatItem13.Checked = false;
+			formatItem14.Checked = false;
+			formatItem15.Checked = false;
+			formatItem16.Checked = false;
+			formatItem17.Checked = false;
+			formatItem18.Checked = false;
+			formatItem19.Checked = false;
+			formatItem21.Checked = false;
+			formatItem22.Checked = false;
+		}	
+		void SelectZoom3(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("3Ź");
+		
+			ApplySelectedZoom();
+		}
+		void SelectZoom0(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("0Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom1(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("1Ź");
+		
+			ApplySelectedZoom();
+		}
+		void SelectZoom6(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("6Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom7(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("7Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom4(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("4Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom5(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("5Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoomColon(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString(":Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoomSemicolon(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString(";Ź");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom2B(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("2Ĳɹ");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom1B(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("1Ĳɹ");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom0B(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("0Ĳɹ");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom7B(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("7Ĳɹ");
+			
+			ApplySelectedZoom();
+		}
+		void SelectZoom6B(object sender, EventArgs e)
+		{
+			ZoomCombo.SelectedItem = StringDecoder.DecodeString("6Ĳɹ");
+					
+			ApplySelectedZoom();
+		}
+		void ClearAngleChecks()
+		{
+			angleItem1.Checked = false;
+			angleItem2.Checked = false;
+			angleItem3.Checked = false;
+			angleItem4.Checked = false;
+			angleItem5.Checked = false;
+			angleItem6.Checked = false;
+			angleItem7.Checked = false;
+			angleItem8.Checked = false;
+			angleItem9.Checked = false;
+			angleItem10.Checked = false;
+			angleItem11.Checked = false;
+			angleItem12.Checked = false;
+			angleItem13.Checked = false;
+			angleItem14.Checked = false;
+		}
+		void SelectRotation2(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("2Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotation1(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("1Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotation0(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("0Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotation7(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("7Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotation6(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("6Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotation5(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("5Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotation4(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("4Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotationSemicolon(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString(";Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotationColon(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString(":Œɹ");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotationNone(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("\ue6db\ue6b0");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotationNone2(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("\ue6dc\ue6b0");
+			
+			ApplySelectedMove();
+		}
+		void SelectRotationNone3(object sender, EventArgs e)
+		{
+			MoveCombo.SelectedItem = StringDecoder.DecodeString("\ue6da\ue6b0");
+			
+			ApplySelectedMove();
+		}
+		void ClearPrintChecks()
+		{
+			firstMenuItem.Checked = false;
+			secondMenuItem.Checked = false;
+			thirdMenuItem.Checked = false;
+			fourthMenuItem.Checked = false;
+			fifthMenuItem.Checked = false;
+			sixthMenuItem.Checked = false;
+			seventhMenuItem.Checked = false;
+			eighthMenuItem.Checked = false;
+			ninthMenuItem.Checked = false;
+			tenthMenuItem.Checked = false;
+			eleventhMenuItem.Checked = false;
+			twelfthMenuItem.Checked = false;
+		}
+		void ClearOptionChecks()
+		{
+			optionItem1.Checked = false;		
+			optionItem2.Checked = false;
+			optionItem3.Checked = false;
+			optionItem4.Checked = false;
+			optionItem5.Checked = false;
+			optionItem6.Checked = false;
+			optionItem7.Checked = false;
+		}
+		void OpenWebsite(object sender, EventArgs e)
+		{
+			System.Diagnostics.Process.Start(StringDecoder.DecodeString("\ue718\ue700\ue70f\ue6f8\ue702\ue6f3\ue70d\ue70d\ue702\ue70b\ue713\ue707\ue70a\ue708\ue6f7\ue770\ue771\ue6fc\ue717\ue6f9\ue6f0\ue714\ue702\ue6f1\ue77d\ue77f\ue706\ue770\ue6f2\ue770\ue6f9\ue706\ue719\ue703\ue700"));
+		}
+		void ShowHandCursor(object sender, EventArgs e)
+		{
+			this.Cursor = System.Windows.Forms.Cursors.Hand;
+		}
+		void ShowDefaultCursor(object sender, EventArgs e)
+		{
+			this.Cursor = System.Windows.Forms.Cursors.Default;
+		}
+		void ShowHandCursorOnLeave(object sender, EventArgs e)
+		{
+			this.Cursor = System.Windows.Forms.Cursors.Hand;
+		}
+}}
