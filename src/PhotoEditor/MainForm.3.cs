@@ -638,7 +638,8 @@ namespace PhotoEditor
         //Form schließen Button
         private void OnExitClick(object sender, EventArgs e)
         {
-            Application.Exit();
+            // Unter Mono löst Application.Exit() kein FormClosed aus; Close() speichert die Einstellungen (SaveSettingsOnClose)
+            Close();
         }
 
         //Wenn es versucht wird das Formular zu schließen...
@@ -651,8 +652,8 @@ namespace PhotoEditor
                 return;
             }
 
-            //Ansonsten frag nach bevor geschlossen wird...
-            if (IsBusy == true)
+            //Ansonsten frag nach bevor geschlossen wird, solange das Bild nicht gespeichert ist...
+            if (IsBusy == false)
             {
                 DialogResult res;
                 res = MessageBox.Show(StringDecoder.DecodeString("a1aK8ndZuGApImMoLB8ydHMnYE51dSFMd3UjMD12dC9jIkN1aSNEYmNvb0x1O1M4YiBMaCx1aFhnZjhhTVN0dT00ZlZzZDBrOGc6Zml2Xi45ZGkoZ0xrcnd3cXd3b3VlancnXDJHY2l2JVlmZV1taV8uNCdgTG1iKlpyfXQ/Wk10JGkhIiE0YF0qKSJAfWI6aGlgf04vTlZtdBpsKSI4TyJ6b1xNbXBNbUFNb1lkZHRqT0ptdV1nc2BOb055ZE5mW05vUTNgSV1mdGd+Lyx+Pnc7bz9NdmV1RUNKdVomVU5oTGdne2RnJyt2dz04ZGQ9UCZqeGpcTFotWCtNT3s1UlZKaURoNj1tfWpxLklaKkxeK1N+K1BuTjJwc09NLDgmeXlHZH01ICo4OCY4aF5cdUZZLEJUZHMqOXYgdEx6TSk6Ti08K1JyZnl6biEydWgkanArOzMgIy45KjwlNiNLUW9HLkBaT1BDJCQmLCQgP2s6K19ma3g2OTltfF1hbG55TkdiQ0xtYG9jJTc7W2NyZSoibDlmbFroxY8uJy1sQWJdJiEiSCFdUnU/aHs4ODxvajhON1p+WzlsTkVpVjRYUztdPWNuX19kYjF+PiNRJlImTn5CTlBlclM0c01mXz5PK1RJT04qc3A5Mnc+PDhlJWkkYzIzdD4pJkJFZG8kTU8rWiw3THd5djFaPk8kOD5VNFZPO1toUnhsIs6/TW9+I2BZc3RfPyVjMFhNXlBEY3pNZXhvODxzdVs1S1p0b1l5VXcqd2BPYyZmVE1rYyIjdjYoaDw2K3h8MF9aSHJITXIsL1c2PEdOUHNzdVY8I3Z0T3VdJmMsWyooTzh1KndZOnk8JyAndTZbW15gr6JmWC1mayl5aChYaWt0JU5PR30xbC56bFJcMiR0VSp8ZTtRPUI8JHJgV3l0e1MpUSlPYklyfEWygSZXanM0Z1N0JytOcGRWaUYyS2BOKCRPIW13byVyIidvNiRPZihYcT5ecmRlNH5MOzMqVUsmLH8/dnIua0MnRTFXUi50JV53Xk4/cHxpZklmaXRjZGRiM0QweDowX3l6RlskO3lpfWUvKE50aSkhS40eXWRldDY3aCVoYFthLmlnIn0qYmQhUFpkelJRUk9KbHJMfCE4Y3l2aFRrI29mJDAlIzJ5eGBmIl08P1xcc1txTH17ViVebCtUW3MpfVl4JzI0KWl6ZXJ0d3FvdUx0YUB0dSZ9Kz5OfUVyZjI9NCpPZ3lMKFtaWWRcWCg2VEcxbC0+bCg1WU1zfm5OdHYrdFlIfE9UNk8nOD5JZFYxR0dOJlJOey8uMUZeYVUyLmo6fChLJlcxKV4jKShyaHBrXGR9bE50dCYwbjpKJDUpcEtpXCYmU05dPCRsJEdHWCFOdCphXHQ0R25QPUgrdHhqdmZOdGUjT1R3eHJORE5oJyUiIyQwJlg0X25MbH4xOy5oayMmZTF0YHJUUSs2I3BgZypEdDheJTY5eGRLITA1K3hQMDg0bEVwX3kpNXBvMTd6bihNTW8sKGFpVEZeV0JNZD51S0Z3VSNkWWEwZHQ7bU55NVc5KUtwJUptYWM9PHE0N2ZWeWg4W0VOU3RRI0h0NiBNLS9paTVQZHJ1aVZpLm56eDpaYnQkNCcwbUlvV0EzIHwiOnU/OiYkfiZoT3hnK11OLzguSH9ZPmteIW5zKnpxaXQnUX4/T0l+fHd6NDZ0XmRMY20yMm5cXmIkcm0wb1pdSjBmcj1acXBObU8nJTprUixuMnp+bn0lZ0RReytPM30reiMvdC9rL09dOGBdUWttYnRPLzJlc2F+czpePCE/cE5mNHkmK3p+KU0lXjhvWS9rY0szUkk0cSZkc3V3fkhaeWNOT2whbk1SJGBMe0REI0NwTjpxK0N2JjcrfHohZkVOIWFJbTBNMHA6N05BMSpPKi8uYEtJXi8saj9+LiM6PCQ6I34iciIrXHJ1TT98TztdWSRWeEFXc2MnN3xGd2pkX1c1Pj91deK+hFoiUD5caDpbfHhENjdPaCIqJi9AIWlOhLBaRjROYkl/YF9eLmIja3NLdiJgMTBgXS1vJiNoSDZ7T3NtLWphNUJwfi5jST89PjonMEJCM2xFb2JrI11ySlxHVVNSU1VPNGhVWlk6Wz5qJEM7WyQ+Og=="), StringDecoder.DecodeString("Achtung"), MessageBoxButtons.YesNoCancel);

@@ -293,7 +293,7 @@ namespace PhotoEditor
             this.ButtonLoad.TabIndex = 8;
             this.ButtonLoad.Text = StringDecoder.DecodeString("");
             this.ButtonLoad.UseVisualStyleBackColor = true;
-            this.ButtonLoad.Click += new System.EventHandler(this.SelectFormat6);
+            this.ButtonLoad.Click += new System.EventHandler(this.OnFilterSixClick);
             // 
             // ButtonPrint
             // 
@@ -309,7 +309,7 @@ namespace PhotoEditor
             this.ButtonPrint.TabIndex = 7;
             this.ButtonPrint.Text = StringDecoder.DecodeString("");
             this.ButtonPrint.UseVisualStyleBackColor = true;
-            this.ButtonPrint.Click += new System.EventHandler(this.SelectFormat5);
+            this.ButtonPrint.Click += new System.EventHandler(this.OnFilterFiveClick);
             // 
             // ButtonCancel
             // 
@@ -325,7 +325,7 @@ namespace PhotoEditor
             this.ButtonCancel.TabIndex = 6;
             this.ButtonCancel.Text = StringDecoder.DecodeString("");
             this.ButtonCancel.UseVisualStyleBackColor = true;
-            this.ButtonCancel.Click += new System.EventHandler(this.OnSizeButtonClick);
+            this.ButtonCancel.Click += new System.EventHandler(this.OnApplyClick);
             // 
             // ButtonApply
             // 
@@ -341,7 +341,7 @@ namespace PhotoEditor
             this.ButtonApply.TabIndex = 5;
             this.ButtonApply.Text = StringDecoder.DecodeString("");
             this.ButtonApply.UseVisualStyleBackColor = true;
-            this.ButtonApply.Click += new System.EventHandler(this.SelectFormat7);
+            this.ButtonApply.Click += new System.EventHandler(this.OnFilterSevenClick);
             // 
             // ButtonRotateRight
             // 
@@ -357,7 +357,7 @@ namespace PhotoEditor
             this.ButtonRotateRight.TabIndex = 4;
             this.ButtonRotateRight.Text = StringDecoder.DecodeString("");
             this.ButtonRotateRight.UseVisualStyleBackColor = true;
-            this.ButtonRotateRight.Click += new System.EventHandler(this.SelectFormat4);
+            this.ButtonRotateRight.Click += new System.EventHandler(this.OnFilterFourClick);
             // 
             // ButtonFlipHorizontal
             // 
@@ -373,7 +373,7 @@ namespace PhotoEditor
             this.ButtonFlipHorizontal.TabIndex = 3;
             this.ButtonFlipHorizontal.Text = StringDecoder.DecodeString("");
             this.ButtonFlipHorizontal.UseVisualStyleBackColor = true;
-            this.ButtonFlipHorizontal.Click += new System.EventHandler(this.SelectFormat3);
+            this.ButtonFlipHorizontal.Click += new System.EventHandler(this.OnFilterThreeClick);
             // 
             // ButtonFlipVertical
             // 
@@ -389,7 +389,7 @@ namespace PhotoEditor
             this.ButtonFlipVertical.TabIndex = 2;
             this.ButtonFlipVertical.Text = StringDecoder.DecodeString("");
             this.ButtonFlipVertical.UseVisualStyleBackColor = true;
-            this.ButtonFlipVertical.Click += new System.EventHandler(this.SelectFormat2);
+            this.ButtonFlipVertical.Click += new System.EventHandler(this.OnFilterTwoClick);
             // 
             // ButtonReset
             // 
@@ -405,7 +405,7 @@ namespace PhotoEditor
             this.ButtonReset.TabIndex = 1;
             this.ButtonReset.Text = StringDecoder.DecodeString("");
             this.ButtonReset.UseVisualStyleBackColor = true;
-            this.ButtonReset.Click += new System.EventHandler(this.SelectFormat1);
+            this.ButtonReset.Click += new System.EventHandler(this.OnFilterOneClick);
             // 
             // ButtonRotateLeft
             // 
@@ -422,7 +422,7 @@ namespace PhotoEditor
             this.ButtonRotateLeft.TabIndex = 0;
             this.ButtonRotateLeft.Text = StringDecoder.DecodeString("");
             this.ButtonRotateLeft.UseVisualStyleBackColor = true;
-            this.ButtonRotateLeft.Click += new System.EventHandler(this.SelectDefaultFormat);
+            this.ButtonRotateLeft.Click += new System.EventHandler(this.OnResetFilterClick);
             // 
             // ButtonLayout
             // 
@@ -494,7 +494,7 @@ namespace PhotoEditor
             this.ButtonSave.TabIndex = 2;
             this.ButtonSave.Text = StringDecoder.DecodeString("");
             this.ButtonSave.UseVisualStyleBackColor = true;
-            this.ButtonSave.Click += new System.EventHandler(this.OnOpenImageClick);
+            this.ButtonSave.Click += new System.EventHandler(this.OnToolClick);
             // 
             // ButtonPageSetup
             // 
@@ -1466,14 +1466,14 @@ namespace PhotoEditor
             this.MenuPortrait.Name = "kFToolStripMenuItem";
             this.MenuPortrait.Size = new System.Drawing.Size(232, 22);
             this.MenuPortrait.Text = "⁵kƒ";
-            this.MenuPortrait.Click += new System.EventHandler(this.SetPortraitOnAlt);
+            this.MenuPortrait.Click += new System.EventHandler(this.SetPortraitOn);
             // 
             // aufgegebenToolStripMenuItem
             // 
             this.MenuLandscape.Name = "aufgegebenToolStripMenuItem";
             this.MenuLandscape.Size = new System.Drawing.Size(232, 22);
             this.MenuLandscape.Text = "∏Aufgegeben:₈";
-            this.MenuLandscape.Click += new System.EventHandler(this.ResetDefaultPortraitCopy);
+            this.MenuLandscape.Click += new System.EventHandler(this.ResetDefaultPortrait);
             // 
             // menüToolStripMenuItem
             // 

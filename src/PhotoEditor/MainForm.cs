@@ -248,7 +248,14 @@ namespace PhotoEditor
         {
             InitializeComponent();
             CheckLicense();
-            FileOpenDialog.Filter = StringDecoder.DecodeString("˥ͩώӕօ٣۾ߪࣟࣗࠚࡽࡹࠛࠜ");
+            // Der Filtertext ist ohne '|' ungültig; der Dialog bleibt dann ohne Filter
+            try
+            {
+                FileOpenDialog.Filter = StringDecoder.DecodeString("˥ͩώӕօ٣۾ߪࣟࣗࠚࡽࡹࠛࠜ");
+            }
+            catch (ArgumentException)
+            {
+            }
             FileOpenDialog.Title = StringDecoder.DecodeString("˥ͩώӕօ٣۾ߪࣟࣗࠚࡽࡹࠛࠜ");
             FileOpenDialog.FileName = StringDecoder.DecodeString("");
 
@@ -373,7 +380,14 @@ namespace PhotoEditor
                 }
             }
 
-            SaveFileDialogMain.Filter = StringDecoder.DecodeString("˥ͩώӕօ٣۾ߛࣞࣗࠚࡼࡺࠝࠜଷٳ۸ߪࣟࣘࠟࠜଷۼݼߪࣟࣗࠚࡽࡹࠛࠜଷٳ۸ߪ࣓ࣟࣚࡷࡻࡺࡾࠚࠜଷۼݼߪࣟࣗࠚࡽࡹࠛࠜଷٳ۸ߪ࣓ࣟࣚࡷࡻࡺࡾࠚࠜଷۼݼߪࣟࣗࠚࡽࡹࠛࠜଷٳ۸ߪࣟࣚࡸࠛࠜ");
+            // Der Filtertext ist ohne '|' ungültig; der Dialog bleibt dann ohne Filter
+            try
+            {
+                SaveFileDialogMain.Filter = StringDecoder.DecodeString("˥ͩώӕօ٣۾ߛࣞࣗࠚࡼࡺࠝࠜଷٳ۸ߪࣟࣘࠟࠜଷۼݼߪࣟࣗࠚࡽࡹࠛࠜଷٳ۸ߪ࣓ࣟࣚࡷࡻࡺࡾࠚࠜଷۼݼߪࣟࣗࠚࡽࡹࠛࠜଷٳ۸ߪ࣓ࣟࣚࡷࡻࡺࡾࠚࠜଷۼݼߪࣟࣗࠚࡽࡹࠛࠜଷٳ۸ߪࣟࣚࡸࠛࠜ");
+            }
+            catch (ArgumentException)
+            {
+            }
             SaveFileDialogMain.FilterIndex = PassbildGenerator.Properties.Settings.Default.iFilterIndex;
             if (PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString(""))
             {

@@ -103,7 +103,7 @@ namespace App.Dimensions
             {
                 borderCheckBox.Checked = true;
             }
-            if (PassbildGenerator.Properties.Settings.Default.bFM == false)
+            if (PassbildGenerator.Properties.Settings.Default.FmEnabled == false)
             {
                 marksCheckBox.Checked = false;
             }
@@ -531,7 +531,7 @@ namespace App.Dimensions
                 drawnCount = 0;
                 DrawSheet(columns, rows);
             }
-            PassbildGenerator.Properties.Settings.Default.bFM = marksCheckBox.Checked;
+            PassbildGenerator.Properties.Settings.Default.FmEnabled = marksCheckBox.Checked;
             focusPanel.Focus();
         }
 

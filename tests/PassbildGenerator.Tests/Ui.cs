@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using PassbildGenerator.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PassbildGenerator.Tests
+{
+    /// <summary>
+    /// Drives the forms as a user would: each test body runs on its own STA thread, modal dialogs
+    /// (splash, message boxes, file dialogs) are answered by a timer on that thread as they appear,
+    /// and private controls and handlers are reached by reflection.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.CurrentCulture = thread.CurrentUICulture = new System.Globalization.CultureInfo("de-DE");
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+
+        /// <summary>Answers the next modal windows in turn; the returned list names each answered window's type.</summary>
+        public static List<string> Answer(params Action<Form>[] answers)
+        {
+            var seen = new List<string>();
+            var done = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !done.Contains(f));
+                if (modal == null)
+                {
+                    return;
+                }
+                done.Add(modal);
+                seen.Add(modal.GetType().Name);
+                answers[seen.Count - 1](modal);
+                if (seen.Count == answers.Length)
+                {
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            return seen;
+        }
+
+        public static Action<Form> Reply(DialogResult result)
+        {
+            return f => f.DialogResult = result;
+        }
+
+        /// <summary>Types a path into a file dialog's name box and presses its Open/Save button.</summary>
+        public static Action<Form> PickFile(string path)
+        {
+            return f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)f.AcceptButton).PerformClick();
+            };
+        }
+
+        /// <summary>Starts the main window as Program.Main does, from default settings; the licence splash is closed.</summary>
+        public static PhotoEditor.MainForm Start(Action<Settings> settings = null)
+        {
+            Settings.Default.Reset();
+            settings?.Invoke(Settings.Default);
+            Settings.Default.Save();
+            var splash = Answer(f => f.Close());
+            var form = new PhotoEditor.MainForm();
+            Assert.Equal(new[] { "SplashForm" }, splash);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Opens a photo through the open button, answering the file dialog.</summary>
+        public static void Open(PhotoEditor.MainForm form, string path)
+        {
+            Answer(PickFile(path));
+            Get<Button>(form, "ButtonSave").PerformClick();
+            Application.DoEvents();
+        }
+
+        public static string Photo(int width, int height, Color color, float dpi = 0)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "passbild-" + Guid.NewGuid().ToString("N") + ".jpg");
+            using (var bitmap = new Bitmap(width, height))
+            {
+                using (var g = Graphics.FromImage(bitmap))
+                {
+                    g.Clear(color);
+                }
+                if (dpi > 0)
+                {
+                    bitmap.SetResolution(dpi, dpi);
+                }
+                bitmap.Save(path, ImageFormat.Jpeg);
+            }
+            return path;
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        public static void Set(object target, string name, object value)
+        {
+            target.GetType().GetField(name, Any).SetValue(target, value);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, Any).Invoke(target, args);
+        }
+
+        public static void Raise(Control control, string onMethod, EventArgs args)
+        {
+            typeof(Control).GetMethod(onMethod, Any).Invoke(control, new object[] { args });
+        }
+
+        public static MouseEventArgs Mouse(int x = 0, int y = 0)
+        {
+            return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time runs out.</summary>
+        public static bool PumpUntil(Func<bool> condition, int milliseconds = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+    }
+}
