@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -31,10 +33,14 @@ namespace PassbildGenerator.Tests
                 try { body(); }
                 catch (Exception e) { failure = e; }
             });
+            thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.CurrentCulture = thread.CurrentUICulture = new System.Globalization.CultureInfo("de-DE");
             thread.Start();
-            thread.Join();
+            if (!thread.Join(60000))
+            {
+                throw new TimeoutException("a window or dialog was left waiting for an answer");
+            }
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);
@@ -84,7 +90,11 @@ namespace PassbildGenerator.Tests
         /// <summary>Starts the main window as Program.Main does, from default settings; the licence splash is closed.</summary>
         public static PhotoEditor.MainForm Start(Action<Settings> settings = null)
         {
-            Settings.Default.Reset();
+            // Settings.Reset() keeps the stored values under Mono: set each default by hand.
+            foreach (SettingsProperty property in Settings.Default.Properties)
+            {
+                Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
+            }
             settings?.Invoke(Settings.Default);
             Settings.Default.Save();
             var splash = Answer(f => f.Close());
@@ -103,6 +113,13 @@ namespace PassbildGenerator.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Closes the main window with a photo on screen, answering its save question with No.</summary>
+        public static void Discard(PhotoEditor.MainForm form)
+        {
+            Answer(Reply(DialogResult.No));
+            form.Close();
+        }
+
         public static string Photo(int width, int height, Color color, float dpi = 0)
         {
             string path = Path.Combine(Path.GetTempPath(), "passbild-" + Guid.NewGuid().ToString("N") + ".jpg");
@@ -112,11 +129,16 @@ namespace PassbildGenerator.Tests
                 {
                     g.Clear(color);
                 }
-                if (dpi > 0)
-                {
-                    bitmap.SetResolution(dpi, dpi);
-                }
                 bitmap.Save(path, ImageFormat.Jpeg);
+            }
+            if (dpi > 0)
+            {
+                // libgdiplus writes no density: state it in the JFIF header (units: dots per inch).
+                byte[] bytes = File.ReadAllBytes(path);
+                bytes[13] = 1;
+                bytes[14] = bytes[16] = (byte)((int)dpi >> 8);
+                bytes[15] = bytes[17] = (byte)dpi;
+                File.WriteAllBytes(path, bytes);
             }
             return path;
         }
