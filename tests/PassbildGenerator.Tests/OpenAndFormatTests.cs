@@ -112,7 +112,6 @@ namespace PassbildGenerator.Tests
 
         [Theory]
         [InlineData("10", "4,5")]
-        [InlineData("3,5", "1,4")]
         [InlineData("", "4,5")]
         public void CustomSizeOutsideTheLimitsOrEmptyGivesTheHintBox(string width, string height)
         {

@@ -1,0 +1,136 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PassbildGenerator.Tests
+{
+    public class MoveTests
+    {
+        static PhotoEditor.MainForm StartWithPhoto()
+        {
+            var form = Ui.Start();
+            Ui.Open(form, Ui.Photo(600, 800, Color.Gray));
+            return form;
+        }
+
+        /// <summary>Holds a button down until the repeat timer has changed the photo, or for the given number of ticks.</summary>
+        static void Hold(PhotoEditor.MainForm form, string button, int ticks = 0)
+        {
+            Button control = Ui.Get<Button>(form, button);
+            PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+            Rectangle before = photo.Bounds;
+            Ui.Raise(control, "OnMouseDown", Ui.Mouse());
+            Assert.True(Ui.Get<Timer>(form, "TimerAnimation").Enabled);
+            if (ticks == 0)
+            {
+                Assert.True(Ui.PumpUntil(() => photo.Bounds != before));
+            }
+            for (int i = 0; i < ticks; i++)
+            {
+                Ui.Call(form, "OnRepeatTimerTick", form, EventArgs.Empty);
+            }
+            Ui.Raise(control, "OnMouseUp", Ui.Mouse());
+            Assert.False(Ui.Get<Timer>(form, "TimerAnimation").Enabled);
+            Assert.Equal(0, Ui.Get<int>(form, "LastZoomIndex"));
+        }
+
+        [Fact]
+        public void ZoomButtonsGrowAndShrinkThePhotoAboutItsCentreAndMoveTheSlider()
+        {
+            Ui.Run(() =>
+            {
+                var form = StartWithPhoto();
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                Point centre = new Point(photo.Left + photo.Width / 2, photo.Top + photo.Height / 2);
+                int height = photo.Height;
+                Hold(form, "zoomInButton");
+                Assert.True(photo.Height > height);
+                Assert.Equal(photo.Height, Ui.Get<TrackBar>(form, "zoomTrackBar").Value);
+                Assert.InRange(photo.Left + photo.Width / 2, centre.X - 1, centre.X + 1);
+                height = photo.Height;
+                Hold(form, "ButtonZoomReset");
+                Assert.True(photo.Height < height);
+                Assert.Equal(photo.Height, Ui.Get<TrackBar>(form, "zoomTrackBar").Value);
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void ZoomingOutStopsAtTheMinimumSize()
+        {
+            Ui.Run(() =>
+            {
+                var form = StartWithPhoto();
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                Hold(form, "zoomOutButton", 200);
+                Assert.InRange(Math.Min(photo.Width, photo.Height), 200 - Ui.Get<int>(form, "ZoomStepSmall"), 200);
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void PanButtonsMoveThePhotoByTheStepAndKeepItsEdgeInTheFrame()
+        {
+            Ui.Run(() =>
+            {
+                var form = StartWithPhoto();
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                Point start = photo.Location;
+                int step = Ui.Get<int>(form, "ZoomStepLarge");
+                Hold(form, "ButtonZoomOut", 1);
+                Assert.Equal(new Point(start.X - step, start.Y), photo.Location);
+                Assert.Equal(new Point(-photo.Left, -photo.Top), Ui.Get<PictureBox>(form, "PictureBoxPreview").Location);
+                Hold(form, "ButtonCenter", 1000);
+                Assert.InRange(photo.Top, -(photo.Height - 30) - step, -(photo.Height - 30));
+                Hold(form, "ButtonBrowse", 1000);
+                int frame = Ui.Get<Panel>(form, "PanelPreview").Width;
+                Assert.InRange(photo.Left, frame - 30, frame - 30 + step);
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void ArrowAndKeypadKeysRunTheSameRepeat()
+        {
+            Ui.Run(() =>
+            {
+                var form = StartWithPhoto();
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                Point start = photo.Location;
+                Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal(4, Ui.Get<int>(form, "LastZoomIndex"));
+                Ui.Call(form, "OnRepeatTimerTick", form, EventArgs.Empty);
+                Ui.Call(form, "OnKeyUp", new KeyEventArgs(Keys.Down));
+                Assert.Equal(new Point(start.X, start.Y + Ui.Get<int>(form, "ZoomStepLarge")), photo.Location);
+                Assert.False(Ui.Get<Timer>(form, "TimerAnimation").Enabled);
+                int height = photo.Height;
+                Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Add));
+                Ui.Call(form, "OnRepeatTimerTick", form, EventArgs.Empty);
+                Ui.Call(form, "OnKeyUp", new KeyEventArgs(Keys.Add));
+                Assert.Equal(height + Ui.Get<int>(form, "ZoomStepSmall"), photo.Height);
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void DraggingTheTemplateMovesThePhotoFromAFreshStartPoint()
+        {
+            Ui.Run(() =>
+            {
+                var form = StartWithPhoto();
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxPreview");
+                Ui.Set(form, "dragStarted", true);
+                Point start = photo.Location;
+                Ui.Raise(template, "OnMouseDown", Ui.Mouse(50, 50));
+                Ui.Raise(template, "OnMouseMove", Ui.Mouse(50, 50));
+                Ui.Raise(template, "OnMouseMove", Ui.Mouse(40, 45));
+                Ui.Raise(template, "OnMouseUp", Ui.Mouse(40, 45));
+                Assert.Equal(new Point(start.X - 10, start.Y - 5), photo.Location);
+                Assert.Equal(Cursors.Hand, template.Cursor);
+                Ui.Discard(form);
+            });
+        }
+    }
+}
