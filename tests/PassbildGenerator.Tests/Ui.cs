@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
@@ -17,7 +18,7 @@ using Xunit;
 namespace PassbildGenerator.Tests
 {
     /// <summary>
-    /// Drives the forms as a user would: each test body runs on its own STA thread, modal dialogs
+    /// Drives the forms as a user would: each test body runs on the one UI thread, modal dialogs
     /// (splash, message boxes, file dialogs) are answered by a timer on that thread as they appear,
     /// and private controls and handlers are reached by reflection.
     /// </summary>
@@ -25,19 +26,42 @@ namespace PassbildGenerator.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-        public static void Run(Action body)
+        // One UI thread for all tests, as in the program: under Mono, WinForms posts completions
+        // (BackgroundWorker) to the first thread that created a control.
+        static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+        static readonly List<System.Windows.Forms.Timer> Timers = new List<System.Windows.Forms.Timer>();
+
+        static Ui()
         {
-            Exception failure = null;
             var thread = new Thread(() =>
             {
-                try { body(); }
-                catch (Exception e) { failure = e; }
+                foreach (Action action in Work.GetConsumingEnumerable())
+                {
+                    action();
+                }
             });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.CurrentCulture = thread.CurrentUICulture = new System.Globalization.CultureInfo("de-DE");
             thread.Start();
-            if (!thread.Join(60000))
+        }
+
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            var done = new ManualResetEventSlim();
+            Work.Add(() =>
+            {
+                try { body(); }
+                catch (Exception e) { failure = e; }
+                foreach (var timer in Timers)
+                {
+                    timer.Dispose();
+                }
+                Timers.Clear();
+                done.Set();
+            });
+            if (!done.Wait(60000))
             {
                 throw new TimeoutException("a window or dialog was left waiting for an answer");
             }
@@ -53,6 +77,7 @@ namespace PassbildGenerator.Tests
             var seen = new List<string>();
             var done = new HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !done.Contains(f));

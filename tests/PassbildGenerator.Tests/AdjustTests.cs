@@ -1,0 +1,112 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PassbildGenerator.Tests
+{
+    public class AdjustTests
+    {
+        /// <summary>A square photo, black in its top half and white below.</summary>
+        static string HalfBlackPhoto()
+        {
+            string path = Ui.Photo(200, 200, Color.White);
+            using (var bitmap = new Bitmap(Image.FromFile(path)))
+            {
+                using (var g = Graphics.FromImage(bitmap))
+                {
+                    g.FillRectangle(Brushes.Black, 0, 0, 200, 100);
+                }
+                path = path.Replace(".jpg", ".png");
+                bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return path;
+        }
+
+        static void AwaitFullQualityRender(PhotoEditor.MainForm form)
+        {
+            PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+            Image source = Ui.Get<Image>(form, "MaskImage");
+            Assert.True(Ui.Get<Timer>(form, "TimerAutoSave").Enabled);
+            Assert.True(Ui.PumpUntil(() => !Ui.Get<BackgroundWorker>(form, "BackgroundWorkerLoader").IsBusy && photo.Image.Width == source.Width * 2, 10000));
+        }
+
+        [Fact]
+        public void RotateRightPreviewsThenRendersThePhotoTurnedByTheStep()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                Ui.Open(form, HalfBlackPhoto());
+                Ui.Set(form, "ContrastFactor", 90f);
+                Ui.Get<Button>(form, "ButtonBackgroundWhite").PerformClick();
+                Assert.Equal(450f, Ui.Get<float>(form, "ScaleFactor"));
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                Assert.Equal(200, photo.Image.Width);
+                AwaitFullQualityRender(form);
+                var render = (Bitmap)photo.Image;
+                Assert.True(render.GetPixel(250, 200).GetBrightness() < 0.2, "the black top half turned to the right");
+                Assert.True(render.GetPixel(150, 200).GetBrightness() > 0.8);
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void RotateLeftTurnsBackByTheStep()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                Ui.Open(form, HalfBlackPhoto());
+                Ui.Set(form, "ContrastFactor", 90f);
+                Ui.Get<Button>(form, "ButtonBackgroundGray").PerformClick();
+                Assert.Equal(270f, Ui.Get<float>(form, "ScaleFactor"));
+                AwaitFullQualityRender(form);
+                var render = (Bitmap)Ui.Get<PictureBox>(form, "photoBox").Image;
+                Assert.True(render.GetPixel(150, 200).GetBrightness() < 0.2, "the black top half turned to the left");
+                Assert.True(render.GetPixel(250, 200).GetBrightness() > 0.8);
+                Ui.Discard(form);
+            });
+        }
+
+        static int Channel(PhotoEditor.MainForm form, int x = 10, int y = 10)
+        {
+            return ((Bitmap)Ui.Get<Image>(form, "MaskImage")).GetPixel(x, y).R;
+        }
+
+        [Fact]
+        public void BrighterAndDarkerShiftEveryPixelByFive()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                Ui.Open(form, Ui.Photo(120, 160, Color.FromArgb(100, 100, 100)));
+                int before = Channel(form);
+                Ui.Get<Button>(form, "ButtonExportPdf").PerformClick();
+                Assert.Equal(before + 5, Channel(form));
+                Ui.Get<Button>(form, "ButtonExportPng").PerformClick();
+                Ui.Get<Button>(form, "ButtonExportPng").PerformClick();
+                Assert.Equal(before - 5, Channel(form));
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void ContrastButtonsSpreadOrNarrowTheTonesAroundTheMiddle()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                Ui.Open(form, Ui.Photo(120, 160, Color.FromArgb(100, 100, 100)));
+                int before = Channel(form);
+                Ui.Get<Button>(form, "ButtonExportJpeg").PerformClick();
+                int more = Channel(form);
+                Assert.Equal((int)Math.Round((before - 128) * 1.05 + 128), more);
+                Ui.Get<Button>(form, "ButtonSaveAs").PerformClick();
+                Assert.Equal((int)Math.Round((more - 128) * 0.95 + 128), Channel(form));
+                Ui.Discard(form);
+            });
+        }
+    }
+}
