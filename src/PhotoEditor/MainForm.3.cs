@@ -554,7 +554,8 @@ namespace PhotoEditor
             else
                 bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoHeightCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoHeightCm / 2.54), 0)));
 
-            e.Graphics.DrawImage(bm, 0, 0);
+            // In der Größe, die die Auflösung angibt (1/100 Zoll); libgdiplus übergeht sie bei DrawImage(bm, 0, 0)
+            e.Graphics.DrawImage(bm, 0, 0, bm.Width * 100f / bm.HorizontalResolution, bm.Height * 100f / bm.VerticalResolution);
         }
 
         private void OnCropButtonClick(object sender, EventArgs e)

@@ -921,7 +921,8 @@ namespace PhotoEditor
             {
                 pictureObject1.SetResolution((float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0));
             }
-            if ((this.SaveFileDialogMain.FilterIndex == 1) || (this.SaveFileDialogMain.FilterIndex == 2))
+            // Ohne Filter (der verschlüsselte Filtertext ist ungültig) meldet der Dialog unter Mono den Index 0: dann JPEG
+            if (this.SaveFileDialogMain.FilterIndex <= 2)
             {
                 pictureObject1.Save(this.SaveFileDialogMain.FileName, this.ImageEncoders[1], this.JpegEncoderParameters);
             }

@@ -646,7 +646,8 @@ namespace PhotoEditor
                 (float)Math.Round(komplexesBitmap.Width / 5.905511811023622, 0));
 
             Graphics g = e.Graphics;
-            g.DrawImage(komplexesBitmap, 0, 0);
+            // In der Größe, die die Auflösung angibt (1/100 Zoll); libgdiplus übergeht sie bei DrawImage(bitmap, 0, 0)
+            g.DrawImage(komplexesBitmap, 0, 0, komplexesBitmap.Width * 100f / komplexesBitmap.HorizontalResolution, komplexesBitmap.Height * 100f / komplexesBitmap.VerticalResolution);
             panel1.Focus();
         }
 

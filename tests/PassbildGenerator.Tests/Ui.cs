@@ -87,11 +87,11 @@ namespace PassbildGenerator.Tests
                 }
                 done.Add(modal);
                 seen.Add(modal.GetType().Name);
-                answers[seen.Count - 1](modal);
                 if (seen.Count == answers.Length)
                 {
                     timer.Stop();
                 }
+                answers[seen.Count - 1](modal);
             };
             timer.Start();
             return seen;
