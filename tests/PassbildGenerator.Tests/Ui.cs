@@ -113,7 +113,7 @@ namespace PassbildGenerator.Tests
         }
 
         /// <summary>Starts the main window as Program.Main does, from default settings; the licence splash is closed.</summary>
-        public static PhotoEditor.MainForm Start(Action<Settings> settings = null)
+        public static PhotoEditor.MainForm Start(Action<Settings> settings = null, Action<Form> splash = null)
         {
             // Settings.Reset() keeps the stored values under Mono: set each default by hand.
             foreach (SettingsProperty property in Settings.Default.Properties)
@@ -122,9 +122,15 @@ namespace PassbildGenerator.Tests
             }
             settings?.Invoke(Settings.Default);
             Settings.Default.Save();
-            var splash = Answer(f => f.Close());
+            return Launch(splash);
+        }
+
+        /// <summary>Starts the main window with the settings as they are stored.</summary>
+        public static PhotoEditor.MainForm Launch(Action<Form> splash = null)
+        {
+            var seen = Answer(splash ?? (f => f.Close()));
             var form = new PhotoEditor.MainForm();
-            Assert.Equal(new[] { "SplashForm" }, splash);
+            Assert.Equal(new[] { "SplashForm" }, seen);
             form.Show();
             Application.DoEvents();
             return form;
