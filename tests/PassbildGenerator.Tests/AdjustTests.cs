@@ -33,7 +33,7 @@ namespace PassbildGenerator.Tests
         }
 
         [Fact]
-        public void RotateRightPreviewsThenRendersThePhotoTurnedByTheStep()
+        public void RotateRightAndLeftPreviewThenRenderThePhotoTurnedByTheStep()
         {
             Ui.Run(() =>
             {
@@ -48,24 +48,12 @@ namespace PassbildGenerator.Tests
                 var render = (Bitmap)photo.Image;
                 Assert.True(render.GetPixel(250, 200).GetBrightness() < 0.2, "the black top half turned to the right");
                 Assert.True(render.GetPixel(150, 200).GetBrightness() > 0.8);
-                Ui.Discard(form);
-            });
-        }
-
-        [Fact]
-        public void RotateLeftTurnsBackByTheStep()
-        {
-            Ui.Run(() =>
-            {
-                var form = Ui.Start();
-                Ui.Open(form, HalfBlackPhoto());
-                Ui.Set(form, "ContrastFactor", 90f);
                 Ui.Get<Button>(form, "ButtonBackgroundGray").PerformClick();
-                Assert.Equal(270f, Ui.Get<float>(form, "ScaleFactor"));
+                Assert.Equal(720f, Ui.Get<float>(form, "ScaleFactor"));
                 AwaitFullQualityRender(form);
-                var render = (Bitmap)Ui.Get<PictureBox>(form, "photoBox").Image;
-                Assert.True(render.GetPixel(150, 200).GetBrightness() < 0.2, "the black top half turned to the left");
-                Assert.True(render.GetPixel(250, 200).GetBrightness() > 0.8);
+                render = (Bitmap)photo.Image;
+                Assert.True(render.GetPixel(200, 150).GetBrightness() < 0.2, "turned back: the black half is on top again");
+                Assert.True(render.GetPixel(200, 250).GetBrightness() > 0.8);
                 Ui.Discard(form);
             });
         }

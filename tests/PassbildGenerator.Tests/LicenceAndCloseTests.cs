@@ -70,19 +70,12 @@ namespace PassbildGenerator.Tests
             });
         }
 
-        static PhotoEditor.MainForm StartWithPhoto()
-        {
-            var form = Ui.Start();
-            Ui.Open(form, Ui.Photo(600, 800, Color.Gray));
-            return form;
-        }
-
         [Fact]
         public void ClosingWithAnUnsavedPhotoAsksAndCancelKeepsTheWindow()
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 var seen = Ui.Answer(Ui.Reply(DialogResult.Cancel));
                 form.Close();
                 Assert.Equal(new[] { "MessageBoxForm" }, seen);
@@ -99,8 +92,8 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
-                string target = Path.Combine(Path.GetTempPath(), "passbild-" + Guid.NewGuid().ToString("N") + ".jpg");
+                var form = Ui.StartWithPhoto();
+                string target = Ui.Target(".jpg");
                 var seen = Ui.Answer(Ui.Reply(DialogResult.Yes), Ui.PickFile(target));
                 form.Close();
                 Assert.Equal(new[] { "MessageBoxForm", "DialogForm" }, seen);
@@ -114,8 +107,8 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
-                string target = Path.Combine(Path.GetTempPath(), "passbild-" + Guid.NewGuid().ToString("N") + ".jpg");
+                var form = Ui.StartWithPhoto();
+                string target = Ui.Target(".jpg");
                 Ui.Answer(Ui.PickFile(target));
                 Ui.Get<ToolStripMenuItem>(form, "MenuView").PerformClick();
                 var seen = Ui.Answer(Ui.Reply(DialogResult.Cancel));

@@ -7,13 +7,6 @@ namespace PassbildGenerator.Tests
 {
     public class MoveTests
     {
-        static PhotoEditor.MainForm StartWithPhoto()
-        {
-            var form = Ui.Start();
-            Ui.Open(form, Ui.Photo(600, 800, Color.Gray));
-            return form;
-        }
-
         /// <summary>Holds a button down until the repeat timer has changed the photo, or for the given number of ticks.</summary>
         static void Hold(PhotoEditor.MainForm form, string button, int ticks = 0)
         {
@@ -40,7 +33,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Point centre = new Point(photo.Left + photo.Width / 2, photo.Top + photo.Height / 2);
                 int height = photo.Height;
@@ -61,7 +54,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Hold(form, "zoomOutButton", 200);
                 Assert.InRange(Math.Min(photo.Width, photo.Height), 200 - Ui.Get<int>(form, "ZoomStepSmall"), 200);
@@ -74,7 +67,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Point start = photo.Location;
                 int step = Ui.Get<int>(form, "ZoomStepLarge");
@@ -95,7 +88,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Point start = photo.Location;
                 Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Down));
@@ -118,7 +111,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxPreview");
                 Ui.Set(form, "dragStarted", true);
@@ -129,6 +122,21 @@ namespace PassbildGenerator.Tests
                 Ui.Raise(template, "OnMouseUp", Ui.Mouse(40, 45));
                 Assert.Equal(new Point(start.X - 10, start.Y - 5), photo.Location);
                 Assert.Equal(Cursors.Hand, template.Cursor);
+                Ui.Discard(form);
+            });
+        }
+
+        [Fact]
+        public void TheMouseWheelStillZoomsThroughTheSlider()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.StartWithPhoto();
+                PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
+                int height = photo.Height;
+                Ui.Call(form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+                Assert.Equal(height + Ui.Get<int>(form, "ZoomStepSmall") + 30, photo.Height);
+                Assert.Equal(photo.Height, Ui.Get<TrackBar>(form, "zoomTrackBar").Value);
                 Ui.Discard(form);
             });
         }

@@ -10,25 +10,13 @@ namespace PassbildGenerator.Tests
 {
     public class OutputTests
     {
-        static PhotoEditor.MainForm StartWithPhoto()
-        {
-            var form = Ui.Start();
-            Ui.Open(form, Ui.Photo(600, 800, Color.Gray));
-            return form;
-        }
-
-        static string Target(string extension)
-        {
-            return Path.Combine(Path.GetTempPath(), "passbild-out-" + Guid.NewGuid().ToString("N") + extension);
-        }
-
         [Fact]
         public void SaveWritesTheCroppedFrameAsJpegAndStoresThePath()
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
-                string target = Target(".jpg");
+                var form = Ui.StartWithPhoto();
+                string target = Ui.Target(".jpg");
                 var seen = Ui.Answer(Ui.PickFile(target));
                 Ui.Get<Button>(form, "ButtonPageSetup").PerformClick();
                 Assert.Equal(new[] { "DialogForm" }, seen);
@@ -49,7 +37,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 Ui.Get<PictureBox>(form, "photoBox").Location = new Point(5, 5);
                 var seen = Ui.Answer(Ui.Reply(DialogResult.OK));
                 Ui.Get<ToolStripMenuItem>(form, "MenuView").PerformClick();
@@ -93,7 +81,7 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
+                var form = Ui.StartWithPhoto();
                 Bitmap page = PrintedPage(Ui.Get<PrintDocument>(form, "PrintDocumentMain"), () => Ui.Get<Button>(form, "ButtonPrintPreview").PerformClick());
                 // 4.58 cm high: 180 hundredths of an inch, one pixel each on the preview page
                 Assert.InRange(page.GetPixel(20, 170).R, 110, 145);
@@ -107,8 +95,8 @@ namespace PassbildGenerator.Tests
         {
             Ui.Run(() =>
             {
-                var form = StartWithPhoto();
-                string target = Target(".jpg");
+                var form = Ui.StartWithPhoto();
+                string target = Ui.Target(".jpg");
                 Bitmap printed = null;
                 var seen = Ui.Answer(f =>
                 {

@@ -136,6 +136,13 @@ namespace PassbildGenerator.Tests
             return form;
         }
 
+        public static PhotoEditor.MainForm StartWithPhoto()
+        {
+            var form = Start();
+            Open(form, Photo(600, 800, Color.Gray));
+            return form;
+        }
+
         /// <summary>Opens a photo through the open button, answering the file dialog.</summary>
         public static void Open(PhotoEditor.MainForm form, string path)
         {
@@ -151,9 +158,14 @@ namespace PassbildGenerator.Tests
             form.Close();
         }
 
+        public static string Target(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), "passbild-" + Guid.NewGuid().ToString("N") + extension);
+        }
+
         public static string Photo(int width, int height, Color color, float dpi = 0)
         {
-            string path = Path.Combine(Path.GetTempPath(), "passbild-" + Guid.NewGuid().ToString("N") + ".jpg");
+            string path = Target(".jpg");
             using (var bitmap = new Bitmap(width, height))
             {
                 using (var g = Graphics.FromImage(bitmap))
