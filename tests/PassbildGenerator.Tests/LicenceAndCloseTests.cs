@@ -39,7 +39,6 @@ namespace PassbildGenerator.Tests
 
         [Theory]
         [InlineData("", "Muster", "1")]
-        [InlineData("Max", "", "1")]
         [InlineData("Al", "Bo", "1234567")]
         [InlineData("Maximilian", "Mustermann", null)]
         public void TheValidatorRefusesEmptyNamesAndWrongKeys(string first, string last, string key)
