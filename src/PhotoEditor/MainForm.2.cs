@@ -16,19 +16,19 @@ namespace PhotoEditor
             {
                 return;
             }
-            // Move events alternate. One records the pointer position relative to the photo box,
-            // and the next moves the box by the difference. Because the box itself moves, the
-            // start point is captured again after every step.
+            // The pointer is read in screen coordinates: under Mono, e.X and e.Y jump once the box
+            // has moved. The first move event records the start point; every later one moves the
+            // box by the difference and takes the pointer's position as the next start point.
             if (!dragStarted)
             {
-                this.DragStartX = e.X;
-                DragStartY = e.Y;
+                this.DragStartX = MousePosition.X;
+                DragStartY = MousePosition.Y;
                 dragStarted = true;
                 return;
             }
             PictureBoxPreview.Visible = false;
-            DragOffsetX = DragStartX - e.X;
-            DragOffsetY = DragStartY - e.Y;
+            DragOffsetX = DragStartX - MousePosition.X;
+            DragOffsetY = DragStartY - MousePosition.Y;
             // Moves only while at least edgeMargin pixels of the photo box stay inside the panel
             // on every side. With Width 400 and edgeMargin 50, X must lie between -350 and
             // PanelPreview.Width - 50, both bounds exclusive.
@@ -42,7 +42,8 @@ namespace PhotoEditor
                 photoBox.Location = new Point(photoBox.Location.X + DragOffsetX, photoBox.Location.Y + DragOffsetY);
             }
             PictureBoxPreview.Visible = true;
-            dragStarted = false;
+            DragStartX -= DragOffsetX;
+            DragStartY -= DragOffsetY;
             // The overlay always sits at the negated photo box position; the zoom handler keeps
             // the same rule.
             PictureBoxPreview.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);

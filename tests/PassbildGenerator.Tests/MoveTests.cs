@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -107,21 +109,21 @@ namespace PassbildGenerator.Tests
         }
 
         [Fact]
-        public void DraggingTheTemplateMovesThePhotoFromAFreshStartPoint()
+        public void DraggingTheTemplateMovesThePhotoWithThePointer()
         {
             Ui.Run(() =>
             {
                 var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxPreview");
-                Ui.Set(form, "dragStarted", true);
                 Point start = photo.Location;
-                Ui.Raise(template, "OnMouseDown", Ui.Mouse(50, 50));
-                Ui.Raise(template, "OnMouseMove", Ui.Mouse(50, 50));
-                Ui.Raise(template, "OnMouseMove", Ui.Mouse(40, 45));
-                Ui.Raise(template, "OnMouseUp", Ui.Mouse(40, 45));
-                Assert.Equal(new Point(start.X - 10, start.Y - 5), photo.Location);
-                Assert.Equal(Cursors.Hand, template.Cursor);
+                Point p = template.PointToScreen(new Point(100, 100));
+                // The X server's pointer: pressed, moved 60 px right and 50 px down in 10 steps, released.
+                string steps = string.Join(" ", Enumerable.Range(1, 10).Select(i => $"mousemove {p.X + 6 * i} {p.Y + 5 * i} sleep 0.1"));
+                var mouse = Process.Start("xdotool", $"mousemove {p.X} {p.Y} sleep 0.2 mousedown 1 sleep 0.2 {steps} mouseup 1");
+                Assert.True(Ui.PumpUntil(() => mouse.HasExited && template.Cursor == Cursors.Hand, 10000));
+                Assert.InRange(photo.Left - start.X, 45, 60);
+                Assert.InRange(photo.Top - start.Y, 40, 50);
                 Ui.Discard(form);
             });
         }
