@@ -30,7 +30,7 @@ namespace PhotoEditor
 
         private void OkButton_Click(object sender, System.EventArgs e)
         {
-            this.Hide();
+            this.Close();
             return;
         }
 

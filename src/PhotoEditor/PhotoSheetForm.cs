@@ -331,7 +331,7 @@ namespace PhotoEditor
                 schreibBitmap.Dispose();
             }
 
-            this.Hide();
+            this.Close();
         }
         #endregion 
 

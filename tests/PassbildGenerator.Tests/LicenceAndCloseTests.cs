@@ -56,14 +56,18 @@ namespace PassbildGenerator.Tests
         }
 
         [Fact]
-        public void TheAboutDialogOpensFromTheMenuAndCloses()
+        public void TheAboutDialogOpensFromTheMenuClosesAndOpensAgain()
         {
             Ui.Run(() =>
             {
                 var form = Ui.Start();
-                var seen = Ui.Answer(f => Ui.Get<Button>(f, "okButton").PerformClick());
-                Ui.Get<ToolStripMenuItem>(form, "MenuSizeG").PerformClick();
-                Assert.Equal(new[] { "AboutDialog" }, seen);
+                Action<Form> ok = f => Ui.Get<Button>(f, "okButton").PerformClick();
+                var seen = Ui.Answer(ok, ok);
+                Ui.ClickMenu(Ui.Get<ToolStripMenuItem>(form, "MenuSizeG"));
+                Assert.True(Ui.PumpUntil(() => seen.Count == 1));
+                Ui.ClickMenu(Ui.Get<ToolStripMenuItem>(form, "MenuSizeG"));
+                Assert.True(Ui.PumpUntil(() => seen.Count == 2));
+                Assert.Equal(new[] { "AboutDialog", "AboutDialog" }, seen);
                 Assert.False(Ui.Get<Form>(form, "ExportService").Visible);
                 form.Close();
             });

@@ -113,11 +113,18 @@ namespace PassbildGenerator.Tests
                     Assert.Equal(Ui.Get<CheckBox>(sheet, "checkBoxRandHinzuf").Checked, Settings.Default.MitRand);
                     Ui.Answer(Ui.PickFile(target));
                     Ui.Get<Button>(sheet, "btnAlsErstesSpeichern").PerformClick();
-                    printed = PrintedPage(Ui.Get<PrintDocument>(sheet, "printDocument1"), () => Ui.Get<Button>(sheet, "btnDrucken").PerformClick());
                     Ui.Get<Button>(sheet, "btnSchliessen").PerformClick();
+                }, f =>
+                {
+                    // Opened again after its close button: the copies are laid out anew
+                    Assert.True(Ui.Get<int>(f, "aktuelleAnzahl") > 1);
+                    Assert.NotNull(((PhotoEditor.PhotoSheetForm)f).previewBox.Image);
+                    printed = PrintedPage(Ui.Get<PrintDocument>(f, "printDocument1"), () => Ui.Get<Button>(f, "btnDrucken").PerformClick());
+                    Ui.Get<Button>(f, "btnSchliessen").PerformClick();
                 });
                 Ui.Get<Button>(form, "ButtonPrintNow").PerformClick();
-                Assert.Equal(new[] { "PhotoSheetForm" }, seen);
+                Ui.Get<Button>(form, "ButtonPrintNow").PerformClick();
+                Assert.Equal(new[] { "PhotoSheetForm", "PhotoSheetForm" }, seen);
                 using (var saved = Image.FromFile(target))
                 {
                     Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, saved.RawFormat);

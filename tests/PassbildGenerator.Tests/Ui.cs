@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -86,6 +87,7 @@ namespace PassbildGenerator.Tests
                     return;
                 }
                 done.Add(modal);
+                modal.VisibleChanged += (o, a) => done.Remove(modal); // a dialog kept for reuse may show again
                 seen.Add(modal.GetType().Name);
                 if (seen.Count == answers.Length)
                 {
@@ -209,6 +211,22 @@ namespace PassbildGenerator.Tests
         public static MouseEventArgs Mouse(int x = 0, int y = 0)
         {
             return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+        }
+
+        /// <summary>Clicks the middle of an area of a control with the X server's pointer, as a mouse does.</summary>
+        public static void Click(Control control, Rectangle area)
+        {
+            Point p = control.PointToScreen(new Point(area.X + area.Width / 2, area.Y + area.Height / 2));
+            Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1").WaitForExit();
+        }
+
+        /// <summary>Opens a menu and clicks one of its items with the pointer.</summary>
+        public static void ClickMenu(ToolStripMenuItem item)
+        {
+            ToolStripItem menu = item.OwnerItem;
+            Click(menu.Owner, menu.Bounds);
+            Assert.True(PumpUntil(() => item.Owner.Visible), "the menu opens");
+            Click(item.Owner, item.Bounds);
         }
 
         /// <summary>Pumps messages until the condition holds or the time runs out.</summary>
