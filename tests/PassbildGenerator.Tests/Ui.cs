@@ -208,9 +208,9 @@ namespace PassbildGenerator.Tests
             typeof(Control).GetMethod(onMethod, Any).Invoke(control, new object[] { args });
         }
 
-        public static MouseEventArgs Mouse(int x = 0, int y = 0)
+        public static MouseEventArgs Mouse()
         {
-            return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+            return new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
         }
 
         /// <summary>Clicks the middle of an area of a control with the X server's pointer, as a mouse does.</summary>
