@@ -35,11 +35,11 @@ namespace PhotoEditor
             if (((photoBox.Location.X > ((photoBox.Width - edgeMargin) * -1)) && ((photoBox.Location.X < (PanelPreview.Width - edgeMargin)) && (photoBox.Location.Y < (PanelPreview.Height - edgeMargin)))) && (photoBox.Location.Y > ((photoBox.Height - edgeMargin) * -1)))
             {
                 photoBox.Location = new Point(photoBox.Location.X - DragOffsetX, photoBox.Location.Y - DragOffsetY);
-            }
-            // A move that leaves the box outside those bounds is reversed by the same offset.
-            if (((photoBox.Location.X <= ((photoBox.Width - edgeMargin) * -1)) || ((photoBox.Location.X >= (PanelPreview.Width - edgeMargin)) || (photoBox.Location.Y >= (PanelPreview.Height - edgeMargin)))) || (photoBox.Location.Y <= ((photoBox.Height - edgeMargin) * -1)))
-            {
-                photoBox.Location = new Point(photoBox.Location.X + DragOffsetX, photoBox.Location.Y + DragOffsetY);
+                // A move that leaves the box outside those bounds is reversed by the same offset.
+                if (((photoBox.Location.X <= ((photoBox.Width - edgeMargin) * -1)) || ((photoBox.Location.X >= (PanelPreview.Width - edgeMargin)) || (photoBox.Location.Y >= (PanelPreview.Height - edgeMargin)))) || (photoBox.Location.Y <= ((photoBox.Height - edgeMargin) * -1)))
+                {
+                    photoBox.Location = new Point(photoBox.Location.X + DragOffsetX, photoBox.Location.Y + DragOffsetY);
+                }
             }
             PictureBoxPreview.Visible = true;
             DragStartX -= DragOffsetX;
@@ -597,6 +597,7 @@ namespace PhotoEditor
             // at half the mask size puts the image there. Pixels outside the image stay
             // transparent, unlike the black fill in RenderRotatedPreview.
             graphics.DrawImageUnscaled(MaskImage, new Point(MaskImage.Width / 2, MaskImage.Height / 2));
+            graphics.Dispose();
             progressBar.Value = 85;
             photoBox.Image = (Image)bitmap.Clone();
             progressBar.Value = 100;
@@ -630,14 +631,15 @@ namespace PhotoEditor
         /// the source size, then hands a clone to photoBox on the UI thread. The quick path, which
         /// runs on the UI thread, works from a half-size copy with nearest-neighbour sampling, so
         /// its canvas has a quarter of the full-quality pixels. The full-quality path runs on the
-        /// background worker and reads MaskImage directly.
+        /// background worker and draws from a copy of MaskImage that the UI thread makes, as the
+        /// UI thread changes and reads MaskImage meanwhile.
         /// </summary>
         public void RenderRotatedPreview(bool highQuality)
         {
             Bitmap bitmap;
             if (highQuality)
             {
-                bitmap = (Bitmap)MaskImage;
+                bitmap = (Bitmap)Invoke(new Func<object>(() => MaskImage.Clone()));
             }
             else
             {
@@ -668,11 +670,18 @@ namespace PhotoEditor
             }
             graphics.DrawImage(bitmap, new PointF((float)(bitmap.Width / 2), (float)(bitmap.Height / 2)));
             graphics.Dispose();
+            bitmap.Dispose();
             // Only the UI thread may set photoBox.Image, so the result is passed back through
-            // Invoke. The clone lets bitmap2 be disposed here.
+            // Invoke. The clone lets bitmap2 be disposed here, and an earlier render that the
+            // photo box showed is freed; MaskImage and OriginalImage, which it may show, stay.
             Invoke(new MethodInvoker(() =>
             {
+                Image previous = photoBox.Image;
                 photoBox.Image = (Image)bitmap2.Clone();
+                if (previous != MaskImage && previous != OriginalImage)
+                {
+                    previous.Dispose();
+                }
                 bitmap2.Dispose();
                 GC.Collect();
                 Cursor = Cursors.Default;
@@ -699,6 +708,7 @@ namespace PhotoEditor
             graphics.Transform = matrix;
             AdvanceProgress();
             graphics.DrawImageUnscaled(MaskImage, new Point(MaskImage.Width / 2, MaskImage.Height / 2));
+            graphics.Dispose();
             AdvanceProgress();
             photoBox.Image = (Image)bitmap.Clone();
             matrix.Dispose();
@@ -751,6 +761,10 @@ namespace PhotoEditor
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                photoBox.ResumeLayout();
             }
         }
 

@@ -39,6 +39,8 @@ namespace PhotoEditor
 
             //Gut, das Originalbild kopieren wir in die neue Bitmap
             g.DrawImage(bm_ori, new Rectangle(0, 0, (int)this.CropBottom, (int)this.HeadScale), new Rectangle((int)this.EyeLineOffset, (int)this.FaceWidthRatio, (int)this.CropBottom, (int)this.HeadScale), GraphicsUnit.Pixel);
+            EineFarbe.Dispose();
+            g.Dispose();
 
             //Und schießlich gibt es das neue Bild zurück
             this.PreviewImage = bm;
@@ -556,6 +558,7 @@ namespace PhotoEditor
 
             // In der Größe, die die Auflösung angibt (1/100 Zoll); libgdiplus übergeht sie bei DrawImage(bm, 0, 0)
             e.Graphics.DrawImage(bm, 0, 0, bm.Width * 100f / bm.HorizontalResolution, bm.Height * 100f / bm.VerticalResolution);
+            bm.Dispose();
         }
 
         private void OnCropButtonClick(object sender, EventArgs e)
@@ -623,7 +626,10 @@ namespace PhotoEditor
                {
                  FilterProcessor.ShowDialog();
                }
-               catch (Exception) { }
+               catch (Exception ex)
+               {
+                 MessageBox.Show(ex.Message, "Achtung", MessageBoxButtons.OK, MessageBoxIcon.Error);
+               }
 
                 //Das Testbild wieder freigeben, falls es verändert wurde werden die Originaldaten nicht getroffen
                 bm.Dispose();

@@ -39,6 +39,8 @@ namespace PhotoEditor
                 Bitmap copy = new Bitmap(image.Width, image.Height);
                 Graphics graphics = Graphics.FromImage(copy);
                 graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height), new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);
+                graphics.Dispose();
+                image.Dispose();
                 image = copy;
                 GC.Collect();
                 while (image.Width > 3500 || image.Height > 3500)
@@ -56,6 +58,7 @@ namespace PhotoEditor
                         height = (int)(width * ((double)image.Height / image.Width));
                     }
                     Bitmap scaled = new Bitmap(image, width, height);
+                    image.Dispose();
                     image = (Bitmap)scaled.Clone();
                     scaled.Dispose();
                 }
@@ -86,7 +89,7 @@ namespace PhotoEditor
                 {
                     try
                     {
-                        PassbildGenerator.Properties.Settings.Default.LadePfad = FileOpenDialog.FileName;
+                        PassbildGenerator.Properties.Settings.Default.LadePfad = System.IO.Path.GetDirectoryName(FileOpenDialog.FileName);
                         PassbildGenerator.Properties.Settings.Default.Save();
                     }
                     catch (Exception)
@@ -190,8 +193,16 @@ namespace PhotoEditor
                 return;
             }
 
-            width = System.Convert.ToDouble(SettingsStore.Breite);
-            height = System.Convert.ToDouble(SettingsStore.Hoehe);
+            try
+            {
+                width = System.Convert.ToDouble(SettingsStore.Breite);
+                height = System.Convert.ToDouble(SettingsStore.Hoehe);
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show(StringDecoder.DecodeString("Breite 1,5cm - 9cm, Höhe 1,5cm - 12cm"), StringDecoder.DecodeString("Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
 
             if (height <= 12 & height >= 1.5 & width <= 9 & width >= 1.5)
             {

@@ -196,6 +196,7 @@ namespace PhotoEditor
                     PanRight();
                     break;
             }
+            photoBox.ResumeLayout();
             PictureBoxPreview.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
             photoBox.Refresh();
         }
@@ -249,6 +250,10 @@ namespace PhotoEditor
                 return;
             }
             if (photoBox.Location.X <= (photoBox.Width - edgeMargin) * -1)
+            {
+                return;
+            }
+            if (photoBox.Location.X >= PanelPreview.Width - edgeMargin)
             {
                 return;
             }

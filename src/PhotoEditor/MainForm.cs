@@ -388,12 +388,22 @@ namespace PhotoEditor
             catch (ArgumentException)
             {
             }
-            SaveFileDialogMain.FilterIndex = PassbildGenerator.Properties.Settings.Default.iFilterIndex;
-            if (PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString(""))
+            if (LoadSucceeded)
             {
-                PassbildGenerator.Properties.Settings.Default.SpeicherPfad = FileOpenDialog.InitialDirectory;
+                try
+                {
+                    SaveFileDialogMain.FilterIndex = PassbildGenerator.Properties.Settings.Default.iFilterIndex;
+                    if (PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString(""))
+                    {
+                        PassbildGenerator.Properties.Settings.Default.SpeicherPfad = FileOpenDialog.InitialDirectory;
+                    }
+                    SaveFileDialogMain.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
+                }
+                catch (Exception)
+                {
+                    LoadSucceeded = false;
+                }
             }
-            SaveFileDialogMain.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
 
             Encoder enc = Encoder.Quality;
 

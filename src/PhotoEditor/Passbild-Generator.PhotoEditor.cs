@@ -25,6 +25,7 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
+        this.ClearSizeChecks();
         this.MenuSaveLayout.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("0Ź"))
@@ -271,6 +272,7 @@ namespace PhotoEditor
     {
         this.ComboSize.Enabled = false;
         this.ComboSize.Enabled = true;
+        this.ClearModeChecks();
         if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3ĬȰ"))
         {
         this.ContrastFactor = 0.1f;
@@ -909,42 +911,48 @@ namespace PhotoEditor
             this.ComputeViewportPercents();
             this.ComputeImageCrop();
             Bitmap pictureObject1 = this.RenderCroppedImage();
-            this.SaveFileDialogMain.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
-            string fileName = this.SaveFileDialogMain.FileName;
-            if (this.SaveFileDialogMain.ShowDialog() == DialogResult.OK)
-        {
-            if (pictureObject1.Width > pictureObject1.Height)
+            try
             {
-                pictureObject1.SetResolution((float)Math.Round(pictureObject1.Width / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Width / (this.PhotoHeightCm / 2.54), 0));
-            }
-            else
+                this.SaveFileDialogMain.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
+                string fileName = this.SaveFileDialogMain.FileName;
+                if (this.SaveFileDialogMain.ShowDialog() == DialogResult.OK)
             {
-                pictureObject1.SetResolution((float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0));
+                if (pictureObject1.Width > pictureObject1.Height)
+                {
+                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Width / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Width / (this.PhotoHeightCm / 2.54), 0));
+                }
+                else
+                {
+                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0));
+                }
+                // Ohne Filter (der verschlüsselte Filtertext ist ungültig) meldet der Dialog unter Mono den Index 0: dann JPEG
+                if (this.SaveFileDialogMain.FilterIndex <= 2)
+                {
+                    pictureObject1.Save(this.SaveFileDialogMain.FileName, this.ImageEncoders[1], this.JpegEncoderParameters);
+                }
+                else if (this.SaveFileDialogMain.FilterIndex == 3)
+                {
+                    pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Bmp);
+                }
+                else if (this.SaveFileDialogMain.FilterIndex == 4)
+                {
+                    pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Png);
+                }
+                else if (this.SaveFileDialogMain.FilterIndex == 5)
+                {
+                    pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Tiff);
+                }
+                this.IsBusy = true;
+                PassbildGenerator.Properties.Settings.Default.iFilterIndex = this.SaveFileDialogMain.FilterIndex;
+                PassbildGenerator.Properties.Settings.Default.SpeicherPfad = System.IO.Path.GetDirectoryName(this.SaveFileDialogMain.FileName);
+                this.SaveFileDialogMain.FileName = fileName;
+                PassbildGenerator.Properties.Settings.Default.Save();
+                }
             }
-            // Ohne Filter (der verschlüsselte Filtertext ist ungültig) meldet der Dialog unter Mono den Index 0: dann JPEG
-            if (this.SaveFileDialogMain.FilterIndex <= 2)
+            finally
             {
-                pictureObject1.Save(this.SaveFileDialogMain.FileName, this.ImageEncoders[1], this.JpegEncoderParameters);
+                pictureObject1.Dispose();
             }
-            else if (this.SaveFileDialogMain.FilterIndex == 3)
-            {
-                pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Bmp);
-            }
-            else if (this.SaveFileDialogMain.FilterIndex == 4)
-            {
-                pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Png);
-            }
-            else if (this.SaveFileDialogMain.FilterIndex == 5)
-            {
-                pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Tiff);
-            }
-            this.IsBusy = true;
-            PassbildGenerator.Properties.Settings.Default.iFilterIndex = this.SaveFileDialogMain.FilterIndex;
-            PassbildGenerator.Properties.Settings.Default.SpeicherPfad = this.SaveFileDialogMain.FileName.Substring(0, this.SaveFileDialogMain.FileName.Length - 4);
-            this.SaveFileDialogMain.FileName = fileName;
-            PassbildGenerator.Properties.Settings.Default.Save();
-            }
-            pictureObject1.Dispose();
         }
         this.PanelPreview.Focus();
     }

@@ -98,31 +98,44 @@ namespace PhotoEditor
         public PhotoSheetForm()
         {
             InitializeComponent();
-            mitRand = Properties.Settings.Default.MitRand;
-
-            // Die Checkbox-Status an die Einstellungen anpassen.
-            if (Properties.Settings.Default.MitRand == true && checkBoxRandHinzuf.Checked == false) checkBoxRandHinzuf.Checked = true;
-            if (Properties.Settings.Default.MitRand == false && checkBoxRandHinzuf.Checked == true) checkBoxRandHinzuf.Checked = false;
-
-            if (Properties.Settings.Default.FmEnabled == true && checkVorschau.Checked == false)
+            // Unlesbare Einstellungen lassen die Vorgaben stehen
+            try
             {
-                checkVorschau.Checked = true;
+                mitRand = Properties.Settings.Default.MitRand;
+
+                // Die Checkbox-Status an die Einstellungen anpassen.
+                if (Properties.Settings.Default.MitRand == true && checkBoxRandHinzuf.Checked == false) checkBoxRandHinzuf.Checked = true;
+                if (Properties.Settings.Default.MitRand == false && checkBoxRandHinzuf.Checked == true) checkBoxRandHinzuf.Checked = false;
+
+                if (Properties.Settings.Default.FmEnabled == true && checkVorschau.Checked == false)
+                {
+                    checkVorschau.Checked = true;
+                }
+                else if (Properties.Settings.Default.FmEnabled == false && checkVorschau.Checked == true)
+                {
+                    checkVorschau.Checked = false;
+                }
             }
-            else if (Properties.Settings.Default.FmEnabled == false && checkVorschau.Checked == true)
+            catch (Exception)
             {
-                checkVorschau.Checked = false;
             }
 
             myEncoderParameters.Param[0] = new EncoderParameter(Encoder.Quality, 100L);
             saveDialog.Filter = "Jpeg (*.jpg)|*.jpg";
             saveDialog.FilterIndex = 2;
 
-            if (Properties.Settings.Default.SpeicherPfad == "")
+            try
             {
-                Properties.Settings.Default.SpeicherPfad = System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            }
+                if (Properties.Settings.Default.SpeicherPfad == "")
+                {
+                    Properties.Settings.Default.SpeicherPfad = System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                }
 
-            saveDialog.InitialDirectory = Properties.Settings.Default.SpeicherPfad;
+                saveDialog.InitialDirectory = Properties.Settings.Default.SpeicherPfad;
+            }
+            catch (Exception)
+            {
+            }
 
             panel1.Focus();
         }
@@ -132,6 +145,7 @@ namespace PhotoEditor
         // Nachdem der Benutzer das Bild gemacht hat, wird das hier aufgerufen
         public void LoadPhoto(Bitmap bild)
         {
+            if (geöffneteBitmap != null) geöffneteBitmap.Dispose();
             geöffneteBitmap = bild;
 
             if (geöffneteBitmap.Width > geöffneteBitmap.Height) //Bild gehört kontrolliert
@@ -159,15 +173,21 @@ namespace PhotoEditor
                     width = (int)(height * ((double)bild.Width / (double)bild.Height));
                 }
                 Bitmap bmp = new Bitmap(bild, width, height);
+                // Nur Zwischenbilder freigeben; das übergebene Foto gibt der Aufrufer frei
+                if (bild != geöffneteBitmap) bild.Dispose();
                 bild = (Bitmap)bmp.Clone();
                 bmp.Dispose();
             }
 
+            if (komplexesBitmap != null) komplexesBitmap.Dispose();
             komplexesBitmap = null;
 
             //Bitmaps initiieren
+            if (berechnungsBitmap != null) berechnungsBitmap.Dispose();
+            Bitmap übergeben = geöffneteBitmap;
             geöffneteBitmap = (Bitmap)bild.Clone();
             berechnungsBitmap = (Bitmap)bild.Clone();
+            if (bild != übergeben) bild.Dispose();
 
             // Alle Masse werden wieder perfekt eingerichtet
             int resolution = (int)(geöffneteBitmap.Width / faktorX * 2.54);
@@ -200,9 +220,11 @@ namespace PhotoEditor
             bildchenZähler = 0;
             gesamtBildchen = anzahlZeilen * anzahlSpalten;
             aktuelleAnzahl = gesamtBildchen;
-            int gesamtBreite = anzahlSpalten * (breite + abstandX);
-            int gesamtHöhe = anzahlZeilen * (höhe + abstandY);
+            int gesamtBreite = anzahlSpalten * (geöffneteBitmap.Width + abstandX);
+            int gesamtHöhe = anzahlZeilen * (geöffneteBitmap.Height + abstandY);
 
+            // Die Verkleinerung gilt nur für dieses Foto
+            int standardWidth = gewünschteWidth;
             if (gesamtBreite > gewünschteHeight || gesamtHöhe > gewünschteHeight)
             {
                 abstandX = (int)Math.Round(gewünschteWidth * 1.3 / 100);
@@ -220,6 +242,7 @@ namespace PhotoEditor
             }
 
             geöffneteBitmap = Berechnungsraum(geöffneteBitmap);
+            gewünschteWidth = standardWidth;
 
             // Basic Infos werden neu gesetzt und eine Bitmap wird mit diesen Infos gemacht
             komplexesBitmap = null;
@@ -233,7 +256,7 @@ namespace PhotoEditor
             komplexesBitmap = new Bitmap(breite, höhe);
             // Die Resolution wird aus Konsistenz-Sinn eigentlich auch gesetzt 
             komplexesBitmap.SetResolution((float)Math.Round(komplexesBitmap.Width / (mapWidth / 2.54), 0),
-                (float)Math.Round(komplexesBitmap.Width / (mapHeight / 2.54), 0));
+                (float)Math.Round(komplexesBitmap.Height / (mapHeight / 2.54), 0));
 
             //Der Abstand zw. EinzelBildchen
             abstandX = (int)Math.Round(komplexesBitmap.Width * 1.3 / 100);
@@ -284,7 +307,9 @@ namespace PhotoEditor
                     height = (int)(bmp.Height / 100d * (gewünschteWidth * 100d / bmp.Height));
                     width = (int)(height * ((double)bmp.Width / (double)bmp.Height));
                 }
-                bmp = new Bitmap(bmp, width, height);
+                Bitmap verkleinert = new Bitmap(bmp, width, height);
+                bmp.Dispose();
+                bmp = verkleinert;
                 // Den korrekten inch-basierten DPI-Wert (bezogen auf das Dokumentenleseformat, also keine Internet-Angaben: http://www.impulse.de/faq/pruefverfahren/aufloesung.html) setzen
                 newHRes = (float)(bmp.Height * 2.54 / bmpSize);
                 bmp.SetResolution(newHRes, newHRes);
@@ -353,6 +378,7 @@ namespace PhotoEditor
             int width1 = breite;
             int height1 = höhe;
             g.FillRectangle(weissBrush, x1, y1, width1, height1);
+            weissBrush.Dispose();
 
             //Berechnung dass genau die gewünschte Anzahl wiedergegeben wird
             int x = 0;
@@ -406,6 +432,7 @@ namespace PhotoEditor
                             Pen stift = new Pen(Color.Black, 3F);
                             g.DrawRectangle(stift, LrBildchenZeitpunkt - 2, ObenBildchenZeitpunkt - 2,
                                 geöffneteBitmap.Width + 3, geöffneteBitmap.Height + 3);
+                            stift.Dispose();
                         }
 
                         g.DrawImage(geöffneteBitmap,
@@ -493,6 +520,7 @@ namespace PhotoEditor
                     komplexesBitmap.Height - midPointWithRadius75Percent, 0 + 3, midPointWithRadius75Percent);
             }
 
+            g.Dispose();
             previewBox.Image = komplexesBitmap;
             anzahlSpalten = gespeicherteSpalten;
         }
@@ -505,6 +533,7 @@ namespace PhotoEditor
             saveDialog.FileName = fileNamePrefix + ".jpg";
             int mapWidth = (int)(15.24 * komplexesBitmap.HorizontalResolution / 2.54);
             int mapHeight = (int)(10.16 * komplexesBitmap.HorizontalResolution / 2.54);
+            if (schreibBitmap != null) schreibBitmap.Dispose();
             schreibBitmap = new Bitmap(mapWidth, mapHeight);
             Graphics g = Graphics.FromImage(schreibBitmap);
             Color farbeWeiss = new Color();
@@ -515,11 +544,14 @@ namespace PhotoEditor
             int width0 = schreibBitmap.Width;
             int height0 = schreibBitmap.Height;
             g.FillRectangle(weissBrush, x0, y0, width0, height0);
+            weissBrush.Dispose();
 
-            int x = schreibBitmap.Width - komplexesBitmap.Width;
-            int y = schreibBitmap.Height - komplexesBitmap.Height;
+            // Der Bogen kommt ungestreckt in die Mitte; die Größen weichen nur durch Rundung ab
+            int x = (schreibBitmap.Width - komplexesBitmap.Width) / 2;
+            int y = (schreibBitmap.Height - komplexesBitmap.Height) / 2;
             g.DrawImage(komplexesBitmap, new Rectangle(x, y, komplexesBitmap.Width, komplexesBitmap.Height),
-                new Rectangle(0, 0, schreibBitmap.Width, schreibBitmap.Height), GraphicsUnit.Pixel);
+                new Rectangle(0, 0, komplexesBitmap.Width, komplexesBitmap.Height), GraphicsUnit.Pixel);
+            g.Dispose();
 
             saveDialog.InitialDirectory = Properties.Settings.Default.SpeicherPfad;
 

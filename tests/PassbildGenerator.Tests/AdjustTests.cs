@@ -58,6 +58,27 @@ namespace PassbildGenerator.Tests
             });
         }
 
+        [Fact]
+        public void BrighterWhileTheFullQualityRenderDrawsLeavesThatRenderOfOnePiece()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                Ui.Open(form, Ui.Photo(3000, 3000, Color.FromArgb(100, 100, 100)));
+                var worker = Ui.Get<BackgroundWorker>(form, "BackgroundWorkerLoader");
+                bool rendered = false;
+                worker.RunWorkerCompleted += (s, e) => rendered = true;
+                Ui.Get<Button>(form, "ButtonBackgroundWhite").PerformClick();
+                Assert.True(Ui.PumpUntil(() => worker.IsBusy));
+                Ui.Get<Button>(form, "ButtonExportPdf").PerformClick();
+                Assert.True(Ui.PumpUntil(() => rendered, 20000));
+                // The photo lies in the middle of the doubled canvas: its top and bottom rows
+                var render = (Bitmap)Ui.Get<PictureBox>(form, "photoBox").Image;
+                Assert.Equal(render.GetPixel(3000, 1550).R, render.GetPixel(3000, 4450).R);
+                Ui.Discard(form);
+            });
+        }
+
         static int Channel(PhotoEditor.MainForm form, int x = 10, int y = 10)
         {
             return ((Bitmap)Ui.Get<Image>(form, "MaskImage")).GetPixel(x, y).R;

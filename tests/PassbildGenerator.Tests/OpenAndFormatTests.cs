@@ -29,7 +29,7 @@ namespace PassbildGenerator.Tests
                 {
                     Assert.True(Ui.Get<ToolStripMenuItem>(form, name).Enabled, name);
                 }
-                Assert.Equal(path, Settings.Default.LadePfad);
+                Assert.Equal(Path.GetDirectoryName(path), Settings.Default.LadePfad);
                 Ui.Discard(form);
             });
         }
@@ -113,7 +113,8 @@ namespace PassbildGenerator.Tests
         [Theory]
         [InlineData("10", "4,5")]
         [InlineData("", "4,5")]
-        public void CustomSizeOutsideTheLimitsOrEmptyGivesTheHintBox(string width, string height)
+        [InlineData("1,5,5", "4,5")]
+        public void CustomSizeOutsideTheLimitsEmptyOrMalformedGivesTheHintBox(string width, string height)
         {
             Ui.Run(() =>
             {

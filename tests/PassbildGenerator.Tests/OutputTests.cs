@@ -27,7 +27,7 @@ namespace PassbildGenerator.Tests
                     Assert.Equal((double)saved.Width / saved.Height, (double)frame.Width / frame.Height, 1);
                 }
                 Assert.True(Ui.Get<bool>(form, "IsBusy"));
-                Assert.Equal(target.Substring(0, target.Length - 4), Settings.Default.SpeicherPfad);
+                Assert.Equal(Path.GetDirectoryName(target), Settings.Default.SpeicherPfad);
                 form.Close();
             });
         }

@@ -1,5 +1,8 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using PassbildGenerator.Properties;
 using Xunit;
 
 namespace PassbildGenerator.Tests
@@ -18,6 +21,31 @@ namespace PassbildGenerator.Tests
                 Assert.Equal(height, frame.Height);
                 Assert.Equal((int)Math.Round(height * 5.0 / 7), frame.Width);
                 form.Close();
+            });
+        }
+
+        [Fact]
+        public void AnUnreadableSettingsFileStillOpensTheMainWindow()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Start().Close();
+                string file = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories).Single(f => f.Contains("PassbildGenerator.Tests"));
+                string stored = File.ReadAllText(file);
+                File.WriteAllText(file, stored.Substring(0, stored.Length / 2));
+                Settings.Default.Reload();
+                try
+                {
+                    var form = new PhotoEditor.MainForm();
+                    form.Show();
+                    Assert.True(form.Visible);
+                    form.Close();
+                }
+                finally
+                {
+                    File.WriteAllText(file, stored);
+                    Settings.Default.Reload();
+                }
             });
         }
     }
