@@ -222,10 +222,20 @@ namespace App.Dimensions // Formulardarstellung und Logik
 
 			// Speicherdialog
 			SaveDialog.Filter = StringDecoder.DecodeString("JPEG|*.jpg|BMP|*.bmp|GIF|*.gif|PNG|*.png|TIFF|*.tif"); // 3.0.1
-			SaveDialog.FilterIndex = PassbildGenerator.Properties.Settings.Default.iFilterIndex; // 3.0.0
-			if(PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString("")) // 3.0.0
-			PassbildGenerator.Properties.Settings.Default.SpeicherPfad = OpenDialog.InitialDirectory; // 3.0.0
-			SaveDialog.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad; // 3.0.0
+			if(canPersistSettings == true)
+			{
+				try
+				{
+					SaveDialog.FilterIndex = PassbildGenerator.Properties.Settings.Default.iFilterIndex; // 3.0.0
+					if(PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString("")) // 3.0.0
+					PassbildGenerator.Properties.Settings.Default.SpeicherPfad = OpenDialog.InitialDirectory; // 3.0.0
+					SaveDialog.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad; // 3.0.0
+				}
+				catch(Exception)
+				{
+					canPersistSettings = false;
+				}
+			}
 
 			// Qualität wählen
 			EncoderParameter qualityParameter;
@@ -691,8 +701,16 @@ namespace App.Dimensions // Formulardarstellung und Logik
 				return;
 			}
 
-			width = System.Convert.ToDouble(sizeInputDialog.Breite); 
-			height = System.Convert.ToDouble(sizeInputDialog.Hoehe);
+			try
+			{
+				width = System.Convert.ToDouble(sizeInputDialog.Breite); 
+				height = System.Convert.ToDouble(sizeInputDialog.Hoehe);
+			}
+			catch(FormatException)
+			{
+				MessageBox.Show(StringDecoder.DecodeString("Breite 1,5cm - 9cm, Höhe 1,5cm - 12cm"),StringDecoder.DecodeString("Hinweis"),MessageBoxButtons.OK,MessageBoxIcon.Hand);
+				return;
+			}
 
 			if(height <= 12 & height >= 1.5 & width <= 9 & width >= 1.5)
 			{

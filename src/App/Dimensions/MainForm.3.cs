@@ -36,6 +36,8 @@ namespace App.Dimensions
                 Bitmap copy = new Bitmap(image.Width, image.Height);
                 Graphics graphics = Graphics.FromImage(copy);
                 graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height), new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);
+                graphics.Dispose();
+                image.Dispose();
                 image = copy;
                 GC.Collect();
                 while (image.Width > 3500 || image.Height > 3500)
@@ -53,6 +55,7 @@ namespace App.Dimensions
                         height = (int)(width * ((double)image.Height / image.Width));
                     }
                     Bitmap scaled = new Bitmap(image, width, height);
+                    image.Dispose();
                     image = (Bitmap)scaled.Clone();
                     scaled.Dispose();
                 }
@@ -82,7 +85,7 @@ namespace App.Dimensions
                 {
                     try
                     {
-                        PassbildGenerator.Properties.Settings.Default.LadePfad = OpenDialog.FileName;
+                        PassbildGenerator.Properties.Settings.Default.LadePfad = System.IO.Path.GetDirectoryName(OpenDialog.FileName);
                         PassbildGenerator.Properties.Settings.Default.Save();
                     }
                     catch (Exception)
@@ -356,6 +359,7 @@ namespace App.Dimensions
                     PanRight();
                     break;
             }
+            SourcePicture.ResumeLayout();
             PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
             SourcePicture.Refresh();
         }
@@ -409,6 +413,10 @@ namespace App.Dimensions
                 return;
             }
             if (SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1)
+            {
+                return;
+            }
+            if (SourcePicture.Location.X >= ImagePanel.Width - MinMargin)
             {
                 return;
             }
@@ -496,7 +504,7 @@ namespace App.Dimensions
                 && !(SourcePicture.Location.X >= ImagePanel.Width - MinMargin)
                 && !(SourcePicture.Location.Y >= ImagePanel.Height - MinMargin)
                 && SourcePicture.Location.Y > (SourcePicture.Height - MinMargin) * -1;
-            if (!inside)
+            if (!outside && !inside)
             {
                 SourcePicture.Location = new Point(SourcePicture.Location.X + EndX, SourcePicture.Location.Y + EndY);
             }
@@ -526,6 +534,7 @@ namespace App.Dimensions
             {
                 ZoomOut();
             }
+            SourcePicture.ResumeLayout();
             PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
             SourcePicture.Invalidate();
             StepSize = savedStep;

@@ -297,6 +297,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  // The offset is half the photo's size, which puts the photo in the middle of the doubled canvas.
  // Integer division drops a pixel on odd sizes, e.g. 401/2 = 200.
  g.DrawImageUnscaled(originalImage,new System.Drawing.Point(originalImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),originalImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
+ g.Dispose();
  ProgressBar.Value=Convert.ToInt32("85",System.Globalization.CultureInfo.InvariantCulture);
  // The control gets a clone, so the canvas can be disposed below without touching the displayed
  // image.
@@ -331,6 +332,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  g.Transform=m;
  AdvanceProgress();
  g.DrawImageUnscaled(originalImage,new System.Drawing.Point(originalImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),originalImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
+ g.Dispose();
  AdvanceProgress();
  SourcePicture.Image=(((System.Drawing.Image)(bild.Clone())));
  m.Dispose();
@@ -379,6 +381,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  PreviewPicture.Location=new System.Drawing.Point(SourcePicture.Location.X*Convert.ToInt32("-1",System.Globalization.CultureInfo.InvariantCulture),SourcePicture.Location.Y*Convert.ToInt32("-1",System.Globalization.CultureInfo.InvariantCulture));
  SourcePicture.Refresh();
  }catch(System.Exception){
+ }finally{
+ SourcePicture.ResumeLayout();
  }
  }
  /// <summary>
@@ -410,7 +414,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- // This branch sets its tick without calling ClearAngleChecks, unlike the branches below.
+ ClearAngleChecks();
  em.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("0Ź")){
@@ -587,11 +591,12 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  /// <summary>
  /// The selected combo entry is mapped to BlendRatio, the angle step in degrees used by the rotate
- /// buttons, from 0.1 up to 90. These branches set a tick but never clear the others.
+ /// buttons, from 0.1 up to 90. The ticks are cleared first, so only the chosen entry is ticked.
  /// </summary>
  private void ApplyAngleSelection(){
  SizeCombo.Enabled=false;
  SizeCombo.Enabled=true;
+ ClearFormatChecks();
  if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3ĬȰ")){
  BlendRatio=Convert.ToSingle("0.1",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){

@@ -314,47 +314,53 @@ public partial class MainForm : Form
                 ComputeCropPercentages();
                 ComputeCropPixels();
                 Bitmap cropped = CreateCroppedBitmap();
-                this.SaveDialog.InitialDirectory = AppProperties.Settings.Default.SpeicherPfad;
-                string previousFileName = SaveDialog.FileName;
-                check = (this.SaveDialog.ShowDialog() == DialogResult.OK);
-                if (check == true)
+                try
                 {
-                    bool landscape = (cropped.Width > cropped.Height);
-                    if (landscape == true)
+                    this.SaveDialog.InitialDirectory = AppProperties.Settings.Default.SpeicherPfad;
+                    string previousFileName = SaveDialog.FileName;
+                    check = (this.SaveDialog.ShowDialog() == DialogResult.OK);
+                    if (check == true)
                     {
-                        cropped.SetResolution((float)Math.Round(cropped.Width/(this.AspectRatio/2.54), 0),
-                            (float)Math.Round(cropped.Width/(this.AspectRatio/2.54), 0));
+                        bool landscape = (cropped.Width > cropped.Height);
+                        if (landscape == true)
+                        {
+                            cropped.SetResolution((float)Math.Round(cropped.Width/(this.AspectRatio/2.54), 0),
+                                (float)Math.Round(cropped.Width/(this.AspectRatio/2.54), 0));
+                        }
+                        if (landscape == false)
+                        {
+                            cropped.SetResolution((float)Math.Round(cropped.Height/(this.AspectRatio/2.54), 0),
+                                (float)Math.Round(cropped.Height/(this.AspectRatio/2.54), 0));
+                        }
+                        int filterIndex = this.SaveDialog.FilterIndex;
+                        if (filterIndex == 1 || filterIndex == 2)
+                        {
+                            cropped.Save(this.SaveDialog.FileName, this.ImageEncoders[1], this.EncoderParams);
+                        }
+                        if (this.SaveDialog.FilterIndex == 3)
+                        {
+                            cropped.Save(this.SaveDialog.FileName, ImageFormat.Bmp);
+                        }
+                        if (this.SaveDialog.FilterIndex == 4)
+                        {
+                            cropped.Save(this.SaveDialog.FileName, ImageFormat.Png);
+                        }
+                        if (this.SaveDialog.FilterIndex == 5)
+                        {
+                            cropped.Save(this.SaveDialog.FileName, ImageFormat.Tiff);
+                        }
+                        this.IsReady = true;
+                        AppProperties.Settings.Default.iFilterIndex = this.SaveDialog.FilterIndex;
+                        AppProperties.Settings.Default.SpeicherPfad =
+                            System.IO.Path.GetDirectoryName(SaveDialog.FileName);
+                        this.SaveDialog.FileName = previousFileName;
+                        AppProperties.Settings.Default.Save();
                     }
-                    if (landscape == false)
-                    {
-                        cropped.SetResolution((float)Math.Round(cropped.Height/(this.AspectRatio/2.54), 0),
-                            (float)Math.Round(cropped.Height/(this.AspectRatio/2.54), 0));
-                    }
-                    int filterIndex = this.SaveDialog.FilterIndex;
-                    if (filterIndex == 1 || filterIndex == 2)
-                    {
-                        cropped.Save(this.SaveDialog.FileName, this.ImageEncoders[1], this.EncoderParams);
-                    }
-                    if (this.SaveDialog.FilterIndex == 3)
-                    {
-                        cropped.Save(this.SaveDialog.FileName, ImageFormat.Bmp);
-                    }
-                    if (this.SaveDialog.FilterIndex == 4)
-                    {
-                        cropped.Save(this.SaveDialog.FileName, ImageFormat.Png);
-                    }
-                    if (this.SaveDialog.FilterIndex == 5)
-                    {
-                        cropped.Save(this.SaveDialog.FileName, ImageFormat.Tiff);
-                    }
-                    this.IsReady = true;
-                    AppProperties.Settings.Default.iFilterIndex = this.SaveDialog.FilterIndex;
-                    AppProperties.Settings.Default.SpeicherPfad =
-                        SaveDialog.FileName.Substring(0, this.SaveDialog.FileName.Length - 4);
-                    this.SaveDialog.FileName = previousFileName;
-                    AppProperties.Settings.Default.Save();
                 }
-                cropped.Dispose();
+                finally
+                {
+                    cropped.Dispose();
+                }
             }
         }
         ImagePanel.Focus();
@@ -443,6 +449,8 @@ public partial class MainForm : Form
         graphics.FillRectangle(brush, x, y, width, height);
         graphics.DrawImage(source, new Rectangle(0, 0, (int) RatioValue, (int) ScaleValue),
             new Rectangle((int) ShiftValue, (int) LevelValue, (int) RatioValue, (int) ScaleValue), GraphicsUnit.Pixel);
+        brush.Dispose();
+        graphics.Dispose();
         resultImage = cropped;
         return cropped;
     }

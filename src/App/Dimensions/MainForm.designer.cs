@@ -141,6 +141,7 @@ public partial class MainForm : System.Windows.Forms.Form
 			}
 			System.Drawing.Graphics graphics = e.Graphics;
 			graphics.DrawImage(Bild, 0, 0);
+			Bild.Dispose();
 		}
 		void OnPrintClick(object sender, EventArgs e)
 		{
@@ -224,8 +225,9 @@ private void ExecutePrint()
 					{
 						imageProcessor.ShowDialog();
 					}
-					catch	
+					catch(Exception ex)
 					{
+						MessageBox.Show(ex.Message, StringDecoder.DecodeString(""), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 					}
 					Bild1.Dispose();
 				}

@@ -94,22 +94,28 @@ namespace App.Dimensions
         public PhotoPrintForm()
         {
             this.InitializeComponent();
-            drawBorder = PassbildGenerator.Properties.Settings.Default.MitRand;
-            if (PassbildGenerator.Properties.Settings.Default.MitRand == false)
+            try
             {
-                borderCheckBox.Checked = false;
+                drawBorder = PassbildGenerator.Properties.Settings.Default.MitRand;
+                if (PassbildGenerator.Properties.Settings.Default.MitRand == false)
+                {
+                    borderCheckBox.Checked = false;
+                }
+                else
+                {
+                    borderCheckBox.Checked = true;
+                }
+                if (PassbildGenerator.Properties.Settings.Default.FmEnabled == false)
+                {
+                    marksCheckBox.Checked = false;
+                }
+                else
+                {
+                    marksCheckBox.Checked = true;
+                }
             }
-            else
+            catch (Exception)
             {
-                borderCheckBox.Checked = true;
-            }
-            if (PassbildGenerator.Properties.Settings.Default.FmEnabled == false)
-            {
-                marksCheckBox.Checked = false;
-            }
-            else
-            {
-                marksCheckBox.Checked = true;
             }
 
             EncoderParameter quality = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
@@ -118,17 +124,24 @@ namespace App.Dimensions
             saveDialog.Filter = StringDecoder.DecodeString("");
             saveDialog.FilterIndex = 2;
 
-            if (PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString(""))
+            try
             {
-                PassbildGenerator.Properties.Settings.Default.SpeicherPfad = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                if (PassbildGenerator.Properties.Settings.Default.SpeicherPfad == StringDecoder.DecodeString(""))
+                {
+                    PassbildGenerator.Properties.Settings.Default.SpeicherPfad = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                }
+                saveDialog.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
             }
-            saveDialog.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
+            catch (Exception)
+            {
+            }
             
             focusPanel.Focus();
         }
 
         public void LoadImage(Bitmap bmp)
         {
+            if (photo != null) photo.Dispose();
             photo = bmp;
             if (photo.Width > photo.Height)
             {
@@ -152,12 +165,18 @@ namespace App.Dimensions
                     dheight = (int)((double)dwidth * ((double)bmp.Height / (double)bmp.Width));
                 }
                 Bitmap old = new Bitmap(bmp, dwidth, dheight);
+                // Only the copies made here are freed; the caller frees its photo
+                if (bmp != photo) bmp.Dispose();
                 bmp = (Bitmap)old.Clone();
                 old.Dispose();
             }
+            if (sheet != null) sheet.Dispose();
             sheet = null;
+            if (photoCopy != null) photoCopy.Dispose();
+            Bitmap given = photo;
             photo = (Bitmap)bmp.Clone();
             photoCopy = (Bitmap)bmp.Clone();
+            if (bmp != given) bmp.Dispose();
             int resolution = (int)((double)photo.Width / photoWidthCm * 2.54);
             photo.SetResolution(resolution, resolution);
             photoWidthCm = (double)photo.Width / (double)photo.HorizontalResolution * 2.54;
@@ -179,8 +198,10 @@ namespace App.Dimensions
             drawnCount = 0;
             maxPhotoCount = rows * columns;
             photoCount = maxPhotoCount;
-            int neededWidth = columns * (sheetWidthPx + gapX);
-            int neededHeight = rows * (sheetHeightPx + gapY);
+            int neededWidth = columns * (photo.Width + gapX);
+            int neededHeight = rows * (photo.Height + gapY);
+            // The reduction holds for this photo only
+            int defaultPhotoSize = maxPhotoSize;
             if (neededWidth > maxSheetSize || neededHeight > maxSheetSize)
             {
                 gapX = (int)Math.Round(maxPhotoSize * 1.3 / 100.0);
@@ -197,6 +218,7 @@ namespace App.Dimensions
                 }
             }
             photo = ScaleDown(photo);
+            maxPhotoSize = defaultPhotoSize;
             sheet = null;
             resolution = (int)((double)photo.Width / widthCm * 2.54);
             photo.SetResolution(resolution, resolution);
@@ -205,7 +227,7 @@ namespace App.Dimensions
             sheetWidthPx = (int)Math.Round((double)sheetWidthCm * (double)photo.HorizontalResolution / 2.54);
             sheetHeightPx = (int)Math.Round((double)sheetHeightCm * (double)photo.VerticalResolution / 2.54);
             sheet = new Bitmap(sheetWidthPx, sheetHeightPx);
-            sheet.SetResolution((float)Math.Round(sheet.Width / (sheetWidthCm / 2.54)), (float)Math.Round(sheet.Width / (sheetHeightCm / 2.54)));
+            sheet.SetResolution((float)Math.Round(sheet.Width / (sheetWidthCm / 2.54)), (float)Math.Round(sheet.Height / (sheetHeightCm / 2.54)));
             gapX = (int)Math.Round(sheet.Width * 1.3 / 100.0);
             gapY = gapX;
             columns = (sheet.Width + gapX) / (photo.Width + gapX);
@@ -244,7 +266,9 @@ namespace App.Dimensions
                     dwidth = (int)((double)old.Width / 100d * ((double)maxPhotoSize * 100d / (double)old.Width));
                     dheight = (int)((double)dwidth * ((double)old.Height / (double)old.Width));
                 }
-                old = new Bitmap(old, dwidth, dheight);
+                Bitmap scaled = new Bitmap(old, dwidth, dheight);
+                old.Dispose();
+                old = scaled;
                 float res = (float)((double)old.Height * 2.54 / heightCm);
                 old.SetResolution(res, res);
             }
@@ -299,6 +323,7 @@ namespace App.Dimensions
             int width = sheetWidthPx;
             int height = sheetHeightPx;
             dataSource.FillRectangle(brush, x, y, width, height);
+            brush.Dispose();
             int usedColumns = 0;
             int usedRows = 0;
             int savedColumns = columns;
@@ -349,6 +374,7 @@ namespace App.Dimensions
                         int width2 = photo.Width + 3;
                         int height2 = photo.Height + 3;
                         dataSource.DrawRectangle(pen, x2, y2, width2, height2);
+                        pen.Dispose();
                     }
                     dataSource.DrawImage(photo, new Rectangle(posX, posY, photo.Width, photo.Height), new Rectangle(0, 0, photo.Width, photo.Height), GraphicsUnit.Pixel);
                     posX = posX + spaceX + photo.Width;
@@ -390,6 +416,7 @@ namespace App.Dimensions
                 dataSource.FillRectangle(Brushes.Black, (float)sheet.Width - innerSize, sheet.Height - 3, innerSize, 3f);
                 dataSource.FillRectangle(Brushes.Black, sheet.Width - 3, sheet.Height - innerSize, 3f, innerSize);
             }
+            dataSource.Dispose();
             PreviewBox.Image = (Image)sheet;
             columns = savedColumns;
         }
@@ -400,6 +427,7 @@ namespace App.Dimensions
             saveDialog.FileName = FileNamePrefix + StringDecoder.DecodeString("");
             int width = (int)(15.24 * sheet.HorizontalResolution / 2.54);
             int height = (int)(10.16 * sheet.HorizontalResolution / 2.54);
+            if (exportBitmap != null) exportBitmap.Dispose();
             exportBitmap = new Bitmap(width, height);
             Graphics dataSource = Graphics.FromImage(exportBitmap);
             Color style = System.Drawing.Color.White;
@@ -409,9 +437,12 @@ namespace App.Dimensions
             int width2 = exportBitmap.Width;
             int height2 = exportBitmap.Height;
             dataSource.FillRectangle(brush, x, y, width2, height2);
-            int x2 = exportBitmap.Width - sheet.Width;
-            int y2 = exportBitmap.Height - sheet.Height;
-            dataSource.DrawImage(sheet, new Rectangle(x2, y2, sheet.Width, sheet.Height), new Rectangle(0, 0, exportBitmap.Width, exportBitmap.Height), GraphicsUnit.Pixel);
+            brush.Dispose();
+            // The sheet goes unstretched into the middle; the sizes differ by rounding only
+            int x2 = (exportBitmap.Width - sheet.Width) / 2;
+            int y2 = (exportBitmap.Height - sheet.Height) / 2;
+            dataSource.DrawImage(sheet, new Rectangle(x2, y2, sheet.Width, sheet.Height), new Rectangle(0, 0, sheet.Width, sheet.Height), GraphicsUnit.Pixel);
+            dataSource.Dispose();
             saveDialog.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
             if (saveDialog.ShowDialog() == DialogResult.OK)
             {

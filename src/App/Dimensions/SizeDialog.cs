@@ -155,7 +155,7 @@ public class SizeDialog : Form
         }
         if (widthTextBox.Text.Length != 0)
         {
-            if (widthTextBox.Text.Contains("."))
+            if (widthTextBox.Text.Contains(","))
             {
                 e.Handled = true;
                 widthTextBox.Focus();
@@ -187,7 +187,7 @@ public class SizeDialog : Form
         }
         if (heightTextBox.Text.Length != 0)
         {
-            if (heightTextBox.Text.Contains("."))
+            if (heightTextBox.Text.Contains(","))
             {
                 e.Handled = true;
                 heightTextBox.Focus();
