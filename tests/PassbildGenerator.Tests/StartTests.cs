@@ -30,7 +30,9 @@ namespace PassbildGenerator.Tests
             Ui.Run(() =>
             {
                 Ui.Start().Close();
-                string file = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories).Single(f => f.Contains("PassbildGenerator.Tests"));
+                // The settings file that closing the window just wrote
+                string file = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories)
+                    .Where(f => f.Contains("PassbildGenerator.Tests")).OrderByDescending(File.GetLastWriteTimeUtc).First();
                 string stored = File.ReadAllText(file);
                 File.WriteAllText(file, stored.Substring(0, stored.Length / 2));
                 Settings.Default.Reload();
