@@ -22,7 +22,7 @@ namespace PhotoEditor
             Bitmap bm_ori = (Bitmap)this.photoBox.Image;
 
             //Neue Bitmap mit den benötigten Ausmaßen anlegen
-            Bitmap bm = new Bitmap((int)this.CropBottom, (int)this.HeadScale);
+            Bitmap bm = new Bitmap((int)this.CropWidth, (int)this.CropHeight);
 
             //Grafik-Objekt anlegen
             Graphics g = Graphics.FromImage(bm);
@@ -33,12 +33,12 @@ namespace PhotoEditor
             SolidBrush EineFarbe = new SolidBrush(backColor);
             int x = 0;
             int y = 0;
-            int width = (int)this.CropBottom;
-            int height = (int)this.HeadScale;
+            int width = (int)this.CropWidth;
+            int height = (int)this.CropHeight;
             g.FillRectangle(EineFarbe, x, y, width, height);
 
             //Gut, das Originalbild kopieren wir in die neue Bitmap
-            g.DrawImage(bm_ori, new Rectangle(0, 0, (int)this.CropBottom, (int)this.HeadScale), new Rectangle((int)this.EyeLineOffset, (int)this.FaceWidthRatio, (int)this.CropBottom, (int)this.HeadScale), GraphicsUnit.Pixel);
+            g.DrawImage(bm_ori, new Rectangle(0, 0, (int)this.CropWidth, (int)this.CropHeight), new Rectangle((int)this.CropLeft, (int)this.CropTop, (int)this.CropWidth, (int)this.CropHeight), GraphicsUnit.Pixel);
             EineFarbe.Dispose();
             g.Dispose();
 
@@ -49,7 +49,7 @@ namespace PhotoEditor
         #endregion
 
         #region private methods
-        private unsafe void ApplyBrightnessLut(object sender, EventArgs e)
+        private unsafe void IncreaseContrast(object sender, EventArgs e)
         {
             //Die Anmeldung Bild wurde noch nicht geöffnet
             if (this.photoBox.Visible == false)
@@ -60,7 +60,7 @@ namespace PhotoEditor
 
             /* Wir holen uns zuerst die Bilddaten und attributieren uns einige Variablen, die die Bildbeigenschaften beinhalten,
              dies bereitet die weitere Verarbeitung schon vor. */
-            Bitmap bm = (Bitmap)this.MaskImage;
+            Bitmap bm = (Bitmap)this.WorkingImage;
             int heightInPixels = bm.Height;
             int widthInBytes = bm.Width;
             BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, widthInBytes, heightInPixels), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
@@ -89,9 +89,9 @@ namespace PhotoEditor
                             b = data[0];
                             g = data[1];
                             r = data[2];
-                            data[0] = (byte)BrightnessLookup[b];
-                            data[1] = (byte)BrightnessLookup[g];
-                            data[2] = (byte)BrightnessLookup[r];
+                            data[0] = (byte)ContrastUpLookup[b];
+                            data[1] = (byte)ContrastUpLookup[g];
+                            data[2] = (byte)ContrastUpLookup[r];
                         }
                         i = i + Prozent;
                     }
@@ -120,7 +120,7 @@ namespace PhotoEditor
             this.progressBar.Refresh();
         }
 
-        private unsafe void ApplyContrastLut(object sender, EventArgs e)
+        private unsafe void DecreaseContrast(object sender, EventArgs e)
         {
             //Die Anmeldung Bild wurde noch nicht geöffnet
             if (this.photoBox.Visible == false)
@@ -131,7 +131,7 @@ namespace PhotoEditor
 
             /* Wir holen uns zuerst die Bilddaten und attributieren uns einige Variablen, die die Bildbeigenschaften beinhalten,
              dies bereitet die weitere Verarbeitung schon vor. */
-            Bitmap bm = (Bitmap)this.MaskImage;
+            Bitmap bm = (Bitmap)this.WorkingImage;
             int heightInPixels = bm.Height;
             int widthInBytes = bm.Width;
             BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, widthInBytes, heightInPixels), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
@@ -164,9 +164,9 @@ namespace PhotoEditor
                             b = data[0];
                             g = data[1];
                             r = data[2];
-                            data[0] = (byte)ContrastLookup[b];
-                            data[1] = (byte)ContrastLookup[g];
-                            data[2] = (byte)ContrastLookup[r];
+                            data[0] = (byte)ContrastDownLookup[b];
+                            data[1] = (byte)ContrastDownLookup[g];
+                            data[2] = (byte)ContrastDownLookup[r];
 
                         }
                         //Für Prozentanzeige
@@ -204,7 +204,7 @@ namespace PhotoEditor
 
             /* Wir holen uns zuerst die Bilddaten und attributieren uns einige Variablen, die die Bildbeigenschaften beinhalten,
              dies bereitet die weitere Verarbeitung schon vor. */
-            Bitmap bm = (Bitmap)this.MaskImage;
+            Bitmap bm = (Bitmap)this.WorkingImage;
             BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, bm.Width, bm.Height), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             int stride = bitmapData.Stride;
@@ -274,7 +274,7 @@ namespace PhotoEditor
 
             /* Wir holen uns zuerst die Bilddaten und attributieren uns einige Variablen, die die Bildbeigenschaften beinhalten,
              dies bereitet die weitere Verarbeitung schon vor. */
-            Bitmap bm = (Bitmap)this.MaskImage;
+            Bitmap bm = (Bitmap)this.WorkingImage;
             BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, bm.Width, bm.Height), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             int stride = bitmapData.Stride;
@@ -366,145 +366,145 @@ namespace PhotoEditor
         //MouseDown bei den Helligkeitsbuttons
         private void OnBrightnessMinusDown(object sender, MouseEventArgs e)
         {
-            ButtonExportPng.BackgroundImage = Resources.KontrastMinus_down;
+            ButtonDarken.BackgroundImage = Resources.KontrastMinus_down;
         }
 
         //MouseEnter bei den Helligkeitsbuttons
         private void OnBrightnessMinusHover(object sender, EventArgs e)
         {
-            ButtonExportPng.BackgroundImage = Resources.KontrastMinus_enter;
+            ButtonDarken.BackgroundImage = Resources.KontrastMinus_enter;
         }
 
         //MouseLeave bei den Helligkeitsbuttons
         private void OnBrightnessMinusNormal(object sender, EventArgs e)
         {
-            ButtonExportPng.BackgroundImage = Resources.KontrastMinus;
+            ButtonDarken.BackgroundImage = Resources.KontrastMinus;
         }
 
         //MouseUp bei den Helligkeitsbuttons
         private void OnBrightnessMinusUp(object sender, MouseEventArgs e)
         {
-            ButtonExportPng.BackgroundImage = Resources.KontrastMinus_enter;
+            ButtonDarken.BackgroundImage = Resources.KontrastMinus_enter;
         }
 
         //MouseDown bei den Helligkeitsbuttons
         private void OnBrightnessPlusDown(object sender, MouseEventArgs e)
         {
-            ButtonExportPdf.BackgroundImage = Resources.KontrastPlus_down;
+            ButtonBrighten.BackgroundImage = Resources.KontrastPlus_down;
         }
 
         //MouseEnter bei den Helligkeitsbuttons
         private void OnBrightnessPlusHover(object sender, EventArgs e)
         {
-            ButtonExportPdf.BackgroundImage = Resources.KontrastPlus_enter;
+            ButtonBrighten.BackgroundImage = Resources.KontrastPlus_enter;
         }
 
         //MouseLeave bei den Helligkeitsbuttons
         private void OnBrightnessPlusNormal(object sender, EventArgs e)
         {
-            ButtonExportPdf.BackgroundImage = Resources.KontrastPlus;
+            ButtonBrighten.BackgroundImage = Resources.KontrastPlus;
         }
 
         //MouseUp bei den Helligkeitsbuttons
         private void OnBrightnessPlusUp(object sender, MouseEventArgs e)
         {
-            ButtonExportPdf.BackgroundImage = Resources.KontrastPlus_enter;
+            ButtonBrighten.BackgroundImage = Resources.KontrastPlus_enter;
         }
 
         //MouseDown bei den Kontrastbuttons
         private void OnContrastMinusDown(object sender, MouseEventArgs e)
         {
-            ButtonSaveAs.BackgroundImage = Resources.KontrastMinus_down;
+            ButtonContrastDown.BackgroundImage = Resources.KontrastMinus_down;
         }
 
         //MouseEnter bei den Kontrastbuttons
         private void OnContrastMinusHover(object sender, EventArgs e)
         {
-            ButtonSaveAs.BackgroundImage = Resources.KontrastMinus_enter;
+            ButtonContrastDown.BackgroundImage = Resources.KontrastMinus_enter;
         }
 
         //MouseLeave bei den Kontrastbuttons
         private void OnContrastMinusNormal(object sender, EventArgs e)
         {
-            ButtonSaveAs.BackgroundImage = Resources.KontrastMinus;
+            ButtonContrastDown.BackgroundImage = Resources.KontrastMinus;
         }
 
         //MouseUp bei den Kontrastbuttons
         private void OnContrastMinusUp(object sender, MouseEventArgs e)
         {
-            ButtonSaveAs.BackgroundImage = Resources.KontrastMinus_enter;
+            ButtonContrastDown.BackgroundImage = Resources.KontrastMinus_enter;
         }
 
         //MouseDown bei den Kontrastbuttons
         private void OnContrastPlusDown(object sender, MouseEventArgs e)
         {
-            ButtonExportJpeg.BackgroundImage = Resources.KontrastPlus_down;
+            ButtonContrastUp.BackgroundImage = Resources.KontrastPlus_down;
         }
 
         //MouseEnter bei den Kontrastbuttons
         private void OnContrastPlusHover(object sender, EventArgs e)
         {
-            ButtonExportJpeg.BackgroundImage = Resources.KontrastPlus_enter;
+            ButtonContrastUp.BackgroundImage = Resources.KontrastPlus_enter;
         }
 
         //MouseLeave bei den Kontrastbuttons
         private void OnContrastPlusNormal(object sender, EventArgs e)
         {
-            ButtonExportJpeg.BackgroundImage = Resources.KontrastPlus;
+            ButtonContrastUp.BackgroundImage = Resources.KontrastPlus;
         }
 
         //MouseUp bei den Kontrastbuttons
         private void OnContrastPlusUp(object sender, MouseEventArgs e)
         {
-            ButtonExportJpeg.BackgroundImage = Resources.KontrastPlus_enter;
+            ButtonContrastUp.BackgroundImage = Resources.KontrastPlus_enter;
         }
 
         //MouseDown bei den Drehbuttonsbuttons
         private void OnRotateRightDown(object sender, MouseEventArgs e)
         {
-            ButtonBackgroundWhite.BackgroundImage = Resources.Drehen_Rechts_down;
+            ButtonRotateRight.BackgroundImage = Resources.Drehen_Rechts_down;
         }
 
         //MouseEnter bei den Drehbuttonsbuttons
         private void OnRotateRightHover(object sender, EventArgs e)
         {
-            ButtonBackgroundWhite.BackgroundImage = Resources.Drehen_Rechts_enter;
+            ButtonRotateRight.BackgroundImage = Resources.Drehen_Rechts_enter;
         }
 
         //MouseLeave bei den Drehbuttonsbuttons
         private void OnRotateRightNormal(object sender, EventArgs e)
         {
-            ButtonBackgroundWhite.BackgroundImage = Resources.Drehen_Rechts;
+            ButtonRotateRight.BackgroundImage = Resources.Drehen_Rechts;
         }
 
         //MouseUp bei den Drehbuttonsbuttons
         private void OnRotateRightUp(object sender, MouseEventArgs e)
         {
-            ButtonBackgroundWhite.BackgroundImage = Resources.Drehen_Rechts_enter;
+            ButtonRotateRight.BackgroundImage = Resources.Drehen_Rechts_enter;
         }
 
         //MouseDown bei den Drehbuttonsbuttons
         private void OnRotateLeftDown(object sender, MouseEventArgs e)
         {
-            ButtonBackgroundGray.BackgroundImage = Resources.Drehen_Links_down;
+            ButtonRotateLeft.BackgroundImage = Resources.Drehen_Links_down;
         }
 
         //MouseEnter bei den Drehbuttonsbuttons
         private void OnRotateLeftHover(object sender, EventArgs e)
         {
-            ButtonBackgroundGray.BackgroundImage = Resources.Drehen_Links_enter;
+            ButtonRotateLeft.BackgroundImage = Resources.Drehen_Links_enter;
         }
 
         //MouseLeave bei den Drehbuttonsbuttons
         private void OnRotateLeftNormal(object sender, EventArgs e)
         {
-            ButtonBackgroundGray.BackgroundImage = Resources.Drehen_Links;
+            ButtonRotateLeft.BackgroundImage = Resources.Drehen_Links;
         }
 
         //MouseUp bei den Drehbuttonsbuttons
         private void OnRotateLeftUp(object sender, MouseEventArgs e)
         {
-            ButtonBackgroundGray.BackgroundImage = Resources.Drehen_Links_enter;
+            ButtonRotateLeft.BackgroundImage = Resources.Drehen_Links_enter;
         }
 
         //Hilfe öffnen
@@ -552,26 +552,26 @@ namespace PhotoEditor
             Bitmap bm = RenderCroppedImage();
 
             if (bm.Width > bm.Height)
-                bm.SetResolution(((float)Math.Round((float)bm.Width / (PhotoHeightCm / 2.54), 0)), ((float)Math.Round((float)bm.Width / (PhotoHeightCm / 2.54), 0)));
+                bm.SetResolution(((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)));
             else
-                bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoHeightCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoHeightCm / 2.54), 0)));
+                bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)));
 
             // In der Größe, die die Auflösung angibt (1/100 Zoll); libgdiplus übergeht sie bei DrawImage(bm, 0, 0)
             e.Graphics.DrawImage(bm, 0, 0, bm.Width * 100f / bm.HorizontalResolution, bm.Height * 100f / bm.VerticalResolution);
             bm.Dispose();
         }
 
-        private void OnCropButtonClick(object sender, EventArgs e)
+        private void OnSheetButtonClick(object sender, EventArgs e)
         {
-            ValidateAndCrop();
+            ShowPhotoSheet();
         }
 
-        private void OnCropMenuItemClick(object sender, EventArgs e)
+        private void OnSheetMenuItemClick(object sender, EventArgs e)
         {            
-            ValidateAndCrop();
+            ShowPhotoSheet();
         }
 
-        private void ValidateAndCrop()
+        private void ShowPhotoSheet()
         {
             if (photoBox.Visible == false)
             {
@@ -579,7 +579,7 @@ namespace PhotoEditor
                 return;
             }
 
-            FilterProcessor.Saved = IsBusy;
+            PhotoSheet.Saved = IsSaved;
 
             this.Cursor = Cursors.WaitCursor;
 
@@ -608,23 +608,23 @@ namespace PhotoEditor
                 Bitmap bm = RenderCroppedImage();           
 
                 if (bm.Width > bm.Height)
-                    bm.SetResolution(((float)Math.Round((float)bm.Width / (PhotoHeightCm / 2.54), 0)), ((float)Math.Round((float)bm.Width / (PhotoHeightCm / 2.54), 0)));
+                    bm.SetResolution(((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)));
                 else
-                    bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoHeightCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoHeightCm / 2.54), 0)));
+                    bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)));
             
                 if (FormatIndex == 0 || FormatIndex == 9)
                 {
-                    FilterProcessor.fileNamePrefix = "Testdruck";
+                    PhotoSheet.fileNamePrefix = "Testdruck";
                 }
                 else
                 {
-                    FilterProcessor.fileNamePrefix = "Sonstige Bildspezifikation";
+                    PhotoSheet.fileNamePrefix = "Sonstige Bildspezifikation";
                 }
 
-               FilterProcessor.LoadPhoto(bm);
+               PhotoSheet.LoadPhoto(bm);
                try
                {
-                 FilterProcessor.ShowDialog();
+                 PhotoSheet.ShowDialog();
                }
                catch (Exception ex)
                {
@@ -635,7 +635,7 @@ namespace PhotoEditor
                 bm.Dispose();
             }
 
-            IsBusy = FilterProcessor.Saved;
+            IsSaved = PhotoSheet.Saved;
 
             this.Cursor = Cursors.Default;
 
@@ -660,7 +660,7 @@ namespace PhotoEditor
             }
 
             //Ansonsten frag nach bevor geschlossen wird, solange das Bild nicht gespeichert ist...
-            if (IsBusy == false)
+            if (IsSaved == false)
             {
                 DialogResult res;
                 res = MessageBox.Show(StringDecoder.DecodeString("a1aK8ndZuGApImMoLB8ydHMnYE51dSFMd3UjMD12dC9jIkN1aSNEYmNvb0x1O1M4YiBMaCx1aFhnZjhhTVN0dT00ZlZzZDBrOGc6Zml2Xi45ZGkoZ0xrcnd3cXd3b3VlancnXDJHY2l2JVlmZV1taV8uNCdgTG1iKlpyfXQ/Wk10JGkhIiE0YF0qKSJAfWI6aGlgf04vTlZtdBpsKSI4TyJ6b1xNbXBNbUFNb1lkZHRqT0ptdV1nc2BOb055ZE5mW05vUTNgSV1mdGd+Lyx+Pnc7bz9NdmV1RUNKdVomVU5oTGdne2RnJyt2dz04ZGQ9UCZqeGpcTFotWCtNT3s1UlZKaURoNj1tfWpxLklaKkxeK1N+K1BuTjJwc09NLDgmeXlHZH01ICo4OCY4aF5cdUZZLEJUZHMqOXYgdEx6TSk6Ti08K1JyZnl6biEydWgkanArOzMgIy45KjwlNiNLUW9HLkBaT1BDJCQmLCQgP2s6K19ma3g2OTltfF1hbG55TkdiQ0xtYG9jJTc7W2NyZSoibDlmbFroxY8uJy1sQWJdJiEiSCFdUnU/aHs4ODxvajhON1p+WzlsTkVpVjRYUztdPWNuX19kYjF+PiNRJlImTn5CTlBlclM0c01mXz5PK1RJT04qc3A5Mnc+PDhlJWkkYzIzdD4pJkJFZG8kTU8rWiw3THd5djFaPk8kOD5VNFZPO1toUnhsIs6/TW9+I2BZc3RfPyVjMFhNXlBEY3pNZXhvODxzdVs1S1p0b1l5VXcqd2BPYyZmVE1rYyIjdjYoaDw2K3h8MF9aSHJITXIsL1c2PEdOUHNzdVY8I3Z0T3VdJmMsWyooTzh1KndZOnk8JyAndTZbW15gr6JmWC1mayl5aChYaWt0JU5PR30xbC56bFJcMiR0VSp8ZTtRPUI8JHJgV3l0e1MpUSlPYklyfEWygSZXanM0Z1N0JytOcGRWaUYyS2BOKCRPIW13byVyIidvNiRPZihYcT5ecmRlNH5MOzMqVUsmLH8/dnIua0MnRTFXUi50JV53Xk4/cHxpZklmaXRjZGRiM0QweDowX3l6RlskO3lpfWUvKE50aSkhS40eXWRldDY3aCVoYFthLmlnIn0qYmQhUFpkelJRUk9KbHJMfCE4Y3l2aFRrI29mJDAlIzJ5eGBmIl08P1xcc1txTH17ViVebCtUW3MpfVl4JzI0KWl6ZXJ0d3FvdUx0YUB0dSZ9Kz5OfUVyZjI9NCpPZ3lMKFtaWWRcWCg2VEcxbC0+bCg1WU1zfm5OdHYrdFlIfE9UNk8nOD5JZFYxR0dOJlJOey8uMUZeYVUyLmo6fChLJlcxKV4jKShyaHBrXGR9bE50dCYwbjpKJDUpcEtpXCYmU05dPCRsJEdHWCFOdCphXHQ0R25QPUgrdHhqdmZOdGUjT1R3eHJORE5oJyUiIyQwJlg0X25MbH4xOy5oayMmZTF0YHJUUSs2I3BgZypEdDheJTY5eGRLITA1K3hQMDg0bEVwX3kpNXBvMTd6bihNTW8sKGFpVEZeV0JNZD51S0Z3VSNkWWEwZHQ7bU55NVc5KUtwJUptYWM9PHE0N2ZWeWg4W0VOU3RRI0h0NiBNLS9paTVQZHJ1aVZpLm56eDpaYnQkNCcwbUlvV0EzIHwiOnU/OiYkfiZoT3hnK11OLzguSH9ZPmteIW5zKnpxaXQnUX4/T0l+fHd6NDZ0XmRMY20yMm5cXmIkcm0wb1pdSjBmcj1acXBObU8nJTprUixuMnp+bn0lZ0RReytPM30reiMvdC9rL09dOGBdUWttYnRPLzJlc2F+czpePCE/cE5mNHkmK3p+KU0lXjhvWS9rY0szUkk0cSZkc3V3fkhaeWNOT2whbk1SJGBMe0REI0NwTjpxK0N2JjcrfHohZkVOIWFJbTBNMHA6N05BMSpPKi8uYEtJXi8saj9+LiM6PCQ6I34iciIrXHJ1TT98TztdWSRWeEFXc2MnN3xGd2pkX1c1Pj91deK+hFoiUD5caDpbfHhENjdPaCIqJi9AIWlOhLBaRjROYkl/YF9eLmIja3NLdiJgMTBgXS1vJiNoSDZ7T3NtLWphNUJwfi5jST89PjonMEJCM2xFb2JrI11ySlxHVVNSU1VPNGhVWlk6Wz5qJEM7WyQ+Og=="), StringDecoder.DecodeString("Achtung"), MessageBoxButtons.YesNoCancel);
@@ -679,25 +679,25 @@ namespace PhotoEditor
         }
 
         //Anzeige der Programmeinstellungen
-        private void OnSettingsButtonClick(object sender, EventArgs e)
+        private void OnAboutButtonClick(object sender, EventArgs e)
         {
-            this.ExportService.ShowDialog();
+            this.AboutWindow.ShowDialog();
             this.PanelPreview.Focus();
         }
 
-        private void OnSettingsMenuItemClick(object sender, EventArgs e)
+        private void OnAboutMenuItemClick(object sender, EventArgs e)
         {
-            this.ExportService.ShowDialog();
+            this.AboutWindow.ShowDialog();
             this.PanelPreview.Focus();
         }
 
         //Bild laden
-        private void OnToolClick(object sender, EventArgs e)
+        private void OnOpenClick(object sender, EventArgs e)
         {
             LoadImageFile();
         }
 
-       private void OnResetFilterClick(object sender, EventArgs e)
+       private void SelectSizeBiometric(object sender, EventArgs e)
        {
             //Setzen der Vorgaben
               FormatIndex = 0;
@@ -713,7 +713,7 @@ namespace PhotoEditor
         }
         #endregion
 
-        private void OnFilterOneClick(object sender, EventArgs e)
+        private void SelectSize60x45(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 1;
@@ -722,7 +722,7 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnFilterFiveClick(object sender, EventArgs e)
+        private void SelectSize65x45(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 5;
@@ -731,7 +731,7 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnFilterTwoClick(object sender, EventArgs e)
+        private void SelectSize80x60(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 2;
@@ -740,7 +740,7 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnFilterSixClick(object sender, EventArgs e)
+        private void SelectSize50x35(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 6;
@@ -749,7 +749,7 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnFilterThreeClick(object sender, EventArgs e)
+        private void SelectSize70x50(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 3;
@@ -758,7 +758,7 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnFilterSevenClick(object sender, EventArgs e)
+        private void SelectSize50x40(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 7;
@@ -767,7 +767,7 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnFilterFourClick(object sender, EventArgs e)
+        private void SelectSize80x50(object sender, EventArgs e)
         {
             //Setzen der Vorgaben
             FormatIndex = 4;
@@ -776,38 +776,38 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        private void OnApplyClick(object sender, EventArgs e)
+        private void OnCustomSizeClick(object sender, EventArgs e)
         {
             //Größendialog anzeigen
             ShowSizeDialog();
         }
 
         #region Bildspezifikationsmenü
-        private void ClearMenuChecks()
+        private void ClearSizeChecks()
         {
                 //Die Bildspezifikationsmenüpunkte werden ausgeschaltet
-                MenuSizeUsVisa.Checked = false;
+                MenuSize60x45.Checked = false;
                 MenuSize65x45.Checked = false;
                 MenuSize70x50.Checked = false;
-                MenuSize80x50.Checked = false;
+                MenuSize50x40.Checked = false;
                 MenuSize50x35.Checked = false;
-                MenuSize80x58.Checked = false;
+                MenuSize80x50.Checked = false;
                 MenuSize80x60.Checked = false;
                 MenuSizeCustom.Checked = false;
                 MenuSizeBiometric.Checked = false;
         }
 
-        private void OnFormatChanged(object sender, EventArgs e)
+        private void SelectAngle01(object sender, EventArgs e)
         {
-            ComboSize.SelectedItem = StringDecoder.DecodeString("i+bhkE9OPW9RY2RXWzcoZFt4cHhFdCRwNVx3d3RWWkc+O1sqcEJvX3hMTmtdcmZebCJuO05uYkt+cmxcfE10TE1gY05zT3xlN0tGWTdrMnUqNFdcLCtzY385bTlnZnZMNiVzPDtsSCNrNFc3IG59PS9nQERgVH92fCtNTVNMOzhjazBxXzR/fC4wfXI4Pj1zcW49ZmJyTyxdT30xdHd7Pk42dzNPS0xoKTxZbU55dTZJPXZDZCNQOy9mT011Qnt/aTlwe1w8KH58UD4tClR7fk40SCxMMzJrakhVbXRsa2FVeV8gVCA2c3Q-eVtacHJlaF5mUC5+IFRla1dCfl5pLHhMbjBzV2R1WlpCdUE1KE17PypsYVFeMW43WVV/OGIlQGlpYyNfOTtKdHQ9blB4dlFeVlhzUHRQK2R7SWZHY1c+Tn4tTV1ycV9aSjFvY0ljNkhfVk9meEs+dmlMR09gd2VoR24xWTtRd3pUZElddiZyV3VcaUYsa3U9VyJZPXh9c1E0KHFjKisrZWA9LFhOTkAtd04zdTJIT1B2MGZsIS9kLzBvdHAzdG9AXzNlY05QbUJJb2luKj5ORC9bJHspWCpoIzMgYlZiQzY2JXI9ZHR9d3tibmxvdnV0W2tMJWs3dSo2TkxjcVZqe3hbcUYzPGV8T3Rbei1KMHZUXjwkcyctN03TNCNOdHc9SWQgdz5PWSFWSnRrUEo8dE5yfm5OWUp0cHJ1RXh3ZGIpazlJd01ja09xTW9aajF9bSZBR2A7bCNpMU43LGJre1UhU04yVU8tIH4tIXlEc0B0fnIzNHR4PGtweU99Y3hjOzEkPSo1W1prPElGIDNbdSM1TUJSWTR8aCt6ai0pNVl0X3dLYX5aIk0lTE5OeEUnIVxPb3gwaFBzQ</mutCTBaTjl5WHpmXCNOXHRhPj5vcF82bkVLeD1SWSlwN3szX3d6NEsrM0pPO3x3ZGd+XGMrcTtGZy48bXN5JFxST0owThBnIENuZXM0dWJtYV81Y04wZm9+X+oKPz5+X1B5dXJDc1NsRjFzT09QPzJgXV4uPmQgUUxXXil8dVhecTNsQH5DJVgydChmLCblobB8eXIxbG5BXjtOOz1bIlhOUHRfZTxvdT1YZCAnKWdHPiNbRmBiQURov2VZTiUlcnIzOzZuIXc1K1BXb2pYKCxhZSBVXn4iLkZsfmdxTCgl56W2IXgwN1A4W35JMiU2OkQ9YCUoYnxrOzFPNSI8aHFud39PbU1ebDlPPilwVU94d1RsVGclMUZHV339fXk0KE5OZz9HKjZqUUBKTmNcclNsNTwtcCZcPSgwXz1lKCouaV5oaUBsSU94KEBvZHN3IyFzbnEoOk5cIGo/NFZXcV51LSZxMC1OJXhGWG1KKEJ4LERQfE5MJExPdDc2ZH09SiZoTkh6bnVKbE1+c1dqfndcTCYidixGbz97T05uKk5TZSt9Py9pPTZnZSVWWWlsaDk0aGRwdGNNUCpmYzg0fmRpeyUoXFw8YF9QUUw0XCpATE4wYyZ9K0kgOFhyP3pQPjcrbCpqQmlJaE8tOG17OStOJStdYk4hXEFaIHFrVCUlLjE5NX5VMVYoPCAmbnxkZ2tONGR0WE9gOGh3VEQ3aEo1b2g8ZmBPM1hjWyNoXC5eUC5yZVRpKGxfa0YtKUlOXlshdUQ/ZVJjb0dAYns9Y3pNe1M1JVEtRGUzWiAvSTUgXWlBQWFdTTwoaDdOeDVtM0xESWFOMTptf3p0anJETG4+eVsxPUk3P0wpWXJOUSAzeEQkYi0zbENnRll0dE4mQH1MKCB+VSg1ai1OfS9nKCpePkxOMWxJUCNaLDlkYUwhQTUqKyozaGx1ImNBc3J+ZS9iXF52dH4gTk08I1ZjN2RKbHY+PWd3VlhlQXhKentpdHNvYUJ5fjV0Wi8+bU56cFEkXUFjSCFqVzhjUExyJTxicEVKNUI0T2tyJQ==");
-            ClearModeChecks();
+            ComboAngle.SelectedItem = StringDecoder.DecodeString("i+bhkE9OPW9RY2RXWzcoZFt4cHhFdCRwNVx3d3RWWkc+O1sqcEJvX3hMTmtdcmZebCJuO05uYkt+cmxcfE10TE1gY05zT3xlN0tGWTdrMnUqNFdcLCtzY385bTlnZnZMNiVzPDtsSCNrNFc3IG59PS9nQERgVH92fCtNTVNMOzhjazBxXzR/fC4wfXI4Pj1zcW49ZmJyTyxdT30xdHd7Pk42dzNPS0xoKTxZbU55dTZJPXZDZCNQOy9mT011Qnt/aTlwe1w8KH58UD4tClR7fk40SCxMMzJrakhVbXRsa2FVeV8gVCA2c3Q-eVtacHJlaF5mUC5+IFRla1dCfl5pLHhMbjBzV2R1WlpCdUE1KE17PypsYVFeMW43WVV/OGIlQGlpYyNfOTtKdHQ9blB4dlFeVlhzUHRQK2R7SWZHY1c+Tn4tTV1ycV9aSjFvY0ljNkhfVk9meEs+dmlMR09gd2VoR24xWTtRd3pUZElddiZyV3VcaUYsa3U9VyJZPXh9c1E0KHFjKisrZWA9LFhOTkAtd04zdTJIT1B2MGZsIS9kLzBvdHAzdG9AXzNlY05QbUJJb2luKj5ORC9bJHspWCpoIzMgYlZiQzY2JXI9ZHR9d3tibmxvdnV0W2tMJWs3dSo2TkxjcVZqe3hbcUYzPGV8T3Rbei1KMHZUXjwkcyctN03TNCNOdHc9SWQgdz5PWSFWSnRrUEo8dE5yfm5OWUp0cHJ1RXh3ZGIpazlJd01ja09xTW9aajF9bSZBR2A7bCNpMU43LGJre1UhU04yVU8tIH4tIXlEc0B0fnIzNHR4PGtweU99Y3hjOzEkPSo1W1prPElGIDNbdSM1TUJSWTR8aCt6ai0pNVl0X3dLYX5aIk0lTE5OeEUnIVxPb3gwaFBzQ</mutCTBaTjl5WHpmXCNOXHRhPj5vcF82bkVLeD1SWSlwN3szX3d6NEsrM0pPO3x3ZGd+XGMrcTtGZy48bXN5JFxST0owThBnIENuZXM0dWJtYV81Y04wZm9+X+oKPz5+X1B5dXJDc1NsRjFzT09QPzJgXV4uPmQgUUxXXil8dVhecTNsQH5DJVgydChmLCblobB8eXIxbG5BXjtOOz1bIlhOUHRfZTxvdT1YZCAnKWdHPiNbRmBiQURov2VZTiUlcnIzOzZuIXc1K1BXb2pYKCxhZSBVXn4iLkZsfmdxTCgl56W2IXgwN1A4W35JMiU2OkQ9YCUoYnxrOzFPNSI8aHFud39PbU1ebDlPPilwVU94d1RsVGclMUZHV339fXk0KE5OZz9HKjZqUUBKTmNcclNsNTwtcCZcPSgwXz1lKCouaV5oaUBsSU94KEBvZHN3IyFzbnEoOk5cIGo/NFZXcV51LSZxMC1OJXhGWG1KKEJ4LERQfE5MJExPdDc2ZH09SiZoTkh6bnVKbE1+c1dqfndcTCYidixGbz97T05uKk5TZSt9Py9pPTZnZSVWWWlsaDk0aGRwdGNNUCpmYzg0fmRpeyUoXFw8YF9QUUw0XCpATE4wYyZ9K0kgOFhyP3pQPjcrbCpqQmlJaE8tOG17OStOJStdYk4hXEFaIHFrVCUlLjE5NX5VMVYoPCAmbnxkZ2tONGR0WE9gOGh3VEQ3aEo1b2g8ZmBPM1hjWyNoXC5eUC5yZVRpKGxfa0YtKUlOXlshdUQ/ZVJjb0dAYns9Y3pNe1M1JVEtRGUzWiAvSTUgXWlBQWFdTTwoaDdOeDVtM0xESWFOMTptf3p0anJETG4+eVsxPUk3P0wpWXJOUSAzeEQkYi0zbENnRll0dE4mQH1MKCB+VSg1ai1OfS9nKCpePkxOMWxJUCNaLDlkYUwhQTUqKyozaGx1ImNBc3J+ZS9iXF52dH4gTk08I1ZjN2RKbHY+PWd3VlhlQXhKentpdHNvYUJ5fjV0Wi8+bU56cFEkXUFjSCFqVzhjUExyJTxicEVKNUI0T2tyJQ==");
+            ClearAngleChecks();
             ApplyAngle();
         }
 
-        private void OnFormatSelectionChanged(object sender, EventArgs e)
+        private void SelectAngle02(object sender, EventArgs e)
         {
-            ComboSize.SelectedItem = StringDecoder.DecodeString("i+bhkE9OPW9RY2RXWzcoZFt4cHhFdCRwNVx3d3RWWkc+O1sqcEJvX3hMTmtdcmZebCJuO05uYkt+cmxcfE10TE1gY05zT3xlN0tGWTdrMnUqNFdcLCtzY385bTlnZnZMNiVzPDtsSCNrNFc3IG59PS9nQERgVH92fCtNTVNMOzhjazBxXzR/fC4wfXI4Pj1zcW49ZmJyTyxdT30xdHd7Pk42dzNPS0xoKTxZbU55dTZJPXZDZCNQOy9mT011Qnt/aTlwe1w8KH58UD4tClR7fk40SCxMMzJrakhVbXRsa2FVeV8gVCA2c3Q-eVtacHJlaF5mUC5+IFRla1dCfl5pLHhMbjBzV2R1WlpCdUE1KE17PypsYVFeMW43WVV/OGIlQGlpYyNfOTtKdHQ9blB4dlFeVlhzUHRQK2R7SWZHY1c+Tn4tTV1ycV9aSjFvY0ljNkhfVk9meEs+dmlMR09gd2VoR24xWTtRd3pUZElddiZyV3VcaUYsa3U9VyJZPXh9c1E0KHFjKisrZWA9LFhOTkAtd04zdTJIT1B2MGZsIS9kLzBvdHAzdG9AXzNlY05QbUJJb2luKj5ORC9bJHspWCpoIzMgYlZiQzY2JXI9ZHR9d3tibmxvdnV0W2tMJWs3dSo2TkxjcVZqe3hbcUYzPGV8T3Rbei1KMHZUXjwkcyctN03TNCNOdHc9SWQgdz5PWSFWSnRrUEo8dE5yfm5OWUp0cHJ1RXh3ZGIpazlJd01ja09xTW9aajF9bSZBR2A7bCNpMU43LGJre1UhU04yVU8tIH4tIXlEc0B0fnIzNHR4PGtweU99Y3hjOzEkPSo1W1prPElGIDNbdSM1TUJSWTR8aCt6ai0pNVl0X3dLYX5aIk0lTE5OeEUnIVxPb3gwaFBzQ</mutCTBaTjl5WHpmXCNOXHRhPj5vcF82bkVLeD1SWSlwN3szX3d6NEsrM0pPO3x3ZGd+XGMrcTtGZy48bXN5JFxST0owThBnIENuZXM0dWJtYV81Y04wZm9+X+oKPz5+X1B5dXJDc1NsRjFzT09QPzJgXV4uPmQgUUxXXil8dVhecTNsQH5DJVgydChmLCblobB8eXIxbG5BXjtOOz1bIlhOUHRfZTxvdT1YZCAnKWdHPiNbRmBiQURov2VZTiUlcnIzOzZuIXc1K1BXb2pYKCxhZSBVXn4iLkZsfmdxTCgl56W2IXgwN1A4W35JMiU2OkQ9YCUoYnxrOzFPNSI8aHFud39PbU1ebDlPPilwVU94d1RsVGclMUZHV339fXk0KE5OZz9HKjZqUUBKTmNcclNsNTwtcCZcPSgwXz1lKCouaV5oaUBsSU94KEBvZHN3IyFzbnEoOk5cIGo/NFZXcV51LSZxMC1OJXhGWG1KKEJ4LERQfE5MJExPdDc2ZH09SiZoTkh6bnVKbE1+c1dqfndcTCYidixGbz97T05uKk5TZSt9Py9pPTZnZSVWWWlsaDk0aGRwdGNNUCpmYzg0fmRpeyUoXFw8YF9QUUw0XCpATE4wYyZ9K0kgOFhyP3pQPjcrbCpqQmlJaE8tOG17OStOJStdYk4hXEFaIHFrVCUlLjE5NX5VMVYoPCAmbnxkZ2tONGR0WE9gOGh3VEQ3aEo1b2g8ZmBPM1hjWyNoXC5eUC5yZVRpKGxfa0YtKUlOXlshdUQ/ZVJjb0dAYns9Y3pNe1M1JVEtRGUzWiAvSTUgXWlBQWFdTTwoaDdOeDVtM0xESWFOMTptf3p0anJETG4+eVsxPUk3P0wpWXJOUSAzeEQkYi0zbENnRll0dE4mQH1MKCB+VSg1ai1OfS9nKCpePkxOMWxJUCNaLDlkYUwhQTUqKyozaGx1ImNBc3J+ZS9iXF52dH4gTk08I1ZjN2RKbHY+PWd3VlhlQXhKentpdHNvYUJ5fjV0Wi8+bU56cFEkXUFjSCFqVzhjUExyJTxicEVKNUI0T2tyJQ==");
-            ClearModeChecks();
+            ComboAngle.SelectedItem = StringDecoder.DecodeString("i+bhkE9OPW9RY2RXWzcoZFt4cHhFdCRwNVx3d3RWWkc+O1sqcEJvX3hMTmtdcmZebCJuO05uYkt+cmxcfE10TE1gY05zT3xlN0tGWTdrMnUqNFdcLCtzY385bTlnZnZMNiVzPDtsSCNrNFc3IG59PS9nQERgVH92fCtNTVNMOzhjazBxXzR/fC4wfXI4Pj1zcW49ZmJyTyxdT30xdHd7Pk42dzNPS0xoKTxZbU55dTZJPXZDZCNQOy9mT011Qnt/aTlwe1w8KH58UD4tClR7fk40SCxMMzJrakhVbXRsa2FVeV8gVCA2c3Q-eVtacHJlaF5mUC5+IFRla1dCfl5pLHhMbjBzV2R1WlpCdUE1KE17PypsYVFeMW43WVV/OGIlQGlpYyNfOTtKdHQ9blB4dlFeVlhzUHRQK2R7SWZHY1c+Tn4tTV1ycV9aSjFvY0ljNkhfVk9meEs+dmlMR09gd2VoR24xWTtRd3pUZElddiZyV3VcaUYsa3U9VyJZPXh9c1E0KHFjKisrZWA9LFhOTkAtd04zdTJIT1B2MGZsIS9kLzBvdHAzdG9AXzNlY05QbUJJb2luKj5ORC9bJHspWCpoIzMgYlZiQzY2JXI9ZHR9d3tibmxvdnV0W2tMJWs3dSo2TkxjcVZqe3hbcUYzPGV8T3Rbei1KMHZUXjwkcyctN03TNCNOdHc9SWQgdz5PWSFWSnRrUEo8dE5yfm5OWUp0cHJ1RXh3ZGIpazlJd01ja09xTW9aajF9bSZBR2A7bCNpMU43LGJre1UhU04yVU8tIH4tIXlEc0B0fnIzNHR4PGtweU99Y3hjOzEkPSo1W1prPElGIDNbdSM1TUJSWTR8aCt6ai0pNVl0X3dLYX5aIk0lTE5OeEUnIVxPb3gwaFBzQ</mutCTBaTjl5WHpmXCNOXHRhPj5vcF82bkVLeD1SWSlwN3szX3d6NEsrM0pPO3x3ZGd+XGMrcTtGZy48bXN5JFxST0owThBnIENuZXM0dWJtYV81Y04wZm9+X+oKPz5+X1B5dXJDc1NsRjFzT09QPzJgXV4uPmQgUUxXXil8dVhecTNsQH5DJVgydChmLCblobB8eXIxbG5BXjtOOz1bIlhOUHRfZTxvdT1YZCAnKWdHPiNbRmBiQURov2VZTiUlcnIzOzZuIXc1K1BXb2pYKCxhZSBVXn4iLkZsfmdxTCgl56W2IXgwN1A4W35JMiU2OkQ9YCUoYnxrOzFPNSI8aHFud39PbU1ebDlPPilwVU94d1RsVGclMUZHV339fXk0KE5OZz9HKjZqUUBKTmNcclNsNTwtcCZcPSgwXz1lKCouaV5oaUBsSU94KEBvZHN3IyFzbnEoOk5cIGo/NFZXcV51LSZxMC1OJXhGWG1KKEJ4LERQfE5MJExPdDc2ZH09SiZoTkh6bnVKbE1+c1dqfndcTCYidixGbz97T05uKk5TZSt9Py9pPTZnZSVWWWlsaDk0aGRwdGNNUCpmYzg0fmRpeyUoXFw8YF9QUUw0XCpATE4wYyZ9K0kgOFhyP3pQPjcrbCpqQmlJaE8tOG17OStOJStdYk4hXEFaIHFrVCUlLjE5NX5VMVYoPCAmbnxkZ2tONGR0WE9gOGh3VEQ3aEo1b2g8ZmBPM1hjWyNoXC5eUC5yZVRpKGxfa0YtKUlOXlshdUQ/ZVJjb0dAYns9Y3pNe1M1JVEtRGUzWiAvSTUgXWlBQWFdTTwoaDdOeDVtM0xESWFOMTptf3p0anJETG4+eVsxPUk3P0wpWXJOUSAzeEQkYi0zbENnRll0dE4mQH1MKCB+VSg1ai1OfS9nKCpePkxOMWxJUCNaLDlkYUwhQTUqKyozaGx1ImNBc3J+ZS9iXF52dH4gTk08I1ZjN2RKbHY+PWd3VlhlQXhKentpdHNvYUJ5fjV0Wi8+bU56cFEkXUFjSCFqVzhjUExyJTxicEVKNUI0T2tyJQ==");
+            ClearAngleChecks();
             ApplyAngle();
         }
         //Ende Bildspezifikationsmenü

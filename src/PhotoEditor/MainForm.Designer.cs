@@ -15,27 +15,27 @@ namespace PhotoEditor
         {
             this.Components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            this.GroupBoxDisplay = new System.Windows.Forms.GroupBox();
-            this.PanelLeft = new System.Windows.Forms.Panel();
-            this.PanelRight = new System.Windows.Forms.Panel();
-            this.PreviewLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.ButtonLoad = new System.Windows.Forms.Button();
+            this.GroupBoxOrientation = new System.Windows.Forms.GroupBox();
+            this.PanelLandscape = new System.Windows.Forms.Panel();
+            this.PanelPortrait = new System.Windows.Forms.Panel();
+            this.SizeButtonLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.ButtonSize50x35 = new System.Windows.Forms.Button();
+            this.ButtonSize65x45 = new System.Windows.Forms.Button();
+            this.ButtonSizeCustom = new System.Windows.Forms.Button();
+            this.ButtonSize50x40 = new System.Windows.Forms.Button();
+            this.ButtonSize80x50 = new System.Windows.Forms.Button();
+            this.ButtonSize70x50 = new System.Windows.Forms.Button();
+            this.ButtonSize80x60 = new System.Windows.Forms.Button();
+            this.ButtonSize60x45 = new System.Windows.Forms.Button();
+            this.ButtonSizeBiometric = new System.Windows.Forms.Button();
+            this.ActionButtonLayout = new System.Windows.Forms.TableLayoutPanel();
             this.ButtonPrint = new System.Windows.Forms.Button();
-            this.ButtonCancel = new System.Windows.Forms.Button();
-            this.ButtonApply = new System.Windows.Forms.Button();
-            this.ButtonRotateRight = new System.Windows.Forms.Button();
-            this.ButtonFlipHorizontal = new System.Windows.Forms.Button();
-            this.ButtonFlipVertical = new System.Windows.Forms.Button();
-            this.ButtonReset = new System.Windows.Forms.Button();
-            this.ButtonRotateLeft = new System.Windows.Forms.Button();
-            this.ButtonLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.ButtonPrintPreview = new System.Windows.Forms.Button();
-            this.ButtonPrintNow = new System.Windows.Forms.Button();
+            this.ButtonSheet = new System.Windows.Forms.Button();
+            this.ButtonOpen = new System.Windows.Forms.Button();
             this.ButtonSave = new System.Windows.Forms.Button();
-            this.ButtonPageSetup = new System.Windows.Forms.Button();
             this.PanelPreview = new System.Windows.Forms.Panel();
             this.photoBox = new System.Windows.Forms.PictureBox();
-            this.PictureBoxPreview = new System.Windows.Forms.PictureBox();
+            this.PictureBoxMask = new System.Windows.Forms.PictureBox();
             this.ButtonClose = new System.Windows.Forms.Button();
             this.ButtonHelp = new System.Windows.Forms.Button();
             this.LayoutMain = new System.Windows.Forms.TableLayoutPanel();
@@ -44,43 +44,43 @@ namespace PhotoEditor
             this.PanelSpacerLeft = new System.Windows.Forms.Panel();
             this.PictureBoxEyeGuide = new System.Windows.Forms.PictureBox();
             this.ButtonGuide = new System.Windows.Forms.Button();
-            this.GroupBoxSettings = new System.Windows.Forms.GroupBox();
-            this.ButtonRetake = new System.Windows.Forms.Button();
-            this.ButtonCapture = new System.Windows.Forms.Button();
-            this.ButtonPresetC = new System.Windows.Forms.Button();
-            this.ButtonPresetD = new System.Windows.Forms.Button();
+            this.GroupBoxMask = new System.Windows.Forms.GroupBox();
+            this.ButtonMask7 = new System.Windows.Forms.Button();
+            this.ButtonMask6 = new System.Windows.Forms.Button();
+            this.ButtonMask5 = new System.Windows.Forms.Button();
+            this.ButtonMask4 = new System.Windows.Forms.Button();
             this.LabelHint = new System.Windows.Forms.Label();
-            this.ButtonInfo = new System.Windows.Forms.Button();
+            this.ButtonMask3 = new System.Windows.Forms.Button();
             this.LabelStatus = new System.Windows.Forms.Label();
-            this.ButtonPresetB = new System.Windows.Forms.Button();
-            this.ButtonPresetA = new System.Windows.Forms.Button();
+            this.ButtonMask2 = new System.Windows.Forms.Button();
+            this.ButtonMask1 = new System.Windows.Forms.Button();
             this.PanelCanvas = new System.Windows.Forms.Panel();
             this.progressBar = new System.Windows.Forms.ProgressBar();
-            this.PanelRulers = new System.Windows.Forms.Panel();
+            this.PanelZoom = new System.Windows.Forms.Panel();
             this.zoomOutButton = new System.Windows.Forms.Button();
             this.zoomInButton = new System.Windows.Forms.Button();
             this.zoomTrackBar = new System.Windows.Forms.TrackBar();
             this.LabelSizeInfo = new System.Windows.Forms.Label();
             this.PanelSpacerRight = new System.Windows.Forms.Panel();
             this.GroupBoxZoom = new System.Windows.Forms.GroupBox();
-            this.ButtonZoomReset = new System.Windows.Forms.Button();
-            this.ButtonZoomFit = new System.Windows.Forms.Button();
+            this.ButtonZoomOutAlt = new System.Windows.Forms.Button();
+            this.ButtonZoomInAlt = new System.Windows.Forms.Button();
             this.ComboZoom = new System.Windows.Forms.ComboBox();
-            this.ComboOffset = new System.Windows.Forms.ComboBox();
-            this.GroupBoxBackground = new System.Windows.Forms.GroupBox();
-            this.ComboSize = new System.Windows.Forms.ComboBox();
-            this.ButtonBackgroundWhite = new System.Windows.Forms.Button();
-            this.ButtonBackgroundGray = new System.Windows.Forms.Button();
-            this.ButtonBrowse = new System.Windows.Forms.Button();
-            this.ButtonZoomOut = new System.Windows.Forms.Button();
-            this.ButtonZoomIn = new System.Windows.Forms.Button();
-            this.ButtonCenter = new System.Windows.Forms.Button();
-            this.GroupBoxFormat = new System.Windows.Forms.GroupBox();
-            this.ButtonExportPng = new System.Windows.Forms.Button();
-            this.ButtonExportPdf = new System.Windows.Forms.Button();
-            this.GroupBoxOutput = new System.Windows.Forms.GroupBox();
-            this.ButtonSaveAs = new System.Windows.Forms.Button();
-            this.ButtonExportJpeg = new System.Windows.Forms.Button();
+            this.ComboMove = new System.Windows.Forms.ComboBox();
+            this.GroupBoxAngle = new System.Windows.Forms.GroupBox();
+            this.ComboAngle = new System.Windows.Forms.ComboBox();
+            this.ButtonRotateRight = new System.Windows.Forms.Button();
+            this.ButtonRotateLeft = new System.Windows.Forms.Button();
+            this.ButtonPanRight = new System.Windows.Forms.Button();
+            this.ButtonPanLeft = new System.Windows.Forms.Button();
+            this.ButtonPanDown = new System.Windows.Forms.Button();
+            this.ButtonPanUp = new System.Windows.Forms.Button();
+            this.GroupBoxBrightness = new System.Windows.Forms.GroupBox();
+            this.ButtonDarken = new System.Windows.Forms.Button();
+            this.ButtonBrighten = new System.Windows.Forms.Button();
+            this.GroupBoxContrast = new System.Windows.Forms.GroupBox();
+            this.ButtonContrastDown = new System.Windows.Forms.Button();
+            this.ButtonContrastUp = new System.Windows.Forms.Button();
             this.LayoutPreviewHost = new System.Windows.Forms.TableLayoutPanel();
             this.PanelStatusBar = new System.Windows.Forms.Panel();
             this.LabelStatusLeft = new System.Windows.Forms.Label();
@@ -90,428 +90,428 @@ namespace PhotoEditor
             this.LabelVersion = new System.Windows.Forms.Label();
             this.LabelFooterText = new System.Windows.Forms.Label();
             this.PictureBoxLogo = new System.Windows.Forms.PictureBox();
-            this.PictureBoxHeadGuide = new System.Windows.Forms.PictureBox();
+            this.PictureBoxBanner = new System.Windows.Forms.PictureBox();
             this.FileOpenDialog = new System.Windows.Forms.OpenFileDialog();
-            this.TimerAnimation = new System.Windows.Forms.Timer(this.Components);
+            this.TimerRepeat = new System.Windows.Forms.Timer(this.Components);
             this.PrintDialogMain = new System.Windows.Forms.PrintDialog();
             this.PrintDocumentMain = new System.Drawing.Printing.PrintDocument();
             this.MenuMain = new System.Windows.Forms.MenuStrip();
             this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuEdit = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuView = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuTools = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuFormat = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeA = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeStandard = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSave = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuPrint = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSheet = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSize = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSizeBiometric = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeUsVisa = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSize60x45 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSize65x45 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSize80x60 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSize50x35 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSize70x50 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSize50x40 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSize80x50 = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSize80x58 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSizeCustom = new System.Windows.Forms.ToolStripMenuItem();
             this.SeparatorAfterAdjustments = new System.Windows.Forms.ToolStripSeparator();
             this.MenuPortrait = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuLandscape = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeB = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeC = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSaveLayout = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuLoadLayout = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRecent = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRecentOne = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRecentTwo = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRecentThree = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRecentFour = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRecentFive = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuExportAll = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuExportSingle = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuPrinterSetup = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuPrintPreview = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuPrintNow = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuPageMargins = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeCustomAlternate = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuGrayscale = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuOrientation = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuOrientationGroup = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuOrientationAlternate = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuUnits = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuMetric = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuImperial = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuMask = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuMaskNone = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuMaskOval = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuMaskRectangle = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuMaskSoft = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuBackground = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuBackgroundWhite = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuBackgroundBlue = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuBackgroundGray = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuColor = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuBrightness = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuContrast = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSharpen = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuResetAdjustments = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSaveAdjustments = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeD = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuHelpContents = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuAbout = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuLicense = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuCheckUpdates = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuLanguage = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuLanguageGerman = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuLanguageEnglish = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuShowGrid = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuShowRulers = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuShowGuides = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuOptions = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuZoom = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuZoomIn = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeE = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuZoomOut = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuZoomReset = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom01 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom02 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom03 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom04 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom05 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom06 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom07 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom08 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom09 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom10 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom11 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom12 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom13 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuZoom14 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle01 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle02 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle03 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle04 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle05 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle06 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle07 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle08 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle09 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle10 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle11 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle12 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle13 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle14 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle15 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle16 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle17 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle18 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle19 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle20 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle21 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAngle22 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove01 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove02 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove03 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove04 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove05 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove06 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove07 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove08 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove09 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove10 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove11 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMove12 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask2 = new System.Windows.Forms.ToolStripMenuItem();
             this.SeparatorBeforeExit = new System.Windows.Forms.ToolStripSeparator();
-            this.MenuExitConfirm = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuUndo = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuRedo = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuClearAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMask6 = new System.Windows.Forms.ToolStripMenuItem();
             this.SeparatorAfterClear = new System.Windows.Forms.ToolStripSeparator();
-            this.MenuExit = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeF = new System.Windows.Forms.ToolStripMenuItem();
-            this.MenuSizeG = new System.Windows.Forms.ToolStripMenuItem();
-            this.BackgroundWorkerLoader = new System.ComponentModel.BackgroundWorker();
-            this.TimerAutoSave = new System.Windows.Forms.Timer(this.Components);
-            this.GroupBoxDisplay.SuspendLayout();
-            this.ButtonLayout.SuspendLayout();
-            this.PreviewLayout.SuspendLayout();
+            this.MenuMask7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAbout = new System.Windows.Forms.ToolStripMenuItem();
+            this.BackgroundWorkerRender = new System.ComponentModel.BackgroundWorker();
+            this.TimerQualityRender = new System.Windows.Forms.Timer(this.Components);
+            this.GroupBoxOrientation.SuspendLayout();
+            this.ActionButtonLayout.SuspendLayout();
+            this.SizeButtonLayout.SuspendLayout();
             this.PanelPreview.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.photoBox)).BeginInit();
             this.photoBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxPreview)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxMask)).BeginInit();
             this.LayoutMain.SuspendLayout();
             this.LayoutRoot.SuspendLayout();
             this.LayoutTools.SuspendLayout();
             this.PanelSpacerLeft.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxEyeGuide)).BeginInit();
-            this.GroupBoxSettings.SuspendLayout();
+            this.GroupBoxMask.SuspendLayout();
             this.PanelCanvas.SuspendLayout();
-            this.PanelRulers.SuspendLayout();
+            this.PanelZoom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.zoomTrackBar)).BeginInit();
             this.PanelSpacerRight.SuspendLayout();
             this.GroupBoxZoom.SuspendLayout();
-            this.GroupBoxBackground.SuspendLayout();
-            this.GroupBoxFormat.SuspendLayout();
-            this.GroupBoxOutput.SuspendLayout();
+            this.GroupBoxAngle.SuspendLayout();
+            this.GroupBoxBrightness.SuspendLayout();
+            this.GroupBoxContrast.SuspendLayout();
             this.LayoutPreviewHost.SuspendLayout();
             this.PanelStatusBar.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxFaceGuide)).BeginInit();
             this.PanelFooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxLogo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxHeadGuide)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxBanner)).BeginInit();
             this.MenuMain.SuspendLayout();
             this.SuspendLayout();
             // 
-            // GroupBoxDisplay
+            // GroupBoxOrientation
             // 
-            this.GroupBoxDisplay.Controls.Add(this.PanelLeft);
-            this.GroupBoxDisplay.Controls.Add(this.PanelRight);
-            this.GroupBoxDisplay.ForeColor = System.Drawing.Color.White;
-            this.GroupBoxDisplay.Location = new System.Drawing.Point(7, 370);
-            this.GroupBoxDisplay.Name = StringDecoder.DecodeString("");
-            this.GroupBoxDisplay.Size = new System.Drawing.Size(135, 65);
-            this.GroupBoxDisplay.TabIndex = 14;
-            this.GroupBoxDisplay.TabStop = false;
-            this.GroupBoxDisplay.Text = StringDecoder.DecodeString("");
-            this.GroupBoxDisplay.Visible = false;
+            this.GroupBoxOrientation.Controls.Add(this.PanelLandscape);
+            this.GroupBoxOrientation.Controls.Add(this.PanelPortrait);
+            this.GroupBoxOrientation.ForeColor = System.Drawing.Color.White;
+            this.GroupBoxOrientation.Location = new System.Drawing.Point(7, 370);
+            this.GroupBoxOrientation.Name = StringDecoder.DecodeString("");
+            this.GroupBoxOrientation.Size = new System.Drawing.Size(135, 65);
+            this.GroupBoxOrientation.TabIndex = 14;
+            this.GroupBoxOrientation.TabStop = false;
+            this.GroupBoxOrientation.Text = StringDecoder.DecodeString("");
+            this.GroupBoxOrientation.Visible = false;
             // 
-            // PanelLeft
+            // PanelLandscape
             // 
-            this.PanelLeft.BackColor = System.Drawing.Color.White;
-            this.PanelLeft.Location = new System.Drawing.Point(77, 35);
-            this.PanelLeft.Name = StringDecoder.DecodeString("");
-            this.PanelLeft.Size = new System.Drawing.Size(35, 20);
-            this.PanelLeft.TabIndex = 6;
-            this.PanelLeft.Click += new System.EventHandler(this.ResetDefaultPortrait);
-            this.PanelLeft.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressLeftPanel);
-            this.PanelLeft.MouseEnter += new System.EventHandler(this.HighlightLeftPanel);
-            this.PanelLeft.MouseLeave += new System.EventHandler(this.UnhighlightLeftPanel);
-            this.PanelLeft.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseLeftPanel);
+            this.PanelLandscape.BackColor = System.Drawing.Color.White;
+            this.PanelLandscape.Location = new System.Drawing.Point(77, 35);
+            this.PanelLandscape.Name = StringDecoder.DecodeString("");
+            this.PanelLandscape.Size = new System.Drawing.Size(35, 20);
+            this.PanelLandscape.TabIndex = 6;
+            this.PanelLandscape.Click += new System.EventHandler(this.SetLandscape);
+            this.PanelLandscape.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressLandscapePanel);
+            this.PanelLandscape.MouseEnter += new System.EventHandler(this.HighlightLandscapePanel);
+            this.PanelLandscape.MouseLeave += new System.EventHandler(this.UnhighlightLandscapePanel);
+            this.PanelLandscape.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseLandscapePanel);
             // 
-            // PanelRight
+            // PanelPortrait
             // 
-            this.PanelRight.BackColor = System.Drawing.Color.White;
-            this.PanelRight.Location = new System.Drawing.Point(28, 20);
-            this.PanelRight.Name = StringDecoder.DecodeString("");
-            this.PanelRight.Size = new System.Drawing.Size(20, 35);
-            this.PanelRight.TabIndex = 5;
-            this.PanelRight.Click += new System.EventHandler(this.SetPortraitOn);
-            this.PanelRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressRightPanel);
-            this.PanelRight.MouseEnter += new System.EventHandler(this.HighlightRightPanel);
-            this.PanelRight.MouseLeave += new System.EventHandler(this.UnhighlightRightPanel);
-            this.PanelRight.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseRightPanel);
+            this.PanelPortrait.BackColor = System.Drawing.Color.White;
+            this.PanelPortrait.Location = new System.Drawing.Point(28, 20);
+            this.PanelPortrait.Name = StringDecoder.DecodeString("");
+            this.PanelPortrait.Size = new System.Drawing.Size(20, 35);
+            this.PanelPortrait.TabIndex = 5;
+            this.PanelPortrait.Click += new System.EventHandler(this.SetPortrait);
+            this.PanelPortrait.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPortraitPanel);
+            this.PanelPortrait.MouseEnter += new System.EventHandler(this.HighlightPortraitPanel);
+            this.PanelPortrait.MouseLeave += new System.EventHandler(this.UnhighlightPortraitPanel);
+            this.PanelPortrait.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePortraitPanel);
             // 
-            // PreviewLayout
+            // SizeButtonLayout
             // 
-            this.PreviewLayout.AutoSize = true;
-            this.PreviewLayout.BackColor = System.Drawing.Color.White;
-            this.PreviewLayout.ColumnCount = 5;
-            this.PreviewLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.PreviewLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
-            this.PreviewLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
-            this.PreviewLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
-            this.PreviewLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
-            this.PreviewLayout.Controls.Add(this.ButtonLoad, 0, 1);
-            this.PreviewLayout.Controls.Add(this.ButtonPrint, 0, 1);
-            this.PreviewLayout.Controls.Add(this.ButtonCancel, 0, 1);
-            this.PreviewLayout.Controls.Add(this.ButtonApply, 0, 1);
-            this.PreviewLayout.Controls.Add(this.ButtonRotateRight, 4, 0);
-            this.PreviewLayout.Controls.Add(this.ButtonFlipHorizontal, 3, 0);
-            this.PreviewLayout.Controls.Add(this.ButtonFlipVertical, 2, 0);
-            this.PreviewLayout.Controls.Add(this.ButtonReset, 1, 0);
-            this.PreviewLayout.Controls.Add(this.ButtonRotateLeft, 0, 0);
-            this.PreviewLayout.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PreviewLayout.Location = new System.Drawing.Point(0, 500);
-            this.PreviewLayout.Margin = new System.Windows.Forms.Padding(0);
-            this.PreviewLayout.Name = StringDecoder.DecodeString("");
-            this.PreviewLayout.RowCount = 2;
-            this.PreviewLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.PreviewLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.PreviewLayout.Size = new System.Drawing.Size(1032, 65);
-            this.PreviewLayout.TabIndex = 4;
+            this.SizeButtonLayout.AutoSize = true;
+            this.SizeButtonLayout.BackColor = System.Drawing.Color.White;
+            this.SizeButtonLayout.ColumnCount = 5;
+            this.SizeButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.SizeButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
+            this.SizeButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
+            this.SizeButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
+            this.SizeButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 18.75F));
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize50x35, 0, 1);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize65x45, 0, 1);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSizeCustom, 0, 1);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize50x40, 0, 1);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize80x50, 4, 0);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize70x50, 3, 0);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize80x60, 2, 0);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSize60x45, 1, 0);
+            this.SizeButtonLayout.Controls.Add(this.ButtonSizeBiometric, 0, 0);
+            this.SizeButtonLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SizeButtonLayout.Location = new System.Drawing.Point(0, 500);
+            this.SizeButtonLayout.Margin = new System.Windows.Forms.Padding(0);
+            this.SizeButtonLayout.Name = StringDecoder.DecodeString("");
+            this.SizeButtonLayout.RowCount = 2;
+            this.SizeButtonLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.SizeButtonLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.SizeButtonLayout.Size = new System.Drawing.Size(1032, 65);
+            this.SizeButtonLayout.TabIndex = 4;
             // 
-            // ButtonLoad
+            // ButtonSize50x35
             // 
-            this.ButtonLoad.AutoSize = true;
-            this.ButtonLoad.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonLoad.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonLoad.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonLoad.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonLoad.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonLoad.Location = new System.Drawing.Point(454, 35);
-            this.ButtonLoad.Name = StringDecoder.DecodeString("");
-            this.ButtonLoad.Size = new System.Drawing.Size(187, 27);
-            this.ButtonLoad.TabIndex = 8;
-            this.ButtonLoad.Text = StringDecoder.DecodeString("");
-            this.ButtonLoad.UseVisualStyleBackColor = true;
-            this.ButtonLoad.Click += new System.EventHandler(this.OnFilterSixClick);
+            this.ButtonSize50x35.AutoSize = true;
+            this.ButtonSize50x35.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize50x35.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize50x35.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize50x35.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize50x35.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize50x35.Location = new System.Drawing.Point(454, 35);
+            this.ButtonSize50x35.Name = StringDecoder.DecodeString("");
+            this.ButtonSize50x35.Size = new System.Drawing.Size(187, 27);
+            this.ButtonSize50x35.TabIndex = 8;
+            this.ButtonSize50x35.Text = StringDecoder.DecodeString("");
+            this.ButtonSize50x35.UseVisualStyleBackColor = true;
+            this.ButtonSize50x35.Click += new System.EventHandler(this.SelectSize50x35);
+            // 
+            // ButtonSize65x45
+            // 
+            this.ButtonSize65x45.AutoSize = true;
+            this.ButtonSize65x45.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize65x45.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize65x45.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize65x45.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize65x45.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize65x45.Location = new System.Drawing.Point(261, 35);
+            this.ButtonSize65x45.Name = StringDecoder.DecodeString("");
+            this.ButtonSize65x45.Size = new System.Drawing.Size(187, 27);
+            this.ButtonSize65x45.TabIndex = 7;
+            this.ButtonSize65x45.Text = StringDecoder.DecodeString("");
+            this.ButtonSize65x45.UseVisualStyleBackColor = true;
+            this.ButtonSize65x45.Click += new System.EventHandler(this.SelectSize65x45);
+            // 
+            // ButtonSizeCustom
+            // 
+            this.ButtonSizeCustom.AutoSize = true;
+            this.ButtonSizeCustom.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSizeCustom.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSizeCustom.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSizeCustom.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSizeCustom.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSizeCustom.Location = new System.Drawing.Point(840, 35);
+            this.ButtonSizeCustom.Name = StringDecoder.DecodeString("");
+            this.ButtonSizeCustom.Size = new System.Drawing.Size(189, 27);
+            this.ButtonSizeCustom.TabIndex = 6;
+            this.ButtonSizeCustom.Text = StringDecoder.DecodeString("");
+            this.ButtonSizeCustom.UseVisualStyleBackColor = true;
+            this.ButtonSizeCustom.Click += new System.EventHandler(this.OnCustomSizeClick);
+            // 
+            // ButtonSize50x40
+            // 
+            this.ButtonSize50x40.AutoSize = true;
+            this.ButtonSize50x40.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize50x40.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize50x40.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize50x40.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize50x40.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize50x40.Location = new System.Drawing.Point(647, 35);
+            this.ButtonSize50x40.Name = StringDecoder.DecodeString("");
+            this.ButtonSize50x40.Size = new System.Drawing.Size(187, 27);
+            this.ButtonSize50x40.TabIndex = 5;
+            this.ButtonSize50x40.Text = StringDecoder.DecodeString("");
+            this.ButtonSize50x40.UseVisualStyleBackColor = true;
+            this.ButtonSize50x40.Click += new System.EventHandler(this.SelectSize50x40);
+            // 
+            // ButtonSize80x50
+            // 
+            this.ButtonSize80x50.AutoSize = true;
+            this.ButtonSize80x50.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize80x50.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize80x50.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize80x50.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize80x50.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize80x50.Location = new System.Drawing.Point(840, 3);
+            this.ButtonSize80x50.Name = StringDecoder.DecodeString("");
+            this.ButtonSize80x50.Size = new System.Drawing.Size(189, 26);
+            this.ButtonSize80x50.TabIndex = 4;
+            this.ButtonSize80x50.Text = StringDecoder.DecodeString("");
+            this.ButtonSize80x50.UseVisualStyleBackColor = true;
+            this.ButtonSize80x50.Click += new System.EventHandler(this.SelectSize80x50);
+            // 
+            // ButtonSize70x50
+            // 
+            this.ButtonSize70x50.AutoSize = true;
+            this.ButtonSize70x50.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize70x50.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize70x50.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize70x50.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize70x50.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize70x50.Location = new System.Drawing.Point(647, 3);
+            this.ButtonSize70x50.Name = StringDecoder.DecodeString("");
+            this.ButtonSize70x50.Size = new System.Drawing.Size(187, 26);
+            this.ButtonSize70x50.TabIndex = 3;
+            this.ButtonSize70x50.Text = StringDecoder.DecodeString("");
+            this.ButtonSize70x50.UseVisualStyleBackColor = true;
+            this.ButtonSize70x50.Click += new System.EventHandler(this.SelectSize70x50);
+            // 
+            // ButtonSize80x60
+            // 
+            this.ButtonSize80x60.AutoSize = true;
+            this.ButtonSize80x60.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize80x60.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize80x60.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize80x60.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize80x60.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize80x60.Location = new System.Drawing.Point(454, 3);
+            this.ButtonSize80x60.Name = StringDecoder.DecodeString("");
+            this.ButtonSize80x60.Size = new System.Drawing.Size(187, 26);
+            this.ButtonSize80x60.TabIndex = 2;
+            this.ButtonSize80x60.Text = StringDecoder.DecodeString("");
+            this.ButtonSize80x60.UseVisualStyleBackColor = true;
+            this.ButtonSize80x60.Click += new System.EventHandler(this.SelectSize80x60);
+            // 
+            // ButtonSize60x45
+            // 
+            this.ButtonSize60x45.AutoSize = true;
+            this.ButtonSize60x45.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSize60x45.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSize60x45.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSize60x45.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSize60x45.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSize60x45.Location = new System.Drawing.Point(261, 3);
+            this.ButtonSize60x45.Name = StringDecoder.DecodeString("");
+            this.ButtonSize60x45.Size = new System.Drawing.Size(187, 26);
+            this.ButtonSize60x45.TabIndex = 1;
+            this.ButtonSize60x45.Text = StringDecoder.DecodeString("");
+            this.ButtonSize60x45.UseVisualStyleBackColor = true;
+            this.ButtonSize60x45.Click += new System.EventHandler(this.SelectSize60x45);
+            // 
+            // ButtonSizeBiometric
+            // 
+            this.ButtonSizeBiometric.AutoSize = true;
+            this.ButtonSizeBiometric.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSizeBiometric.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSizeBiometric.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSizeBiometric.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSizeBiometric.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSizeBiometric.Location = new System.Drawing.Point(3, 3);
+            this.ButtonSizeBiometric.Name = StringDecoder.DecodeString("");
+            this.SizeButtonLayout.SetRowSpan(this.ButtonSizeBiometric, 2);
+            this.ButtonSizeBiometric.Size = new System.Drawing.Size(252, 59);
+            this.ButtonSizeBiometric.TabIndex = 0;
+            this.ButtonSizeBiometric.Text = StringDecoder.DecodeString("");
+            this.ButtonSizeBiometric.UseVisualStyleBackColor = true;
+            this.ButtonSizeBiometric.Click += new System.EventHandler(this.SelectSizeBiometric);
+            // 
+            // ActionButtonLayout
+            // 
+            this.ActionButtonLayout.AutoSize = true;
+            this.ActionButtonLayout.BackColor = System.Drawing.Color.White;
+            this.ActionButtonLayout.ColumnCount = 4;
+            this.ActionButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
+            this.ActionButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
+            this.ActionButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
+            this.ActionButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
+            this.ActionButtonLayout.Controls.Add(this.ButtonPrint, 0, 0);
+            this.ActionButtonLayout.Controls.Add(this.ButtonSheet, 0, 0);
+            this.ActionButtonLayout.Controls.Add(this.ButtonOpen, 0, 0);
+            this.ActionButtonLayout.Controls.Add(this.ButtonSave, 0, 0);
+            this.ActionButtonLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ActionButtonLayout.Location = new System.Drawing.Point(0, 0);
+            this.ActionButtonLayout.Margin = new System.Windows.Forms.Padding(0);
+            this.ActionButtonLayout.Name = StringDecoder.DecodeString("");
+            this.ActionButtonLayout.RowCount = 1;
+            this.ActionButtonLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.ActionButtonLayout.Size = new System.Drawing.Size(1032, 42);
+            this.ActionButtonLayout.TabIndex = 1;
             // 
             // ButtonPrint
             // 
             this.ButtonPrint.AutoSize = true;
             this.ButtonPrint.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonPrint.Enabled = false;
             this.ButtonPrint.FlatAppearance.BorderColor = System.Drawing.Color.Black;
             this.ButtonPrint.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
             this.ButtonPrint.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
             this.ButtonPrint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPrint.Location = new System.Drawing.Point(261, 35);
+            this.ButtonPrint.Location = new System.Drawing.Point(519, 3);
             this.ButtonPrint.Name = StringDecoder.DecodeString("");
-            this.ButtonPrint.Size = new System.Drawing.Size(187, 27);
-            this.ButtonPrint.TabIndex = 7;
+            this.ButtonPrint.Size = new System.Drawing.Size(252, 36);
+            this.ButtonPrint.TabIndex = 5;
             this.ButtonPrint.Text = StringDecoder.DecodeString("");
             this.ButtonPrint.UseVisualStyleBackColor = true;
-            this.ButtonPrint.Click += new System.EventHandler(this.OnFilterFiveClick);
+            this.ButtonPrint.Click += new System.EventHandler(this.OnPrintButtonClick);
             // 
-            // ButtonCancel
+            // ButtonSheet
             // 
-            this.ButtonCancel.AutoSize = true;
-            this.ButtonCancel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonCancel.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonCancel.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonCancel.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonCancel.Location = new System.Drawing.Point(840, 35);
-            this.ButtonCancel.Name = StringDecoder.DecodeString("");
-            this.ButtonCancel.Size = new System.Drawing.Size(189, 27);
-            this.ButtonCancel.TabIndex = 6;
-            this.ButtonCancel.Text = StringDecoder.DecodeString("");
-            this.ButtonCancel.UseVisualStyleBackColor = true;
-            this.ButtonCancel.Click += new System.EventHandler(this.OnApplyClick);
+            this.ButtonSheet.AutoSize = true;
+            this.ButtonSheet.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSheet.Enabled = false;
+            this.ButtonSheet.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonSheet.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonSheet.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonSheet.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonSheet.Location = new System.Drawing.Point(777, 3);
+            this.ButtonSheet.Name = StringDecoder.DecodeString("");
+            this.ButtonSheet.Size = new System.Drawing.Size(252, 36);
+            this.ButtonSheet.TabIndex = 3;
+            this.ButtonSheet.Text = StringDecoder.DecodeString("");
+            this.ButtonSheet.UseVisualStyleBackColor = true;
+            this.ButtonSheet.Click += new System.EventHandler(this.OnSheetButtonClick);
             // 
-            // ButtonApply
+            // ButtonOpen
             // 
-            this.ButtonApply.AutoSize = true;
-            this.ButtonApply.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonApply.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonApply.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonApply.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonApply.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonApply.Location = new System.Drawing.Point(647, 35);
-            this.ButtonApply.Name = StringDecoder.DecodeString("");
-            this.ButtonApply.Size = new System.Drawing.Size(187, 27);
-            this.ButtonApply.TabIndex = 5;
-            this.ButtonApply.Text = StringDecoder.DecodeString("");
-            this.ButtonApply.UseVisualStyleBackColor = true;
-            this.ButtonApply.Click += new System.EventHandler(this.OnFilterSevenClick);
-            // 
-            // ButtonRotateRight
-            // 
-            this.ButtonRotateRight.AutoSize = true;
-            this.ButtonRotateRight.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonRotateRight.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonRotateRight.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonRotateRight.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonRotateRight.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonRotateRight.Location = new System.Drawing.Point(840, 3);
-            this.ButtonRotateRight.Name = StringDecoder.DecodeString("");
-            this.ButtonRotateRight.Size = new System.Drawing.Size(189, 26);
-            this.ButtonRotateRight.TabIndex = 4;
-            this.ButtonRotateRight.Text = StringDecoder.DecodeString("");
-            this.ButtonRotateRight.UseVisualStyleBackColor = true;
-            this.ButtonRotateRight.Click += new System.EventHandler(this.OnFilterFourClick);
-            // 
-            // ButtonFlipHorizontal
-            // 
-            this.ButtonFlipHorizontal.AutoSize = true;
-            this.ButtonFlipHorizontal.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonFlipHorizontal.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonFlipHorizontal.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonFlipHorizontal.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonFlipHorizontal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonFlipHorizontal.Location = new System.Drawing.Point(647, 3);
-            this.ButtonFlipHorizontal.Name = StringDecoder.DecodeString("");
-            this.ButtonFlipHorizontal.Size = new System.Drawing.Size(187, 26);
-            this.ButtonFlipHorizontal.TabIndex = 3;
-            this.ButtonFlipHorizontal.Text = StringDecoder.DecodeString("");
-            this.ButtonFlipHorizontal.UseVisualStyleBackColor = true;
-            this.ButtonFlipHorizontal.Click += new System.EventHandler(this.OnFilterThreeClick);
-            // 
-            // ButtonFlipVertical
-            // 
-            this.ButtonFlipVertical.AutoSize = true;
-            this.ButtonFlipVertical.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonFlipVertical.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonFlipVertical.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonFlipVertical.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonFlipVertical.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonFlipVertical.Location = new System.Drawing.Point(454, 3);
-            this.ButtonFlipVertical.Name = StringDecoder.DecodeString("");
-            this.ButtonFlipVertical.Size = new System.Drawing.Size(187, 26);
-            this.ButtonFlipVertical.TabIndex = 2;
-            this.ButtonFlipVertical.Text = StringDecoder.DecodeString("");
-            this.ButtonFlipVertical.UseVisualStyleBackColor = true;
-            this.ButtonFlipVertical.Click += new System.EventHandler(this.OnFilterTwoClick);
-            // 
-            // ButtonReset
-            // 
-            this.ButtonReset.AutoSize = true;
-            this.ButtonReset.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonReset.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonReset.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonReset.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonReset.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonReset.Location = new System.Drawing.Point(261, 3);
-            this.ButtonReset.Name = StringDecoder.DecodeString("");
-            this.ButtonReset.Size = new System.Drawing.Size(187, 26);
-            this.ButtonReset.TabIndex = 1;
-            this.ButtonReset.Text = StringDecoder.DecodeString("");
-            this.ButtonReset.UseVisualStyleBackColor = true;
-            this.ButtonReset.Click += new System.EventHandler(this.OnFilterOneClick);
-            // 
-            // ButtonRotateLeft
-            // 
-            this.ButtonRotateLeft.AutoSize = true;
-            this.ButtonRotateLeft.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonRotateLeft.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonRotateLeft.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonRotateLeft.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonRotateLeft.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonRotateLeft.Location = new System.Drawing.Point(3, 3);
-            this.ButtonRotateLeft.Name = StringDecoder.DecodeString("");
-            this.PreviewLayout.SetRowSpan(this.ButtonRotateLeft, 2);
-            this.ButtonRotateLeft.Size = new System.Drawing.Size(252, 59);
-            this.ButtonRotateLeft.TabIndex = 0;
-            this.ButtonRotateLeft.Text = StringDecoder.DecodeString("");
-            this.ButtonRotateLeft.UseVisualStyleBackColor = true;
-            this.ButtonRotateLeft.Click += new System.EventHandler(this.OnResetFilterClick);
-            // 
-            // ButtonLayout
-            // 
-            this.ButtonLayout.AutoSize = true;
-            this.ButtonLayout.BackColor = System.Drawing.Color.White;
-            this.ButtonLayout.ColumnCount = 4;
-            this.ButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
-            this.ButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
-            this.ButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
-            this.ButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 22F));
-            this.ButtonLayout.Controls.Add(this.ButtonPrintPreview, 0, 0);
-            this.ButtonLayout.Controls.Add(this.ButtonPrintNow, 0, 0);
-            this.ButtonLayout.Controls.Add(this.ButtonSave, 0, 0);
-            this.ButtonLayout.Controls.Add(this.ButtonPageSetup, 0, 0);
-            this.ButtonLayout.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonLayout.Location = new System.Drawing.Point(0, 0);
-            this.ButtonLayout.Margin = new System.Windows.Forms.Padding(0);
-            this.ButtonLayout.Name = StringDecoder.DecodeString("");
-            this.ButtonLayout.RowCount = 1;
-            this.ButtonLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.ButtonLayout.Size = new System.Drawing.Size(1032, 42);
-            this.ButtonLayout.TabIndex = 1;
-            // 
-            // ButtonPrintPreview
-            // 
-            this.ButtonPrintPreview.AutoSize = true;
-            this.ButtonPrintPreview.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonPrintPreview.Enabled = false;
-            this.ButtonPrintPreview.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPrintPreview.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPrintPreview.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPrintPreview.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPrintPreview.Location = new System.Drawing.Point(519, 3);
-            this.ButtonPrintPreview.Name = StringDecoder.DecodeString("");
-            this.ButtonPrintPreview.Size = new System.Drawing.Size(252, 36);
-            this.ButtonPrintPreview.TabIndex = 5;
-            this.ButtonPrintPreview.Text = StringDecoder.DecodeString("");
-            this.ButtonPrintPreview.UseVisualStyleBackColor = true;
-            this.ButtonPrintPreview.Click += new System.EventHandler(this.OnPrintButtonClick);
-            // 
-            // ButtonPrintNow
-            // 
-            this.ButtonPrintNow.AutoSize = true;
-            this.ButtonPrintNow.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonPrintNow.Enabled = false;
-            this.ButtonPrintNow.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPrintNow.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPrintNow.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPrintNow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPrintNow.Location = new System.Drawing.Point(777, 3);
-            this.ButtonPrintNow.Name = StringDecoder.DecodeString("");
-            this.ButtonPrintNow.Size = new System.Drawing.Size(252, 36);
-            this.ButtonPrintNow.TabIndex = 3;
-            this.ButtonPrintNow.Text = StringDecoder.DecodeString("");
-            this.ButtonPrintNow.UseVisualStyleBackColor = true;
-            this.ButtonPrintNow.Click += new System.EventHandler(this.OnCropButtonClick);
+            this.ButtonOpen.AutoSize = true;
+            this.ButtonOpen.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonOpen.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonOpen.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonOpen.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonOpen.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonOpen.Location = new System.Drawing.Point(3, 3);
+            this.ButtonOpen.Name = StringDecoder.DecodeString("");
+            this.ButtonOpen.Size = new System.Drawing.Size(252, 36);
+            this.ButtonOpen.TabIndex = 2;
+            this.ButtonOpen.Text = StringDecoder.DecodeString("");
+            this.ButtonOpen.UseVisualStyleBackColor = true;
+            this.ButtonOpen.Click += new System.EventHandler(this.OnOpenClick);
             // 
             // ButtonSave
             // 
             this.ButtonSave.AutoSize = true;
             this.ButtonSave.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ButtonSave.Enabled = false;
             this.ButtonSave.FlatAppearance.BorderColor = System.Drawing.Color.Black;
             this.ButtonSave.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
             this.ButtonSave.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
             this.ButtonSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonSave.Location = new System.Drawing.Point(3, 3);
+            this.ButtonSave.Location = new System.Drawing.Point(261, 3);
             this.ButtonSave.Name = StringDecoder.DecodeString("");
             this.ButtonSave.Size = new System.Drawing.Size(252, 36);
-            this.ButtonSave.TabIndex = 2;
+            this.ButtonSave.TabIndex = 1;
             this.ButtonSave.Text = StringDecoder.DecodeString("");
             this.ButtonSave.UseVisualStyleBackColor = true;
-            this.ButtonSave.Click += new System.EventHandler(this.OnToolClick);
-            // 
-            // ButtonPageSetup
-            // 
-            this.ButtonPageSetup.AutoSize = true;
-            this.ButtonPageSetup.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ButtonPageSetup.Enabled = false;
-            this.ButtonPageSetup.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPageSetup.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPageSetup.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPageSetup.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPageSetup.Location = new System.Drawing.Point(261, 3);
-            this.ButtonPageSetup.Name = StringDecoder.DecodeString("");
-            this.ButtonPageSetup.Size = new System.Drawing.Size(252, 36);
-            this.ButtonPageSetup.TabIndex = 1;
-            this.ButtonPageSetup.Text = StringDecoder.DecodeString("");
-            this.ButtonPageSetup.UseVisualStyleBackColor = true;
-            this.ButtonPageSetup.Click += new System.EventHandler(this.OnImageMenuClicked);
+            this.ButtonSave.Click += new System.EventHandler(this.OnSaveButtonClick);
             // 
             // PanelPreview
             // 
@@ -528,7 +528,7 @@ namespace PhotoEditor
             this.photoBox.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.photoBox.BackColor = System.Drawing.Color.White;
             this.photoBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.photoBox.Controls.Add(this.PictureBoxPreview);
+            this.photoBox.Controls.Add(this.PictureBoxMask);
             this.photoBox.Cursor = System.Windows.Forms.Cursors.Default;
             this.photoBox.Location = new System.Drawing.Point(0, 0);
             this.photoBox.Margin = new System.Windows.Forms.Padding(0);
@@ -539,23 +539,23 @@ namespace PhotoEditor
             this.photoBox.TabStop = false;
             this.photoBox.Visible = false;
             // 
-            // PictureBoxPreview
+            // PictureBoxMask
             // 
-            this.PictureBoxPreview.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.PictureBoxPreview.BackColor = System.Drawing.Color.Transparent;
-            this.PictureBoxPreview.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.PictureBoxPreview.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.PictureBoxPreview.Image = PassbildGenerator.Properties.Resources.maske_gross_ohne;
-            this.PictureBoxPreview.Location = new System.Drawing.Point(0, 0);
-            this.PictureBoxPreview.Margin = new System.Windows.Forms.Padding(0);
-            this.PictureBoxPreview.Name = StringDecoder.DecodeString("");
-            this.PictureBoxPreview.Size = new System.Drawing.Size(266, 374);
-            this.PictureBoxPreview.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.PictureBoxPreview.TabIndex = 2;
-            this.PictureBoxPreview.TabStop = false;
-            this.PictureBoxPreview.MouseDown += new System.Windows.Forms.MouseEventHandler(this.BeginPhotoDrag);
-            this.PictureBoxPreview.MouseMove += new System.Windows.Forms.MouseEventHandler(this.PhotoBoxMouseMove);
-            this.PictureBoxPreview.MouseUp += new System.Windows.Forms.MouseEventHandler(this.PhotoBoxMouseUp);
+            this.PictureBoxMask.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.PictureBoxMask.BackColor = System.Drawing.Color.Transparent;
+            this.PictureBoxMask.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.PictureBoxMask.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.PictureBoxMask.Image = PassbildGenerator.Properties.Resources.maske_gross_ohne;
+            this.PictureBoxMask.Location = new System.Drawing.Point(0, 0);
+            this.PictureBoxMask.Margin = new System.Windows.Forms.Padding(0);
+            this.PictureBoxMask.Name = StringDecoder.DecodeString("");
+            this.PictureBoxMask.Size = new System.Drawing.Size(266, 374);
+            this.PictureBoxMask.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.PictureBoxMask.TabIndex = 2;
+            this.PictureBoxMask.TabStop = false;
+            this.PictureBoxMask.MouseDown += new System.Windows.Forms.MouseEventHandler(this.BeginPhotoDrag);
+            this.PictureBoxMask.MouseMove += new System.Windows.Forms.MouseEventHandler(this.PhotoBoxMouseMove);
+            this.PictureBoxMask.MouseUp += new System.Windows.Forms.MouseEventHandler(this.PhotoBoxMouseUp);
             // 
             // ButtonClose
             // 
@@ -604,8 +604,8 @@ namespace PhotoEditor
             this.LayoutRoot.BackColor = System.Drawing.Color.White;
             this.LayoutRoot.ColumnCount = 1;
             this.LayoutRoot.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.LayoutRoot.Controls.Add(this.ButtonLayout, 0, 0);
-            this.LayoutRoot.Controls.Add(this.PreviewLayout, 0, 2);
+            this.LayoutRoot.Controls.Add(this.ActionButtonLayout, 0, 0);
+            this.LayoutRoot.Controls.Add(this.SizeButtonLayout, 0, 2);
             this.LayoutRoot.Controls.Add(this.LayoutTools, 0, 1);
             this.LayoutRoot.Controls.Add(this.LayoutPreviewHost, 0, 3);
             this.LayoutRoot.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -643,7 +643,7 @@ namespace PhotoEditor
             this.PanelSpacerLeft.BackColor = System.Drawing.Color.Gray;
             this.PanelSpacerLeft.Controls.Add(this.PictureBoxEyeGuide);
             this.PanelSpacerLeft.Controls.Add(this.ButtonGuide);
-            this.PanelSpacerLeft.Controls.Add(this.GroupBoxSettings);
+            this.PanelSpacerLeft.Controls.Add(this.GroupBoxMask);
             this.PanelSpacerLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PanelSpacerLeft.Location = new System.Drawing.Point(0, 0);
             this.PanelSpacerLeft.Margin = new System.Windows.Forms.Padding(0);
@@ -677,88 +677,88 @@ namespace PhotoEditor
             this.ButtonGuide.Visible = false;
             this.ButtonGuide.Click += new System.EventHandler(this.OpenHelp);
             // 
-            // GroupBoxSettings
+            // GroupBoxMask
             // 
-            this.GroupBoxSettings.Controls.Add(this.ButtonRetake);
-            this.GroupBoxSettings.Controls.Add(this.ButtonCapture);
-            this.GroupBoxSettings.Controls.Add(this.ButtonPresetC);
-            this.GroupBoxSettings.Controls.Add(this.ButtonPresetD);
-            this.GroupBoxSettings.Controls.Add(this.LabelHint);
-            this.GroupBoxSettings.Controls.Add(this.ButtonInfo);
-            this.GroupBoxSettings.Controls.Add(this.LabelStatus);
-            this.GroupBoxSettings.Controls.Add(this.ButtonPresetB);
-            this.GroupBoxSettings.Controls.Add(this.ButtonPresetA);
-            this.GroupBoxSettings.ForeColor = System.Drawing.Color.White;
-            this.GroupBoxSettings.Location = new System.Drawing.Point(7, 3);
-            this.GroupBoxSettings.Name = StringDecoder.DecodeString("");
-            this.GroupBoxSettings.Size = new System.Drawing.Size(135, 383);
-            this.GroupBoxSettings.TabIndex = 15;
-            this.GroupBoxSettings.TabStop = false;
-            this.GroupBoxSettings.Text = StringDecoder.DecodeString("");
+            this.GroupBoxMask.Controls.Add(this.ButtonMask7);
+            this.GroupBoxMask.Controls.Add(this.ButtonMask6);
+            this.GroupBoxMask.Controls.Add(this.ButtonMask5);
+            this.GroupBoxMask.Controls.Add(this.ButtonMask4);
+            this.GroupBoxMask.Controls.Add(this.LabelHint);
+            this.GroupBoxMask.Controls.Add(this.ButtonMask3);
+            this.GroupBoxMask.Controls.Add(this.LabelStatus);
+            this.GroupBoxMask.Controls.Add(this.ButtonMask2);
+            this.GroupBoxMask.Controls.Add(this.ButtonMask1);
+            this.GroupBoxMask.ForeColor = System.Drawing.Color.White;
+            this.GroupBoxMask.Location = new System.Drawing.Point(7, 3);
+            this.GroupBoxMask.Name = StringDecoder.DecodeString("");
+            this.GroupBoxMask.Size = new System.Drawing.Size(135, 383);
+            this.GroupBoxMask.TabIndex = 15;
+            this.GroupBoxMask.TabStop = false;
+            this.GroupBoxMask.Text = StringDecoder.DecodeString("");
             // 
-            // ButtonRetake
+            // ButtonMask7
             // 
-            this.ButtonRetake.BackColor = System.Drawing.Color.White;
-            this.ButtonRetake.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonRetake.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonRetake.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonRetake.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonRetake.ForeColor = System.Drawing.Color.Black;
-            this.ButtonRetake.Location = new System.Drawing.Point(5, 340);
-            this.ButtonRetake.Name = StringDecoder.DecodeString("");
-            this.ButtonRetake.Size = new System.Drawing.Size(125, 36);
-            this.ButtonRetake.TabIndex = 19;
-            this.ButtonRetake.Text = StringDecoder.DecodeString("");
-            this.ButtonRetake.UseVisualStyleBackColor = false;
-            this.ButtonRetake.Click += new System.EventHandler(this.Mask7ButtonClick);
+            this.ButtonMask7.BackColor = System.Drawing.Color.White;
+            this.ButtonMask7.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask7.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask7.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask7.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask7.Location = new System.Drawing.Point(5, 340);
+            this.ButtonMask7.Name = StringDecoder.DecodeString("");
+            this.ButtonMask7.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask7.TabIndex = 19;
+            this.ButtonMask7.Text = StringDecoder.DecodeString("");
+            this.ButtonMask7.UseVisualStyleBackColor = false;
+            this.ButtonMask7.Click += new System.EventHandler(this.Mask7ButtonClick);
             // 
-            // ButtonCapture
+            // ButtonMask6
             // 
-            this.ButtonCapture.BackColor = System.Drawing.Color.White;
-            this.ButtonCapture.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonCapture.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonCapture.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonCapture.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonCapture.ForeColor = System.Drawing.Color.Black;
-            this.ButtonCapture.Location = new System.Drawing.Point(5, 281);
-            this.ButtonCapture.Name = StringDecoder.DecodeString("");
-            this.ButtonCapture.Size = new System.Drawing.Size(125, 36);
-            this.ButtonCapture.TabIndex = 18;
-            this.ButtonCapture.Text = StringDecoder.DecodeString("");
-            this.ButtonCapture.UseVisualStyleBackColor = false;
-            this.ButtonCapture.Click += new System.EventHandler(this.Mask6ButtonClick);
+            this.ButtonMask6.BackColor = System.Drawing.Color.White;
+            this.ButtonMask6.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask6.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask6.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask6.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask6.Location = new System.Drawing.Point(5, 281);
+            this.ButtonMask6.Name = StringDecoder.DecodeString("");
+            this.ButtonMask6.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask6.TabIndex = 18;
+            this.ButtonMask6.Text = StringDecoder.DecodeString("");
+            this.ButtonMask6.UseVisualStyleBackColor = false;
+            this.ButtonMask6.Click += new System.EventHandler(this.Mask6ButtonClick);
             // 
-            // ButtonPresetC
+            // ButtonMask5
             // 
-            this.ButtonPresetC.BackColor = System.Drawing.Color.White;
-            this.ButtonPresetC.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPresetC.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPresetC.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPresetC.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPresetC.ForeColor = System.Drawing.Color.Black;
-            this.ButtonPresetC.Location = new System.Drawing.Point(5, 240);
-            this.ButtonPresetC.Name = StringDecoder.DecodeString("");
-            this.ButtonPresetC.Size = new System.Drawing.Size(125, 36);
-            this.ButtonPresetC.TabIndex = 17;
-            this.ButtonPresetC.Text = StringDecoder.DecodeString("");
-            this.ButtonPresetC.UseVisualStyleBackColor = false;
-            this.ButtonPresetC.Click += new System.EventHandler(this.Mask5ButtonClick);
+            this.ButtonMask5.BackColor = System.Drawing.Color.White;
+            this.ButtonMask5.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask5.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask5.Location = new System.Drawing.Point(5, 240);
+            this.ButtonMask5.Name = StringDecoder.DecodeString("");
+            this.ButtonMask5.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask5.TabIndex = 17;
+            this.ButtonMask5.Text = StringDecoder.DecodeString("");
+            this.ButtonMask5.UseVisualStyleBackColor = false;
+            this.ButtonMask5.Click += new System.EventHandler(this.Mask5ButtonClick);
             // 
-            // ButtonPresetD
+            // ButtonMask4
             // 
-            this.ButtonPresetD.BackColor = System.Drawing.Color.White;
-            this.ButtonPresetD.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPresetD.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPresetD.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPresetD.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPresetD.ForeColor = System.Drawing.Color.Black;
-            this.ButtonPresetD.Location = new System.Drawing.Point(5, 199);
-            this.ButtonPresetD.Name = StringDecoder.DecodeString("");
-            this.ButtonPresetD.Size = new System.Drawing.Size(125, 36);
-            this.ButtonPresetD.TabIndex = 16;
-            this.ButtonPresetD.Text = StringDecoder.DecodeString("");
-            this.ButtonPresetD.UseVisualStyleBackColor = false;
-            this.ButtonPresetD.Click += new System.EventHandler(this.Mask4ButtonClick);
+            this.ButtonMask4.BackColor = System.Drawing.Color.White;
+            this.ButtonMask4.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask4.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask4.Location = new System.Drawing.Point(5, 199);
+            this.ButtonMask4.Name = StringDecoder.DecodeString("");
+            this.ButtonMask4.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask4.TabIndex = 16;
+            this.ButtonMask4.Text = StringDecoder.DecodeString("");
+            this.ButtonMask4.UseVisualStyleBackColor = false;
+            this.ButtonMask4.Click += new System.EventHandler(this.Mask4ButtonClick);
             // 
             // LabelHint
             // 
@@ -771,21 +771,21 @@ namespace PhotoEditor
             this.LabelHint.TabIndex = 15;
             this.LabelHint.Text = StringDecoder.DecodeString("");
             // 
-            // ButtonInfo
+            // ButtonMask3
             // 
-            this.ButtonInfo.BackColor = System.Drawing.Color.White;
-            this.ButtonInfo.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonInfo.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonInfo.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonInfo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonInfo.ForeColor = System.Drawing.Color.Black;
-            this.ButtonInfo.Location = new System.Drawing.Point(5, 158);
-            this.ButtonInfo.Name = StringDecoder.DecodeString("");
-            this.ButtonInfo.Size = new System.Drawing.Size(125, 36);
-            this.ButtonInfo.TabIndex = 13;
-            this.ButtonInfo.Text = StringDecoder.DecodeString("");
-            this.ButtonInfo.UseVisualStyleBackColor = false;
-            this.ButtonInfo.Click += new System.EventHandler(this.Mask3ButtonClick);
+            this.ButtonMask3.BackColor = System.Drawing.Color.White;
+            this.ButtonMask3.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask3.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask3.Location = new System.Drawing.Point(5, 158);
+            this.ButtonMask3.Name = StringDecoder.DecodeString("");
+            this.ButtonMask3.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask3.TabIndex = 13;
+            this.ButtonMask3.Text = StringDecoder.DecodeString("");
+            this.ButtonMask3.UseVisualStyleBackColor = false;
+            this.ButtonMask3.Click += new System.EventHandler(this.Mask3ButtonClick);
             // 
             // LabelStatus
             // 
@@ -798,43 +798,43 @@ namespace PhotoEditor
             this.LabelStatus.TabIndex = 12;
             this.LabelStatus.Text = StringDecoder.DecodeString("");
             // 
-            // ButtonPresetB
+            // ButtonMask2
             // 
-            this.ButtonPresetB.BackColor = System.Drawing.Color.White;
-            this.ButtonPresetB.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPresetB.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPresetB.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPresetB.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPresetB.ForeColor = System.Drawing.Color.Black;
-            this.ButtonPresetB.Location = new System.Drawing.Point(5, 87);
-            this.ButtonPresetB.Name = StringDecoder.DecodeString("");
-            this.ButtonPresetB.Size = new System.Drawing.Size(125, 36);
-            this.ButtonPresetB.TabIndex = 1;
-            this.ButtonPresetB.Text = StringDecoder.DecodeString("");
-            this.ButtonPresetB.UseVisualStyleBackColor = false;
-            this.ButtonPresetB.Click += new System.EventHandler(this.Mask2ButtonClick);
+            this.ButtonMask2.BackColor = System.Drawing.Color.White;
+            this.ButtonMask2.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask2.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask2.Location = new System.Drawing.Point(5, 87);
+            this.ButtonMask2.Name = StringDecoder.DecodeString("");
+            this.ButtonMask2.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask2.TabIndex = 1;
+            this.ButtonMask2.Text = StringDecoder.DecodeString("");
+            this.ButtonMask2.UseVisualStyleBackColor = false;
+            this.ButtonMask2.Click += new System.EventHandler(this.Mask2ButtonClick);
             // 
-            // ButtonPresetA
+            // ButtonMask1
             // 
-            this.ButtonPresetA.BackColor = System.Drawing.Color.White;
-            this.ButtonPresetA.FlatAppearance.BorderColor = System.Drawing.Color.Black;
-            this.ButtonPresetA.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
-            this.ButtonPresetA.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
-            this.ButtonPresetA.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonPresetA.ForeColor = System.Drawing.Color.Black;
-            this.ButtonPresetA.Location = new System.Drawing.Point(5, 46);
-            this.ButtonPresetA.Name = StringDecoder.DecodeString("");
-            this.ButtonPresetA.Size = new System.Drawing.Size(125, 36);
-            this.ButtonPresetA.TabIndex = 0;
-            this.ButtonPresetA.Text = StringDecoder.DecodeString("");
-            this.ButtonPresetA.UseVisualStyleBackColor = false;
-            this.ButtonPresetA.Click += new System.EventHandler(this.Mask1ButtonClick);
+            this.ButtonMask1.BackColor = System.Drawing.Color.White;
+            this.ButtonMask1.FlatAppearance.BorderColor = System.Drawing.Color.Black;
+            this.ButtonMask1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.RoyalBlue;
+            this.ButtonMask1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightCyan;
+            this.ButtonMask1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonMask1.ForeColor = System.Drawing.Color.Black;
+            this.ButtonMask1.Location = new System.Drawing.Point(5, 46);
+            this.ButtonMask1.Name = StringDecoder.DecodeString("");
+            this.ButtonMask1.Size = new System.Drawing.Size(125, 36);
+            this.ButtonMask1.TabIndex = 0;
+            this.ButtonMask1.Text = StringDecoder.DecodeString("");
+            this.ButtonMask1.UseVisualStyleBackColor = false;
+            this.ButtonMask1.Click += new System.EventHandler(this.Mask1ButtonClick);
             // 
             // PanelCanvas
             // 
             this.PanelCanvas.BackColor = System.Drawing.Color.Gray;
             this.PanelCanvas.Controls.Add(this.progressBar);
-            this.PanelCanvas.Controls.Add(this.PanelRulers);
+            this.PanelCanvas.Controls.Add(this.PanelZoom);
             this.PanelCanvas.Controls.Add(this.LabelSizeInfo);
             this.PanelCanvas.Controls.Add(this.PanelPreview);
             this.PanelCanvas.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -851,16 +851,16 @@ namespace PhotoEditor
             this.progressBar.Size = new System.Drawing.Size(270, 11);
             this.progressBar.TabIndex = 13;
             // 
-            // PanelRulers
+            // PanelZoom
             // 
-            this.PanelRulers.BackColor = System.Drawing.Color.Gray;
-            this.PanelRulers.Controls.Add(this.zoomOutButton);
-            this.PanelRulers.Controls.Add(this.zoomInButton);
-            this.PanelRulers.Controls.Add(this.zoomTrackBar);
-            this.PanelRulers.Location = new System.Drawing.Point(391, 29);
-            this.PanelRulers.Name = StringDecoder.DecodeString("");
-            this.PanelRulers.Size = new System.Drawing.Size(65, 375);
-            this.PanelRulers.TabIndex = 12;
+            this.PanelZoom.BackColor = System.Drawing.Color.Gray;
+            this.PanelZoom.Controls.Add(this.zoomOutButton);
+            this.PanelZoom.Controls.Add(this.zoomInButton);
+            this.PanelZoom.Controls.Add(this.zoomTrackBar);
+            this.PanelZoom.Location = new System.Drawing.Point(391, 29);
+            this.PanelZoom.Name = StringDecoder.DecodeString("");
+            this.PanelZoom.Size = new System.Drawing.Size(65, 375);
+            this.PanelZoom.TabIndex = 12;
             // 
             // zoomOutButton
             // 
@@ -916,8 +916,8 @@ namespace PhotoEditor
             this.zoomTrackBar.TabStop = false;
             this.zoomTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
             this.zoomTrackBar.ValueChanged += new System.EventHandler(this.ZoomTrackBarScroll);
-            this.zoomTrackBar.MouseEnter += new System.EventHandler(this.FocusPanelOnShown);
-            this.zoomTrackBar.MouseLeave += new System.EventHandler(this.FocusPanelOnEnter);
+            this.zoomTrackBar.MouseEnter += new System.EventHandler(this.FocusPanelOnTrackBarEnter);
+            this.zoomTrackBar.MouseLeave += new System.EventHandler(this.FocusPanelOnTrackBarLeave);
             // 
             // LabelSizeInfo
             // 
@@ -934,15 +934,15 @@ namespace PhotoEditor
             // 
             this.PanelSpacerRight.BackColor = System.Drawing.Color.Gray;
             this.PanelSpacerRight.Controls.Add(this.GroupBoxZoom);
-            this.PanelSpacerRight.Controls.Add(this.ComboOffset);
-            this.PanelSpacerRight.Controls.Add(this.GroupBoxBackground);
-            this.PanelSpacerRight.Controls.Add(this.ButtonBrowse);
-            this.PanelSpacerRight.Controls.Add(this.ButtonZoomOut);
-            this.PanelSpacerRight.Controls.Add(this.ButtonZoomIn);
-            this.PanelSpacerRight.Controls.Add(this.ButtonCenter);
-            this.PanelSpacerRight.Controls.Add(this.GroupBoxFormat);
-            this.PanelSpacerRight.Controls.Add(this.GroupBoxOutput);
-            this.PanelSpacerRight.Controls.Add(this.GroupBoxDisplay);
+            this.PanelSpacerRight.Controls.Add(this.ComboMove);
+            this.PanelSpacerRight.Controls.Add(this.GroupBoxAngle);
+            this.PanelSpacerRight.Controls.Add(this.ButtonPanRight);
+            this.PanelSpacerRight.Controls.Add(this.ButtonPanLeft);
+            this.PanelSpacerRight.Controls.Add(this.ButtonPanDown);
+            this.PanelSpacerRight.Controls.Add(this.ButtonPanUp);
+            this.PanelSpacerRight.Controls.Add(this.GroupBoxBrightness);
+            this.PanelSpacerRight.Controls.Add(this.GroupBoxContrast);
+            this.PanelSpacerRight.Controls.Add(this.GroupBoxOrientation);
             this.PanelSpacerRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PanelSpacerRight.Location = new System.Drawing.Point(882, 0);
             this.PanelSpacerRight.Margin = new System.Windows.Forms.Padding(0);
@@ -952,8 +952,8 @@ namespace PhotoEditor
             // 
             // GroupBoxZoom
             // 
-            this.GroupBoxZoom.Controls.Add(this.ButtonZoomReset);
-            this.GroupBoxZoom.Controls.Add(this.ButtonZoomFit);
+            this.GroupBoxZoom.Controls.Add(this.ButtonZoomOutAlt);
+            this.GroupBoxZoom.Controls.Add(this.ButtonZoomInAlt);
             this.GroupBoxZoom.Controls.Add(this.ComboZoom);
             this.GroupBoxZoom.ForeColor = System.Drawing.Color.White;
             this.GroupBoxZoom.Location = new System.Drawing.Point(8, 94);
@@ -963,45 +963,45 @@ namespace PhotoEditor
             this.GroupBoxZoom.TabStop = false;
             this.GroupBoxZoom.Text = StringDecoder.DecodeString("");
             // 
-            // ButtonZoomReset
+            // ButtonZoomOutAlt
             // 
-            this.ButtonZoomReset.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomReset.BackgroundImage = PassbildGenerator.Properties.Resources.LupeMinus;
-            this.ButtonZoomReset.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonZoomReset.FlatAppearance.BorderSize = 0;
-            this.ButtonZoomReset.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomReset.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomReset.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonZoomReset.Location = new System.Drawing.Point(9, 28);
-            this.ButtonZoomReset.Name = StringDecoder.DecodeString("");
-            this.ButtonZoomReset.Size = new System.Drawing.Size(15, 15);
-            this.ButtonZoomReset.TabIndex = 34;
-            this.ButtonZoomReset.TabStop = false;
-            this.ButtonZoomReset.UseVisualStyleBackColor = false;
-            this.ButtonZoomReset.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressZoomOutAltButton);
-            this.ButtonZoomReset.MouseEnter += new System.EventHandler(this.ShowZoomOutAltHoverImage);
-            this.ButtonZoomReset.MouseLeave += new System.EventHandler(this.ShowZoomOutAltNormalImage);
-            this.ButtonZoomReset.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseZoomOutAltButton);
+            this.ButtonZoomOutAlt.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonZoomOutAlt.BackgroundImage = PassbildGenerator.Properties.Resources.LupeMinus;
+            this.ButtonZoomOutAlt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonZoomOutAlt.FlatAppearance.BorderSize = 0;
+            this.ButtonZoomOutAlt.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonZoomOutAlt.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonZoomOutAlt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonZoomOutAlt.Location = new System.Drawing.Point(9, 28);
+            this.ButtonZoomOutAlt.Name = StringDecoder.DecodeString("");
+            this.ButtonZoomOutAlt.Size = new System.Drawing.Size(15, 15);
+            this.ButtonZoomOutAlt.TabIndex = 34;
+            this.ButtonZoomOutAlt.TabStop = false;
+            this.ButtonZoomOutAlt.UseVisualStyleBackColor = false;
+            this.ButtonZoomOutAlt.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressZoomOutAltButton);
+            this.ButtonZoomOutAlt.MouseEnter += new System.EventHandler(this.ShowZoomOutAltHoverImage);
+            this.ButtonZoomOutAlt.MouseLeave += new System.EventHandler(this.ShowZoomOutAltNormalImage);
+            this.ButtonZoomOutAlt.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseZoomOutAltButton);
             // 
-            // ButtonZoomFit
+            // ButtonZoomInAlt
             // 
-            this.ButtonZoomFit.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomFit.BackgroundImage = PassbildGenerator.Properties.Resources.LupePlus;
-            this.ButtonZoomFit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonZoomFit.FlatAppearance.BorderSize = 0;
-            this.ButtonZoomFit.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomFit.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomFit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonZoomFit.Location = new System.Drawing.Point(110, 28);
-            this.ButtonZoomFit.Name = StringDecoder.DecodeString("");
-            this.ButtonZoomFit.Size = new System.Drawing.Size(15, 15);
-            this.ButtonZoomFit.TabIndex = 33;
-            this.ButtonZoomFit.TabStop = false;
-            this.ButtonZoomFit.UseVisualStyleBackColor = false;
-            this.ButtonZoomFit.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressZoomInAltButton);
-            this.ButtonZoomFit.MouseEnter += new System.EventHandler(this.ShowZoomInAltHoverImage);
-            this.ButtonZoomFit.MouseLeave += new System.EventHandler(this.ShowZoomInAltNormalImage);
-            this.ButtonZoomFit.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseZoomInAltButton);
+            this.ButtonZoomInAlt.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonZoomInAlt.BackgroundImage = PassbildGenerator.Properties.Resources.LupePlus;
+            this.ButtonZoomInAlt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonZoomInAlt.FlatAppearance.BorderSize = 0;
+            this.ButtonZoomInAlt.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonZoomInAlt.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonZoomInAlt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonZoomInAlt.Location = new System.Drawing.Point(110, 28);
+            this.ButtonZoomInAlt.Name = StringDecoder.DecodeString("");
+            this.ButtonZoomInAlt.Size = new System.Drawing.Size(15, 15);
+            this.ButtonZoomInAlt.TabIndex = 33;
+            this.ButtonZoomInAlt.TabStop = false;
+            this.ButtonZoomInAlt.UseVisualStyleBackColor = false;
+            this.ButtonZoomInAlt.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressZoomInAltButton);
+            this.ButtonZoomInAlt.MouseEnter += new System.EventHandler(this.ShowZoomInAltHoverImage);
+            this.ButtonZoomInAlt.MouseLeave += new System.EventHandler(this.ShowZoomInAltNormalImage);
+            this.ButtonZoomInAlt.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleaseZoomInAltButton);
             // 
             // ComboZoom
             // 
@@ -1017,283 +1017,283 @@ namespace PhotoEditor
             this.ComboZoom.Size = new System.Drawing.Size(48, 21);
             this.ComboZoom.TabIndex = 32;
             this.ComboZoom.TabStop = false;
-            this.ComboZoom.SelectionChangeCommitted += new System.EventHandler(this.ResetViewClick);
+            this.ComboZoom.SelectionChangeCommitted += new System.EventHandler(this.OnZoomComboChanged);
             // 
-            // ComboOffset
+            // ComboMove
             // 
-            this.ComboOffset.CausesValidation = false;
-            this.ComboOffset.DropDownHeight = 160;
-            this.ComboOffset.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ComboOffset.Enabled = false;
-            this.ComboOffset.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ComboOffset.FormattingEnabled = true;
-            this.ComboOffset.IntegralHeight = false;
-            this.ComboOffset.Location = new System.Drawing.Point(50, 36);
-            this.ComboOffset.Name = StringDecoder.DecodeString("");
-            this.ComboOffset.Size = new System.Drawing.Size(50, 21);
-            this.ComboOffset.TabIndex = 34;
-            this.ComboOffset.TabStop = false;
-            this.ComboOffset.SelectionChangeCommitted += new System.EventHandler(this.OnAngleChanged);
+            this.ComboMove.CausesValidation = false;
+            this.ComboMove.DropDownHeight = 160;
+            this.ComboMove.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ComboMove.Enabled = false;
+            this.ComboMove.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ComboMove.FormattingEnabled = true;
+            this.ComboMove.IntegralHeight = false;
+            this.ComboMove.Location = new System.Drawing.Point(50, 36);
+            this.ComboMove.Name = StringDecoder.DecodeString("");
+            this.ComboMove.Size = new System.Drawing.Size(50, 21);
+            this.ComboMove.TabIndex = 34;
+            this.ComboMove.TabStop = false;
+            this.ComboMove.SelectionChangeCommitted += new System.EventHandler(this.OnMoveComboChanged);
             // 
-            // GroupBoxBackground
+            // GroupBoxAngle
             // 
-            this.GroupBoxBackground.Controls.Add(this.ComboSize);
-            this.GroupBoxBackground.Controls.Add(this.ButtonBackgroundWhite);
-            this.GroupBoxBackground.Controls.Add(this.ButtonBackgroundGray);
-            this.GroupBoxBackground.ForeColor = System.Drawing.Color.White;
-            this.GroupBoxBackground.Location = new System.Drawing.Point(7, 163);
-            this.GroupBoxBackground.Name = StringDecoder.DecodeString("");
-            this.GroupBoxBackground.Size = new System.Drawing.Size(135, 65);
-            this.GroupBoxBackground.TabIndex = 15;
-            this.GroupBoxBackground.TabStop = false;
-            this.GroupBoxBackground.Text = StringDecoder.DecodeString("");
+            this.GroupBoxAngle.Controls.Add(this.ComboAngle);
+            this.GroupBoxAngle.Controls.Add(this.ButtonRotateRight);
+            this.GroupBoxAngle.Controls.Add(this.ButtonRotateLeft);
+            this.GroupBoxAngle.ForeColor = System.Drawing.Color.White;
+            this.GroupBoxAngle.Location = new System.Drawing.Point(7, 163);
+            this.GroupBoxAngle.Name = StringDecoder.DecodeString("");
+            this.GroupBoxAngle.Size = new System.Drawing.Size(135, 65);
+            this.GroupBoxAngle.TabIndex = 15;
+            this.GroupBoxAngle.TabStop = false;
+            this.GroupBoxAngle.Text = StringDecoder.DecodeString("");
             // 
-            // ComboSize
+            // ComboAngle
             // 
-            this.ComboSize.CausesValidation = false;
-            this.ComboSize.DropDownHeight = 300;
-            this.ComboSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ComboSize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ComboSize.FormattingEnabled = true;
-            this.ComboSize.IntegralHeight = false;
-            this.ComboSize.Location = new System.Drawing.Point(46, 28);
-            this.ComboSize.Name = StringDecoder.DecodeString("");
-            this.ComboSize.Size = new System.Drawing.Size(48, 21);
-            this.ComboSize.TabIndex = 37;
-            this.ComboSize.TabStop = false;
-            this.ComboSize.SelectionChangeCommitted += new System.EventHandler(this.OnZoomChanged);
+            this.ComboAngle.CausesValidation = false;
+            this.ComboAngle.DropDownHeight = 300;
+            this.ComboAngle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ComboAngle.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ComboAngle.FormattingEnabled = true;
+            this.ComboAngle.IntegralHeight = false;
+            this.ComboAngle.Location = new System.Drawing.Point(46, 28);
+            this.ComboAngle.Name = StringDecoder.DecodeString("");
+            this.ComboAngle.Size = new System.Drawing.Size(48, 21);
+            this.ComboAngle.TabIndex = 37;
+            this.ComboAngle.TabStop = false;
+            this.ComboAngle.SelectionChangeCommitted += new System.EventHandler(this.OnAngleComboChanged);
             // 
-            // ButtonBackgroundWhite
+            // ButtonRotateRight
             // 
-            this.ButtonBackgroundWhite.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonBackgroundWhite.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts;
-            this.ButtonBackgroundWhite.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonBackgroundWhite.FlatAppearance.BorderSize = 0;
-            this.ButtonBackgroundWhite.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonBackgroundWhite.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonBackgroundWhite.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonBackgroundWhite.Location = new System.Drawing.Point(99, 22);
-            this.ButtonBackgroundWhite.Name = StringDecoder.DecodeString("");
-            this.ButtonBackgroundWhite.Size = new System.Drawing.Size(30, 30);
-            this.ButtonBackgroundWhite.TabIndex = 12;
-            this.ButtonBackgroundWhite.TabStop = false;
-            this.ButtonBackgroundWhite.UseVisualStyleBackColor = false;
-            this.ButtonBackgroundWhite.Click += new System.EventHandler(this.RotateRight);
-            this.ButtonBackgroundWhite.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnRotateRightDown);
-            this.ButtonBackgroundWhite.MouseEnter += new System.EventHandler(this.OnRotateRightHover);
-            this.ButtonBackgroundWhite.MouseLeave += new System.EventHandler(this.OnRotateRightNormal);
-            this.ButtonBackgroundWhite.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnRotateRightUp);
+            this.ButtonRotateRight.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonRotateRight.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts;
+            this.ButtonRotateRight.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonRotateRight.FlatAppearance.BorderSize = 0;
+            this.ButtonRotateRight.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonRotateRight.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonRotateRight.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonRotateRight.Location = new System.Drawing.Point(99, 22);
+            this.ButtonRotateRight.Name = StringDecoder.DecodeString("");
+            this.ButtonRotateRight.Size = new System.Drawing.Size(30, 30);
+            this.ButtonRotateRight.TabIndex = 12;
+            this.ButtonRotateRight.TabStop = false;
+            this.ButtonRotateRight.UseVisualStyleBackColor = false;
+            this.ButtonRotateRight.Click += new System.EventHandler(this.RotateRight);
+            this.ButtonRotateRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnRotateRightDown);
+            this.ButtonRotateRight.MouseEnter += new System.EventHandler(this.OnRotateRightHover);
+            this.ButtonRotateRight.MouseLeave += new System.EventHandler(this.OnRotateRightNormal);
+            this.ButtonRotateRight.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnRotateRightUp);
             // 
-            // ButtonBackgroundGray
+            // ButtonRotateLeft
             // 
-            this.ButtonBackgroundGray.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonBackgroundGray.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links;
-            this.ButtonBackgroundGray.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonBackgroundGray.FlatAppearance.BorderSize = 0;
-            this.ButtonBackgroundGray.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonBackgroundGray.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonBackgroundGray.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonBackgroundGray.Location = new System.Drawing.Point(7, 22);
-            this.ButtonBackgroundGray.Name = StringDecoder.DecodeString("");
-            this.ButtonBackgroundGray.Size = new System.Drawing.Size(30, 30);
-            this.ButtonBackgroundGray.TabIndex = 11;
-            this.ButtonBackgroundGray.TabStop = false;
-            this.ButtonBackgroundGray.UseVisualStyleBackColor = false;
-            this.ButtonBackgroundGray.Click += new System.EventHandler(this.RotateLeft);
-            this.ButtonBackgroundGray.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnRotateLeftDown);
-            this.ButtonBackgroundGray.MouseEnter += new System.EventHandler(this.OnRotateLeftHover);
-            this.ButtonBackgroundGray.MouseLeave += new System.EventHandler(this.OnRotateLeftNormal);
-            this.ButtonBackgroundGray.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnRotateLeftUp);
+            this.ButtonRotateLeft.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonRotateLeft.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links;
+            this.ButtonRotateLeft.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonRotateLeft.FlatAppearance.BorderSize = 0;
+            this.ButtonRotateLeft.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonRotateLeft.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonRotateLeft.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonRotateLeft.Location = new System.Drawing.Point(7, 22);
+            this.ButtonRotateLeft.Name = StringDecoder.DecodeString("");
+            this.ButtonRotateLeft.Size = new System.Drawing.Size(30, 30);
+            this.ButtonRotateLeft.TabIndex = 11;
+            this.ButtonRotateLeft.TabStop = false;
+            this.ButtonRotateLeft.UseVisualStyleBackColor = false;
+            this.ButtonRotateLeft.Click += new System.EventHandler(this.RotateLeft);
+            this.ButtonRotateLeft.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnRotateLeftDown);
+            this.ButtonRotateLeft.MouseEnter += new System.EventHandler(this.OnRotateLeftHover);
+            this.ButtonRotateLeft.MouseLeave += new System.EventHandler(this.OnRotateLeftNormal);
+            this.ButtonRotateLeft.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnRotateLeftUp);
             // 
-            // ButtonBrowse
+            // ButtonPanRight
             // 
-            this.ButtonBrowse.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonBrowse.BackgroundImage = PassbildGenerator.Properties.Resources.EastButton;
-            this.ButtonBrowse.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonBrowse.FlatAppearance.BorderSize = 0;
-            this.ButtonBrowse.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonBrowse.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonBrowse.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonBrowse.Location = new System.Drawing.Point(102, 32);
-            this.ButtonBrowse.Name = StringDecoder.DecodeString("");
-            this.ButtonBrowse.Size = new System.Drawing.Size(25, 28);
-            this.ButtonBrowse.TabIndex = 11;
-            this.ButtonBrowse.TabStop = false;
-            this.ButtonBrowse.UseVisualStyleBackColor = false;
-            this.ButtonBrowse.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanRightButton);
-            this.ButtonBrowse.MouseEnter += new System.EventHandler(this.ShowPanRightHoverImage);
-            this.ButtonBrowse.MouseLeave += new System.EventHandler(this.ShowPanRightNormalImage);
-            this.ButtonBrowse.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanRightButton);
+            this.ButtonPanRight.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanRight.BackgroundImage = PassbildGenerator.Properties.Resources.EastButton;
+            this.ButtonPanRight.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonPanRight.FlatAppearance.BorderSize = 0;
+            this.ButtonPanRight.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanRight.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanRight.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonPanRight.Location = new System.Drawing.Point(102, 32);
+            this.ButtonPanRight.Name = StringDecoder.DecodeString("");
+            this.ButtonPanRight.Size = new System.Drawing.Size(25, 28);
+            this.ButtonPanRight.TabIndex = 11;
+            this.ButtonPanRight.TabStop = false;
+            this.ButtonPanRight.UseVisualStyleBackColor = false;
+            this.ButtonPanRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanRightButton);
+            this.ButtonPanRight.MouseEnter += new System.EventHandler(this.ShowPanRightHoverImage);
+            this.ButtonPanRight.MouseLeave += new System.EventHandler(this.ShowPanRightNormalImage);
+            this.ButtonPanRight.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanRightButton);
             // 
-            // ButtonZoomOut
+            // ButtonPanLeft
             // 
-            this.ButtonZoomOut.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomOut.BackgroundImage = PassbildGenerator.Properties.Resources.WestButton;
-            this.ButtonZoomOut.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonZoomOut.FlatAppearance.BorderSize = 0;
-            this.ButtonZoomOut.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomOut.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomOut.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonZoomOut.Location = new System.Drawing.Point(17, 32);
-            this.ButtonZoomOut.Name = StringDecoder.DecodeString("");
-            this.ButtonZoomOut.Size = new System.Drawing.Size(25, 28);
-            this.ButtonZoomOut.TabIndex = 10;
-            this.ButtonZoomOut.TabStop = false;
-            this.ButtonZoomOut.UseVisualStyleBackColor = false;
-            this.ButtonZoomOut.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanLeftButton);
-            this.ButtonZoomOut.MouseEnter += new System.EventHandler(this.ShowPanLeftHoverImage);
-            this.ButtonZoomOut.MouseLeave += new System.EventHandler(this.ShowPanLeftNormalImage);
-            this.ButtonZoomOut.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanLeftButton);
+            this.ButtonPanLeft.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanLeft.BackgroundImage = PassbildGenerator.Properties.Resources.WestButton;
+            this.ButtonPanLeft.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonPanLeft.FlatAppearance.BorderSize = 0;
+            this.ButtonPanLeft.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanLeft.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanLeft.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonPanLeft.Location = new System.Drawing.Point(17, 32);
+            this.ButtonPanLeft.Name = StringDecoder.DecodeString("");
+            this.ButtonPanLeft.Size = new System.Drawing.Size(25, 28);
+            this.ButtonPanLeft.TabIndex = 10;
+            this.ButtonPanLeft.TabStop = false;
+            this.ButtonPanLeft.UseVisualStyleBackColor = false;
+            this.ButtonPanLeft.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanLeftButton);
+            this.ButtonPanLeft.MouseEnter += new System.EventHandler(this.ShowPanLeftHoverImage);
+            this.ButtonPanLeft.MouseLeave += new System.EventHandler(this.ShowPanLeftNormalImage);
+            this.ButtonPanLeft.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanLeftButton);
             // 
-            // ButtonZoomIn
+            // ButtonPanDown
             // 
-            this.ButtonZoomIn.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomIn.BackgroundImage = PassbildGenerator.Properties.Resources.SouthButton;
-            this.ButtonZoomIn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonZoomIn.FlatAppearance.BorderSize = 0;
-            this.ButtonZoomIn.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomIn.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonZoomIn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonZoomIn.Location = new System.Drawing.Point(59, 64);
-            this.ButtonZoomIn.Name = StringDecoder.DecodeString("");
-            this.ButtonZoomIn.Size = new System.Drawing.Size(28, 25);
-            this.ButtonZoomIn.TabIndex = 12;
-            this.ButtonZoomIn.TabStop = false;
-            this.ButtonZoomIn.UseMnemonic = false;
-            this.ButtonZoomIn.UseVisualStyleBackColor = false;
-            this.ButtonZoomIn.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanDownButton);
-            this.ButtonZoomIn.MouseEnter += new System.EventHandler(this.ShowPanDownHoverImage);
-            this.ButtonZoomIn.MouseLeave += new System.EventHandler(this.ShowPanDownNormalImage);
-            this.ButtonZoomIn.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanDownButton);
+            this.ButtonPanDown.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanDown.BackgroundImage = PassbildGenerator.Properties.Resources.SouthButton;
+            this.ButtonPanDown.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonPanDown.FlatAppearance.BorderSize = 0;
+            this.ButtonPanDown.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanDown.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanDown.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonPanDown.Location = new System.Drawing.Point(59, 64);
+            this.ButtonPanDown.Name = StringDecoder.DecodeString("");
+            this.ButtonPanDown.Size = new System.Drawing.Size(28, 25);
+            this.ButtonPanDown.TabIndex = 12;
+            this.ButtonPanDown.TabStop = false;
+            this.ButtonPanDown.UseMnemonic = false;
+            this.ButtonPanDown.UseVisualStyleBackColor = false;
+            this.ButtonPanDown.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanDownButton);
+            this.ButtonPanDown.MouseEnter += new System.EventHandler(this.ShowPanDownHoverImage);
+            this.ButtonPanDown.MouseLeave += new System.EventHandler(this.ShowPanDownNormalImage);
+            this.ButtonPanDown.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanDownButton);
             // 
-            // ButtonCenter
+            // ButtonPanUp
             // 
-            this.ButtonCenter.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonCenter.BackgroundImage = PassbildGenerator.Properties.Resources.NorthButton;
-            this.ButtonCenter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonCenter.FlatAppearance.BorderSize = 0;
-            this.ButtonCenter.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonCenter.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonCenter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonCenter.Location = new System.Drawing.Point(58, 1);
-            this.ButtonCenter.Name = StringDecoder.DecodeString("");
-            this.ButtonCenter.Size = new System.Drawing.Size(28, 25);
-            this.ButtonCenter.TabIndex = 9;
-            this.ButtonCenter.TabStop = false;
-            this.ButtonCenter.UseMnemonic = false;
-            this.ButtonCenter.UseVisualStyleBackColor = false;
-            this.ButtonCenter.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanUpButton);
-            this.ButtonCenter.MouseEnter += new System.EventHandler(this.ShowPanUpHoverImage);
-            this.ButtonCenter.MouseLeave += new System.EventHandler(this.ShowPanUpNormalImage);
-            this.ButtonCenter.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanUpButton);
+            this.ButtonPanUp.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanUp.BackgroundImage = PassbildGenerator.Properties.Resources.NorthButton;
+            this.ButtonPanUp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonPanUp.FlatAppearance.BorderSize = 0;
+            this.ButtonPanUp.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanUp.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonPanUp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonPanUp.Location = new System.Drawing.Point(58, 1);
+            this.ButtonPanUp.Name = StringDecoder.DecodeString("");
+            this.ButtonPanUp.Size = new System.Drawing.Size(28, 25);
+            this.ButtonPanUp.TabIndex = 9;
+            this.ButtonPanUp.TabStop = false;
+            this.ButtonPanUp.UseMnemonic = false;
+            this.ButtonPanUp.UseVisualStyleBackColor = false;
+            this.ButtonPanUp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PressPanUpButton);
+            this.ButtonPanUp.MouseEnter += new System.EventHandler(this.ShowPanUpHoverImage);
+            this.ButtonPanUp.MouseLeave += new System.EventHandler(this.ShowPanUpNormalImage);
+            this.ButtonPanUp.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReleasePanUpButton);
             // 
-            // GroupBoxFormat
+            // GroupBoxBrightness
             // 
-            this.GroupBoxFormat.Controls.Add(this.ButtonExportPng);
-            this.GroupBoxFormat.Controls.Add(this.ButtonExportPdf);
-            this.GroupBoxFormat.ForeColor = System.Drawing.Color.White;
-            this.GroupBoxFormat.Location = new System.Drawing.Point(8, 232);
-            this.GroupBoxFormat.Name = StringDecoder.DecodeString("");
-            this.GroupBoxFormat.Size = new System.Drawing.Size(135, 65);
-            this.GroupBoxFormat.TabIndex = 40;
-            this.GroupBoxFormat.TabStop = false;
-            this.GroupBoxFormat.Text = StringDecoder.DecodeString("");
+            this.GroupBoxBrightness.Controls.Add(this.ButtonDarken);
+            this.GroupBoxBrightness.Controls.Add(this.ButtonBrighten);
+            this.GroupBoxBrightness.ForeColor = System.Drawing.Color.White;
+            this.GroupBoxBrightness.Location = new System.Drawing.Point(8, 232);
+            this.GroupBoxBrightness.Name = StringDecoder.DecodeString("");
+            this.GroupBoxBrightness.Size = new System.Drawing.Size(135, 65);
+            this.GroupBoxBrightness.TabIndex = 40;
+            this.GroupBoxBrightness.TabStop = false;
+            this.GroupBoxBrightness.Text = StringDecoder.DecodeString("");
             // 
-            // ButtonExportPng
+            // ButtonDarken
             // 
-            this.ButtonExportPng.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportPng.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
-            this.ButtonExportPng.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonExportPng.FlatAppearance.BorderSize = 0;
-            this.ButtonExportPng.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportPng.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportPng.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonExportPng.Location = new System.Drawing.Point(9, 30);
-            this.ButtonExportPng.Name = StringDecoder.DecodeString("");
-            this.ButtonExportPng.Size = new System.Drawing.Size(55, 15);
-            this.ButtonExportPng.TabIndex = 40;
-            this.ButtonExportPng.TabStop = false;
-            this.ButtonExportPng.UseVisualStyleBackColor = false;
-            this.ButtonExportPng.Click += new System.EventHandler(this.Darken);
-            this.ButtonExportPng.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessMinusDown);
-            this.ButtonExportPng.MouseEnter += new System.EventHandler(this.OnBrightnessMinusHover);
-            this.ButtonExportPng.MouseLeave += new System.EventHandler(this.OnBrightnessMinusNormal);
-            this.ButtonExportPng.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessMinusUp);
+            this.ButtonDarken.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonDarken.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
+            this.ButtonDarken.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonDarken.FlatAppearance.BorderSize = 0;
+            this.ButtonDarken.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonDarken.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonDarken.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonDarken.Location = new System.Drawing.Point(9, 30);
+            this.ButtonDarken.Name = StringDecoder.DecodeString("");
+            this.ButtonDarken.Size = new System.Drawing.Size(55, 15);
+            this.ButtonDarken.TabIndex = 40;
+            this.ButtonDarken.TabStop = false;
+            this.ButtonDarken.UseVisualStyleBackColor = false;
+            this.ButtonDarken.Click += new System.EventHandler(this.Darken);
+            this.ButtonDarken.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessMinusDown);
+            this.ButtonDarken.MouseEnter += new System.EventHandler(this.OnBrightnessMinusHover);
+            this.ButtonDarken.MouseLeave += new System.EventHandler(this.OnBrightnessMinusNormal);
+            this.ButtonDarken.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessMinusUp);
             // 
-            // ButtonExportPdf
+            // ButtonBrighten
             // 
-            this.ButtonExportPdf.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportPdf.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
-            this.ButtonExportPdf.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonExportPdf.FlatAppearance.BorderSize = 0;
-            this.ButtonExportPdf.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportPdf.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportPdf.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonExportPdf.Location = new System.Drawing.Point(70, 30);
-            this.ButtonExportPdf.Name = StringDecoder.DecodeString("");
-            this.ButtonExportPdf.Size = new System.Drawing.Size(55, 15);
-            this.ButtonExportPdf.TabIndex = 39;
-            this.ButtonExportPdf.TabStop = false;
-            this.ButtonExportPdf.UseVisualStyleBackColor = false;
-            this.ButtonExportPdf.Click += new System.EventHandler(this.Brighten);
-            this.ButtonExportPdf.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessPlusDown);
-            this.ButtonExportPdf.MouseEnter += new System.EventHandler(this.OnBrightnessPlusHover);
-            this.ButtonExportPdf.MouseLeave += new System.EventHandler(this.OnBrightnessPlusNormal);
-            this.ButtonExportPdf.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessPlusUp);
+            this.ButtonBrighten.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonBrighten.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
+            this.ButtonBrighten.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonBrighten.FlatAppearance.BorderSize = 0;
+            this.ButtonBrighten.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonBrighten.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonBrighten.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonBrighten.Location = new System.Drawing.Point(70, 30);
+            this.ButtonBrighten.Name = StringDecoder.DecodeString("");
+            this.ButtonBrighten.Size = new System.Drawing.Size(55, 15);
+            this.ButtonBrighten.TabIndex = 39;
+            this.ButtonBrighten.TabStop = false;
+            this.ButtonBrighten.UseVisualStyleBackColor = false;
+            this.ButtonBrighten.Click += new System.EventHandler(this.Brighten);
+            this.ButtonBrighten.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessPlusDown);
+            this.ButtonBrighten.MouseEnter += new System.EventHandler(this.OnBrightnessPlusHover);
+            this.ButtonBrighten.MouseLeave += new System.EventHandler(this.OnBrightnessPlusNormal);
+            this.ButtonBrighten.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnBrightnessPlusUp);
             // 
-            // GroupBoxOutput
+            // GroupBoxContrast
             // 
-            this.GroupBoxOutput.Controls.Add(this.ButtonSaveAs);
-            this.GroupBoxOutput.Controls.Add(this.ButtonExportJpeg);
-            this.GroupBoxOutput.ForeColor = System.Drawing.Color.White;
-            this.GroupBoxOutput.Location = new System.Drawing.Point(9, 301);
-            this.GroupBoxOutput.Name = StringDecoder.DecodeString("");
-            this.GroupBoxOutput.Size = new System.Drawing.Size(135, 65);
-            this.GroupBoxOutput.TabIndex = 41;
-            this.GroupBoxOutput.TabStop = false;
-            this.GroupBoxOutput.Text = StringDecoder.DecodeString("");
+            this.GroupBoxContrast.Controls.Add(this.ButtonContrastDown);
+            this.GroupBoxContrast.Controls.Add(this.ButtonContrastUp);
+            this.GroupBoxContrast.ForeColor = System.Drawing.Color.White;
+            this.GroupBoxContrast.Location = new System.Drawing.Point(9, 301);
+            this.GroupBoxContrast.Name = StringDecoder.DecodeString("");
+            this.GroupBoxContrast.Size = new System.Drawing.Size(135, 65);
+            this.GroupBoxContrast.TabIndex = 41;
+            this.GroupBoxContrast.TabStop = false;
+            this.GroupBoxContrast.Text = StringDecoder.DecodeString("");
             // 
-            // ButtonSaveAs
+            // ButtonContrastDown
             // 
-            this.ButtonSaveAs.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonSaveAs.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
-            this.ButtonSaveAs.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonSaveAs.FlatAppearance.BorderSize = 0;
-            this.ButtonSaveAs.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonSaveAs.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonSaveAs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonSaveAs.Location = new System.Drawing.Point(9, 30);
-            this.ButtonSaveAs.Name = StringDecoder.DecodeString("");
-            this.ButtonSaveAs.Size = new System.Drawing.Size(55, 15);
-            this.ButtonSaveAs.TabIndex = 38;
-            this.ButtonSaveAs.TabStop = false;
-            this.ButtonSaveAs.UseVisualStyleBackColor = false;
-            this.ButtonSaveAs.Click += new System.EventHandler(this.ApplyContrastLut);
-            this.ButtonSaveAs.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnContrastMinusDown);
-            this.ButtonSaveAs.MouseEnter += new System.EventHandler(this.OnContrastMinusHover);
-            this.ButtonSaveAs.MouseLeave += new System.EventHandler(this.OnContrastMinusNormal);
-            this.ButtonSaveAs.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnContrastMinusUp);
+            this.ButtonContrastDown.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonContrastDown.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
+            this.ButtonContrastDown.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonContrastDown.FlatAppearance.BorderSize = 0;
+            this.ButtonContrastDown.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonContrastDown.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonContrastDown.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonContrastDown.Location = new System.Drawing.Point(9, 30);
+            this.ButtonContrastDown.Name = StringDecoder.DecodeString("");
+            this.ButtonContrastDown.Size = new System.Drawing.Size(55, 15);
+            this.ButtonContrastDown.TabIndex = 38;
+            this.ButtonContrastDown.TabStop = false;
+            this.ButtonContrastDown.UseVisualStyleBackColor = false;
+            this.ButtonContrastDown.Click += new System.EventHandler(this.DecreaseContrast);
+            this.ButtonContrastDown.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnContrastMinusDown);
+            this.ButtonContrastDown.MouseEnter += new System.EventHandler(this.OnContrastMinusHover);
+            this.ButtonContrastDown.MouseLeave += new System.EventHandler(this.OnContrastMinusNormal);
+            this.ButtonContrastDown.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnContrastMinusUp);
             // 
-            // ButtonExportJpeg
+            // ButtonContrastUp
             // 
-            this.ButtonExportJpeg.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportJpeg.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
-            this.ButtonExportJpeg.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.ButtonExportJpeg.FlatAppearance.BorderSize = 0;
-            this.ButtonExportJpeg.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportJpeg.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.ButtonExportJpeg.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.ButtonExportJpeg.Location = new System.Drawing.Point(70, 30);
-            this.ButtonExportJpeg.Name = StringDecoder.DecodeString("");
-            this.ButtonExportJpeg.Size = new System.Drawing.Size(55, 15);
-            this.ButtonExportJpeg.TabIndex = 37;
-            this.ButtonExportJpeg.TabStop = false;
-            this.ButtonExportJpeg.UseVisualStyleBackColor = false;
-            this.ButtonExportJpeg.Click += new System.EventHandler(this.ApplyBrightnessLut);
-            this.ButtonExportJpeg.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnContrastPlusDown);
-            this.ButtonExportJpeg.MouseEnter += new System.EventHandler(this.OnContrastPlusHover);
-            this.ButtonExportJpeg.MouseLeave += new System.EventHandler(this.OnContrastPlusNormal);
-            this.ButtonExportJpeg.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnContrastPlusUp);
+            this.ButtonContrastUp.BackColor = System.Drawing.Color.Transparent;
+            this.ButtonContrastUp.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
+            this.ButtonContrastUp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ButtonContrastUp.FlatAppearance.BorderSize = 0;
+            this.ButtonContrastUp.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ButtonContrastUp.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ButtonContrastUp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonContrastUp.Location = new System.Drawing.Point(70, 30);
+            this.ButtonContrastUp.Name = StringDecoder.DecodeString("");
+            this.ButtonContrastUp.Size = new System.Drawing.Size(55, 15);
+            this.ButtonContrastUp.TabIndex = 37;
+            this.ButtonContrastUp.TabStop = false;
+            this.ButtonContrastUp.UseVisualStyleBackColor = false;
+            this.ButtonContrastUp.Click += new System.EventHandler(this.IncreaseContrast);
+            this.ButtonContrastUp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnContrastPlusDown);
+            this.ButtonContrastUp.MouseEnter += new System.EventHandler(this.OnContrastPlusHover);
+            this.ButtonContrastUp.MouseLeave += new System.EventHandler(this.OnContrastPlusNormal);
+            this.ButtonContrastUp.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnContrastPlusUp);
             // 
             // LayoutPreviewHost
             // 
@@ -1304,7 +1304,7 @@ namespace PhotoEditor
             this.LayoutPreviewHost.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.LayoutPreviewHost.Controls.Add(this.PanelStatusBar, 2, 0);
             this.LayoutPreviewHost.Controls.Add(this.PanelFooter, 0, 0);
-            this.LayoutPreviewHost.Controls.Add(this.PictureBoxHeadGuide, 1, 0);
+            this.LayoutPreviewHost.Controls.Add(this.PictureBoxBanner, 1, 0);
             this.LayoutPreviewHost.Dock = System.Windows.Forms.DockStyle.Fill;
             this.LayoutPreviewHost.Location = new System.Drawing.Point(0, 565);
             this.LayoutPreviewHost.Margin = new System.Windows.Forms.Padding(0);
@@ -1415,31 +1415,31 @@ namespace PhotoEditor
             this.PictureBoxLogo.TabStop = false;
             this.PictureBoxLogo.Click += new System.EventHandler(this.OpenLink02);
             // 
-            // PictureBoxHeadGuide
+            // PictureBoxBanner
             // 
-            this.PictureBoxHeadGuide.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.PictureBoxHeadGuide.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PictureBoxHeadGuide.Image = PassbildGenerator.Properties.Resources.banner;
-            this.PictureBoxHeadGuide.Location = new System.Drawing.Point(221, 0);
-            this.PictureBoxHeadGuide.Margin = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.PictureBoxHeadGuide.Name = StringDecoder.DecodeString("");
-            this.PictureBoxHeadGuide.Size = new System.Drawing.Size(595, 80);
-            this.PictureBoxHeadGuide.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.PictureBoxHeadGuide.TabIndex = 7;
-            this.PictureBoxHeadGuide.TabStop = false;
-            this.PictureBoxHeadGuide.Click += new System.EventHandler(this.OpenLink01);
-            this.PictureBoxHeadGuide.MouseEnter += new System.EventHandler(this.ShowHandCursorOnHover);
-            this.PictureBoxHeadGuide.MouseLeave += new System.EventHandler(this.ShowDefaultCursor);
-            this.PictureBoxHeadGuide.MouseHover += new System.EventHandler(this.ShowHandCursor);
+            this.PictureBoxBanner.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.PictureBoxBanner.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PictureBoxBanner.Image = PassbildGenerator.Properties.Resources.banner;
+            this.PictureBoxBanner.Location = new System.Drawing.Point(221, 0);
+            this.PictureBoxBanner.Margin = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.PictureBoxBanner.Name = StringDecoder.DecodeString("");
+            this.PictureBoxBanner.Size = new System.Drawing.Size(595, 80);
+            this.PictureBoxBanner.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.PictureBoxBanner.TabIndex = 7;
+            this.PictureBoxBanner.TabStop = false;
+            this.PictureBoxBanner.Click += new System.EventHandler(this.OpenLink01);
+            this.PictureBoxBanner.MouseEnter += new System.EventHandler(this.ShowHandCursorOnHover);
+            this.PictureBoxBanner.MouseLeave += new System.EventHandler(this.ShowDefaultCursor);
+            this.PictureBoxBanner.MouseHover += new System.EventHandler(this.ShowHandCursor);
             // 
             // FileOpenDialog
             // 
             this.FileOpenDialog.FileName = StringDecoder.DecodeString("");
             // 
-            // TimerAnimation
+            // TimerRepeat
             // 
-            this.TimerAnimation.Interval = 1;
-            this.TimerAnimation.Tick += new System.EventHandler(this.OnRepeatTimerTick);
+            this.TimerRepeat.Interval = 1;
+            this.TimerRepeat.Tick += new System.EventHandler(this.OnRepeatTimerTick);
             // 
             // PrintDialogMain
             // 
@@ -1454,7 +1454,7 @@ namespace PhotoEditor
             this.MenuSizeCustom.Name = "gesichtsDimensionenßToolStripMenuItem";
             this.MenuSizeCustom.Size = new System.Drawing.Size(232, 22);
             this.MenuSizeCustom.Text = "∏HeadWidthIndex₈...";
-            this.MenuSizeCustom.Click += new System.EventHandler(this.OnApplyClick);
+            this.MenuSizeCustom.Click += new System.EventHandler(this.OnCustomSizeClick);
             // 
             // toolStripSeparator14
             // 
@@ -1466,556 +1466,556 @@ namespace PhotoEditor
             this.MenuPortrait.Name = "kFToolStripMenuItem";
             this.MenuPortrait.Size = new System.Drawing.Size(232, 22);
             this.MenuPortrait.Text = "⁵kƒ";
-            this.MenuPortrait.Click += new System.EventHandler(this.SetPortraitOn);
+            this.MenuPortrait.Click += new System.EventHandler(this.SetPortrait);
             // 
             // aufgegebenToolStripMenuItem
             // 
             this.MenuLandscape.Name = "aufgegebenToolStripMenuItem";
             this.MenuLandscape.Size = new System.Drawing.Size(232, 22);
             this.MenuLandscape.Text = "∏Aufgegeben:₈";
-            this.MenuLandscape.Click += new System.EventHandler(this.ResetDefaultPortrait);
+            this.MenuLandscape.Click += new System.EventHandler(this.SetLandscape);
             // 
             // menüToolStripMenuItem
             // 
-            this.MenuSizeB.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuSizeC,
-            this.MenuSizeCustomAlternate,
-            this.MenuSizeD,
-            this.MenuSizeE});
-            this.MenuSizeB.Name = "menüToolStripMenuItem";
-            this.MenuSizeB.Size = new System.Drawing.Size(90, 20);
-            this.MenuSizeB.Text = "∏SEITE₈";
+            this.MenuOptions.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuZoom,
+            this.MenuAngle,
+            this.MenuMove,
+            this.MenuMask});
+            this.MenuOptions.Name = "menüToolStripMenuItem";
+            this.MenuOptions.Size = new System.Drawing.Size(90, 20);
+            this.MenuOptions.Text = "∏SEITE₈";
             // 
             // topfläcsheToolStripMenuItem1
             // 
-            this.MenuSizeC.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuSaveLayout,
-            this.MenuLoadLayout,
-            this.MenuRecent,
-            this.MenuRecentOne,
-            this.MenuRecentTwo,
-            this.MenuRecentThree,
-            this.MenuRecentFour,
-            this.MenuRecentFive,
-            this.MenuExportAll,
-            this.MenuExportSingle,
-            this.MenuPrinterSetup,
-            this.MenuPrintPreview,
-            this.MenuPrintNow,
-            this.MenuPageMargins});
-            this.MenuSizeC.Name = "topfläcsheToolStripMenuItem1";
-            this.MenuSizeC.Size = new System.Drawing.Size(171, 22);
-            this.MenuSizeC.Text = "∏Seite Vorne₈";
+            this.MenuZoom.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuZoom01,
+            this.MenuZoom02,
+            this.MenuZoom03,
+            this.MenuZoom04,
+            this.MenuZoom05,
+            this.MenuZoom06,
+            this.MenuZoom07,
+            this.MenuZoom08,
+            this.MenuZoom09,
+            this.MenuZoom10,
+            this.MenuZoom11,
+            this.MenuZoom12,
+            this.MenuZoom13,
+            this.MenuZoom14});
+            this.MenuZoom.Name = "topfläcsheToolStripMenuItem1";
+            this.MenuZoom.Size = new System.Drawing.Size(171, 22);
+            this.MenuZoom.Text = "∏Seite Vorne₈";
             // 
             // tCToolStripMenuItem
             // 
-            this.MenuSaveLayout.Checked = true;
-            this.MenuSaveLayout.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuSaveLayout.Name = "tCToolStripMenuItem";
-            this.MenuSaveLayout.Size = new System.Drawing.Size(91, 22);
-            this.MenuSaveLayout.Text = "⁵tC";
-            this.MenuSaveLayout.Click += new System.EventHandler(this.SelectSubOption01);
+            this.MenuZoom01.Checked = true;
+            this.MenuZoom01.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom01.Name = "tCToolStripMenuItem";
+            this.MenuZoom01.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom01.Text = "⁵tC";
+            this.MenuZoom01.Click += new System.EventHandler(this.SelectZoom01);
             // 
             // tVToolStripMenuItem
             // 
-            this.MenuLoadLayout.Checked = true;
-            this.MenuLoadLayout.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuLoadLayout.Name = "tVToolStripMenuItem";
-            this.MenuLoadLayout.Size = new System.Drawing.Size(91, 22);
-            this.MenuLoadLayout.Text = "⁵tV";
-            this.MenuLoadLayout.Click += new System.EventHandler(this.SelectSubOption02);
+            this.MenuZoom02.Checked = true;
+            this.MenuZoom02.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom02.Name = "tVToolStripMenuItem";
+            this.MenuZoom02.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom02.Text = "⁵tV";
+            this.MenuZoom02.Click += new System.EventHandler(this.SelectZoom02);
             // 
             // tGToolStripMenuItem
             // 
-            this.MenuRecent.Checked = true;
-            this.MenuRecent.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuRecent.Name = "tGToolStripMenuItem";
-            this.MenuRecent.Size = new System.Drawing.Size(91, 22);
-            this.MenuRecent.Text = "⁵tG";
-            this.MenuRecent.Click += new System.EventHandler(this.SelectSubOption03);
+            this.MenuZoom03.Checked = true;
+            this.MenuZoom03.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom03.Name = "tGToolStripMenuItem";
+            this.MenuZoom03.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom03.Text = "⁵tG";
+            this.MenuZoom03.Click += new System.EventHandler(this.SelectZoom03);
             // 
             // tPToolStripMenuItem
             // 
-            this.MenuRecentOne.Checked = true;
-            this.MenuRecentOne.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuRecentOne.Name = "tPToolStripMenuItem";
-            this.MenuRecentOne.Size = new System.Drawing.Size(91, 22);
-            this.MenuRecentOne.Text = "⁵tP";
-            this.MenuRecentOne.Click += new System.EventHandler(this.SelectSubOption04);
+            this.MenuZoom04.Checked = true;
+            this.MenuZoom04.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom04.Name = "tPToolStripMenuItem";
+            this.MenuZoom04.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom04.Text = "⁵tP";
+            this.MenuZoom04.Click += new System.EventHandler(this.SelectZoom04);
             // 
             // tEToolStripMenuItem
             // 
-            this.MenuRecentTwo.Checked = true;
-            this.MenuRecentTwo.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuRecentTwo.Name = "tEToolStripMenuItem";
-            this.MenuRecentTwo.Size = new System.Drawing.Size(91, 22);
-            this.MenuRecentTwo.Text = "⁵tE";
-            this.MenuRecentTwo.Click += new System.EventHandler(this.SelectSubOption05);
+            this.MenuZoom05.Checked = true;
+            this.MenuZoom05.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom05.Name = "tEToolStripMenuItem";
+            this.MenuZoom05.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom05.Text = "⁵tE";
+            this.MenuZoom05.Click += new System.EventHandler(this.SelectZoom05);
             // 
             // tDToolStripMenuItem
             // 
-            this.MenuRecentThree.Checked = true;
-            this.MenuRecentThree.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuRecentThree.Name = "tDToolStripMenuItem";
-            this.MenuRecentThree.Size = new System.Drawing.Size(91, 22);
-            this.MenuRecentThree.Text = "⁵tD";
-            this.MenuRecentThree.Click += new System.EventHandler(this.SelectSubOption06);
+            this.MenuZoom06.Checked = true;
+            this.MenuZoom06.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom06.Name = "tDToolStripMenuItem";
+            this.MenuZoom06.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom06.Text = "⁵tD";
+            this.MenuZoom06.Click += new System.EventHandler(this.SelectZoom06);
             // 
             // lUToolStripMenuItem
             // 
-            this.MenuRecentFour.Checked = true;
-            this.MenuRecentFour.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuRecentFour.Name = "lUToolStripMenuItem";
-            this.MenuRecentFour.Size = new System.Drawing.Size(91, 22);
-            this.MenuRecentFour.Text = "⁵lU";
-            this.MenuRecentFour.Click += new System.EventHandler(this.SelectSubOption07);
+            this.MenuZoom07.Checked = true;
+            this.MenuZoom07.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom07.Name = "lUToolStripMenuItem";
+            this.MenuZoom07.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom07.Text = "⁵lU";
+            this.MenuZoom07.Click += new System.EventHandler(this.SelectZoom07);
             // 
             // mUToolStripMenuItem
             // 
-            this.MenuRecentFive.Checked = true;
-            this.MenuRecentFive.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuRecentFive.Name = "mUToolStripMenuItem";
-            this.MenuRecentFive.Size = new System.Drawing.Size(91, 22);
-            this.MenuRecentFive.Text = "⁵mU";
-            this.MenuRecentFive.Click += new System.EventHandler(this.SelectSubOption08);
+            this.MenuZoom08.Checked = true;
+            this.MenuZoom08.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom08.Name = "mUToolStripMenuItem";
+            this.MenuZoom08.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom08.Text = "⁵mU";
+            this.MenuZoom08.Click += new System.EventHandler(this.SelectZoom08);
             // 
             // rUToolStripMenuItem
             // 
-            this.MenuExportAll.Checked = true;
-            this.MenuExportAll.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuExportAll.Name = "rUToolStripMenuItem";
-            this.MenuExportAll.Size = new System.Drawing.Size(91, 22);
-            this.MenuExportAll.Text = "⁵rU";
-            this.MenuExportAll.Click += new System.EventHandler(this.SelectSubOption09);
+            this.MenuZoom09.Checked = true;
+            this.MenuZoom09.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom09.Name = "rUToolStripMenuItem";
+            this.MenuZoom09.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom09.Text = "⁵rU";
+            this.MenuZoom09.Click += new System.EventHandler(this.SelectZoom09);
             // 
             // BUToolStripMenuItem
             // 
-            this.MenuExportSingle.Checked = true;
-            this.MenuExportSingle.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuExportSingle.Name = "BUToolStripMenuItem";
-            this.MenuExportSingle.Size = new System.Drawing.Size(91, 22);
-            this.MenuExportSingle.Text = "⁵BU";
-            this.MenuExportSingle.Click += new System.EventHandler(this.SelectSubOption10);
+            this.MenuZoom10.Checked = true;
+            this.MenuZoom10.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom10.Name = "BUToolStripMenuItem";
+            this.MenuZoom10.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom10.Text = "⁵BU";
+            this.MenuZoom10.Click += new System.EventHandler(this.SelectZoom10);
             // 
             // dUToolStripMenuItem
             // 
-            this.MenuPrinterSetup.Checked = true;
-            this.MenuPrinterSetup.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuPrinterSetup.Name = "dUToolStripMenuItem";
-            this.MenuPrinterSetup.Size = new System.Drawing.Size(91, 22);
-            this.MenuPrinterSetup.Text = "⁵dU";
-            this.MenuPrinterSetup.Click += new System.EventHandler(this.SelectSubOption11);
+            this.MenuZoom11.Checked = true;
+            this.MenuZoom11.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom11.Name = "dUToolStripMenuItem";
+            this.MenuZoom11.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom11.Text = "⁵dU";
+            this.MenuZoom11.Click += new System.EventHandler(this.SelectZoom11);
             // 
             // kUToolStripMenuItem
             // 
-            this.MenuPrintPreview.Checked = true;
-            this.MenuPrintPreview.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuPrintPreview.Name = "kUToolStripMenuItem";
-            this.MenuPrintPreview.Size = new System.Drawing.Size(91, 22);
-            this.MenuPrintPreview.Text = "⁵kU";
-            this.MenuPrintPreview.Click += new System.EventHandler(this.SelectSubOption12);
+            this.MenuZoom12.Checked = true;
+            this.MenuZoom12.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom12.Name = "kUToolStripMenuItem";
+            this.MenuZoom12.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom12.Text = "⁵kU";
+            this.MenuZoom12.Click += new System.EventHandler(this.SelectZoom12);
             // 
             // zwischenablageToolStripMenuItem
             // 
-            this.MenuPrintNow.Checked = true;
-            this.MenuPrintNow.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuPrintNow.Name = "zwischenablageToolStripMenuItem";
-            this.MenuPrintNow.Size = new System.Drawing.Size(91, 22);
-            this.MenuPrintNow.Text = "⁵CB";
-            this.MenuPrintNow.Click += new System.EventHandler(this.SelectSubOption13);
+            this.MenuZoom13.Checked = true;
+            this.MenuZoom13.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom13.Name = "zwischenablageToolStripMenuItem";
+            this.MenuZoom13.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom13.Text = "⁵CB";
+            this.MenuZoom13.Click += new System.EventHandler(this.SelectZoom13);
             // 
             // sEToolStripMenuItem
             // 
-            this.MenuPageMargins.Checked = true;
-            this.MenuPageMargins.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuPageMargins.Name = "sEToolStripMenuItem";
-            this.MenuPageMargins.Size = new System.Drawing.Size(91, 22);
-            this.MenuPageMargins.Text = "⁵sE";
-            this.MenuPageMargins.Click += new System.EventHandler(this.SelectSubOption14);
+            this.MenuZoom14.Checked = true;
+            this.MenuZoom14.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuZoom14.Name = "sEToolStripMenuItem";
+            this.MenuZoom14.Size = new System.Drawing.Size(91, 22);
+            this.MenuZoom14.Text = "⁵sE";
+            this.MenuZoom14.Click += new System.EventHandler(this.SelectZoom14);
             // 
             // topfläcsheToolStripMenuItem
             // 
-            this.MenuSizeCustomAlternate.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuGrayscale,
-            this.MenuOrientation,
-            this.MenuOrientationGroup,
-            this.MenuOrientationAlternate,
-            this.MenuUnits,
-            this.MenuMetric,
-            this.MenuImperial,
-            this.MenuMask,
-            this.MenuMaskNone,
-            this.MenuMaskOval,
-            this.MenuMaskRectangle,
-            this.MenuMaskSoft,
-            this.MenuBackground,
-            this.MenuBackgroundWhite,
-            this.MenuBackgroundBlue,
-            this.MenuBackgroundGray,
-            this.MenuColor,
-            this.MenuBrightness,
-            this.MenuContrast,
-            this.MenuSharpen,
-            this.MenuResetAdjustments,
-            this.MenuSaveAdjustments});
-            this.MenuSizeCustomAlternate.Name = "topfläcsheToolStripMenuItem";
-            this.MenuSizeCustomAlternate.Size = new System.Drawing.Size(171, 22);
-            this.MenuSizeCustomAlternate.Text = "∏Seite Hinten₈";
+            this.MenuAngle.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuAngle01,
+            this.MenuAngle02,
+            this.MenuAngle03,
+            this.MenuAngle04,
+            this.MenuAngle05,
+            this.MenuAngle06,
+            this.MenuAngle07,
+            this.MenuAngle08,
+            this.MenuAngle09,
+            this.MenuAngle10,
+            this.MenuAngle11,
+            this.MenuAngle12,
+            this.MenuAngle13,
+            this.MenuAngle14,
+            this.MenuAngle15,
+            this.MenuAngle16,
+            this.MenuAngle17,
+            this.MenuAngle18,
+            this.MenuAngle19,
+            this.MenuAngle20,
+            this.MenuAngle21,
+            this.MenuAngle22});
+            this.MenuAngle.Name = "topfläcsheToolStripMenuItem";
+            this.MenuAngle.Size = new System.Drawing.Size(171, 22);
+            this.MenuAngle.Text = "∏Seite Hinten₈";
             // 
             // tDToolStripMenuItem1
             // 
-            this.MenuGrayscale.Checked = true;
-            this.MenuGrayscale.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuGrayscale.Name = "tDToolStripMenuItem1";
-            this.MenuGrayscale.Size = new System.Drawing.Size(95, 22);
-            this.MenuGrayscale.Text = "⁵tD";
-            this.MenuGrayscale.Click += new System.EventHandler(this.OnFormatChanged);
+            this.MenuAngle01.Checked = true;
+            this.MenuAngle01.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle01.Name = "tDToolStripMenuItem1";
+            this.MenuAngle01.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle01.Text = "⁵tD";
+            this.MenuAngle01.Click += new System.EventHandler(this.SelectAngle01);
             // 
             // tVToolStripMenuItem1
             // 
-            this.MenuOrientation.Checked = true;
-            this.MenuOrientation.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuOrientation.Name = "tVToolStripMenuItem1";
-            this.MenuOrientation.Size = new System.Drawing.Size(95, 22);
-            this.MenuOrientation.Text = "⁵tV";
-            this.MenuOrientation.Click += new System.EventHandler(this.OnFormatSelectionChanged);
+            this.MenuAngle02.Checked = true;
+            this.MenuAngle02.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle02.Name = "tVToolStripMenuItem1";
+            this.MenuAngle02.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle02.Text = "⁵tV";
+            this.MenuAngle02.Click += new System.EventHandler(this.SelectAngle02);
             // 
             // DKToolStripMenuItem
             // 
-            this.MenuOrientationGroup.Checked = true;
-            this.MenuOrientationGroup.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuOrientationGroup.Name = "DKToolStripMenuItem";
-            this.MenuOrientationGroup.Size = new System.Drawing.Size(95, 22);
-            this.MenuOrientationGroup.Text = "⁵DK";
-            this.MenuOrientationGroup.Click += new System.EventHandler(this.SelectMainOption01);
+            this.MenuAngle03.Checked = true;
+            this.MenuAngle03.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle03.Name = "DKToolStripMenuItem";
+            this.MenuAngle03.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle03.Text = "⁵DK";
+            this.MenuAngle03.Click += new System.EventHandler(this.SelectAngle03);
             // 
             // EDToolStripMenuItem
             // 
-            this.MenuOrientationAlternate.Checked = true;
-            this.MenuOrientationAlternate.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuOrientationAlternate.Name = "EDToolStripMenuItem";
-            this.MenuOrientationAlternate.Size = new System.Drawing.Size(95, 22);
-            this.MenuOrientationAlternate.Text = "⁵dE";
-            this.MenuOrientationAlternate.Click += new System.EventHandler(this.SelectMainOption02);
+            this.MenuAngle04.Checked = true;
+            this.MenuAngle04.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle04.Name = "EDToolStripMenuItem";
+            this.MenuAngle04.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle04.Text = "⁵dE";
+            this.MenuAngle04.Click += new System.EventHandler(this.SelectAngle04);
             // 
             // tEToolStripMenuItem1
             // 
-            this.MenuUnits.Checked = true;
-            this.MenuUnits.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuUnits.Name = "tEToolStripMenuItem1";
-            this.MenuUnits.Size = new System.Drawing.Size(95, 22);
-            this.MenuUnits.Text = "⁵tE";
-            this.MenuUnits.Click += new System.EventHandler(this.SelectMainOption03);
+            this.MenuAngle05.Checked = true;
+            this.MenuAngle05.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle05.Name = "tEToolStripMenuItem1";
+            this.MenuAngle05.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle05.Text = "⁵tE";
+            this.MenuAngle05.Click += new System.EventHandler(this.SelectAngle05);
             // 
             // tPToolStripMenuItem1
             // 
-            this.MenuMetric.Checked = true;
-            this.MenuMetric.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuMetric.Name = "tPToolStripMenuItem1";
-            this.MenuMetric.Size = new System.Drawing.Size(95, 22);
-            this.MenuMetric.Text = "⁵tP";
-            this.MenuMetric.Click += new System.EventHandler(this.SelectMainOption04);
+            this.MenuAngle06.Checked = true;
+            this.MenuAngle06.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle06.Name = "tPToolStripMenuItem1";
+            this.MenuAngle06.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle06.Text = "⁵tP";
+            this.MenuAngle06.Click += new System.EventHandler(this.SelectAngle06);
             // 
             // tGToolStripMenuItem1
             // 
-            this.MenuImperial.Checked = true;
-            this.MenuImperial.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuImperial.Name = "tGToolStripMenuItem1";
-            this.MenuImperial.Size = new System.Drawing.Size(95, 22);
-            this.MenuImperial.Text = "⁵tG";
-            this.MenuImperial.Click += new System.EventHandler(this.SelectMainOption05);
+            this.MenuAngle07.Checked = true;
+            this.MenuAngle07.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle07.Name = "tGToolStripMenuItem1";
+            this.MenuAngle07.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle07.Text = "⁵tG";
+            this.MenuAngle07.Click += new System.EventHandler(this.SelectAngle07);
             // 
             // tVToolStripMenuItem2
             // 
-            this.MenuMask.Checked = true;
-            this.MenuMask.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuMask.Name = "tVToolStripMenuItem2";
-            this.MenuMask.Size = new System.Drawing.Size(95, 22);
-            this.MenuMask.Text = "⁵tV";
-            this.MenuMask.Click += new System.EventHandler(this.SelectMainOption06);
+            this.MenuAngle08.Checked = true;
+            this.MenuAngle08.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle08.Name = "tVToolStripMenuItem2";
+            this.MenuAngle08.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle08.Text = "⁵tV";
+            this.MenuAngle08.Click += new System.EventHandler(this.SelectAngle08);
             // 
             // tCToolStripMenuItem1
             // 
-            this.MenuMaskNone.Checked = true;
-            this.MenuMaskNone.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuMaskNone.Name = "tCToolStripMenuItem1";
-            this.MenuMaskNone.Size = new System.Drawing.Size(95, 22);
-            this.MenuMaskNone.Text = "⁵tC";
-            this.MenuMaskNone.Click += new System.EventHandler(this.SelectMainOption07);
+            this.MenuAngle09.Checked = true;
+            this.MenuAngle09.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle09.Name = "tCToolStripMenuItem1";
+            this.MenuAngle09.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle09.Text = "⁵tC";
+            this.MenuAngle09.Click += new System.EventHandler(this.SelectAngle09);
             // 
             // rUToolStripMenuItem1
             // 
-            this.MenuMaskOval.Checked = true;
-            this.MenuMaskOval.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuMaskOval.Name = "rUToolStripMenuItem1";
-            this.MenuMaskOval.Size = new System.Drawing.Size(95, 22);
-            this.MenuMaskOval.Text = "⁵rU";
-            this.MenuMaskOval.Click += new System.EventHandler(this.SelectMainOption08);
+            this.MenuAngle10.Checked = true;
+            this.MenuAngle10.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle10.Name = "rUToolStripMenuItem1";
+            this.MenuAngle10.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle10.Text = "⁵rU";
+            this.MenuAngle10.Click += new System.EventHandler(this.SelectAngle10);
             // 
             // cVToolStripMenuItem
             // 
-            this.MenuMaskRectangle.Checked = true;
-            this.MenuMaskRectangle.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuMaskRectangle.Name = "cVToolStripMenuItem";
-            this.MenuMaskRectangle.Size = new System.Drawing.Size(95, 22);
-            this.MenuMaskRectangle.Text = "⁵cV";
-            this.MenuMaskRectangle.Click += new System.EventHandler(this.SelectMainOption09);
+            this.MenuAngle11.Checked = true;
+            this.MenuAngle11.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle11.Name = "cVToolStripMenuItem";
+            this.MenuAngle11.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle11.Text = "⁵cV";
+            this.MenuAngle11.Click += new System.EventHandler(this.SelectAngle11);
             // 
             // oHToolStripMenuItem
             // 
-            this.MenuMaskSoft.Checked = true;
-            this.MenuMaskSoft.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuMaskSoft.Name = "oHToolStripMenuItem";
-            this.MenuMaskSoft.Size = new System.Drawing.Size(95, 22);
-            this.MenuMaskSoft.Text = "⁵oH";
-            this.MenuMaskSoft.Click += new System.EventHandler(this.SelectMainOption10);
+            this.MenuAngle12.Checked = true;
+            this.MenuAngle12.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle12.Name = "oHToolStripMenuItem";
+            this.MenuAngle12.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle12.Text = "⁵oH";
+            this.MenuAngle12.Click += new System.EventHandler(this.SelectAngle12);
             // 
             // cHToolStripMenuItem
             // 
-            this.MenuBackground.Checked = true;
-            this.MenuBackground.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuBackground.Name = "cHToolStripMenuItem";
-            this.MenuBackground.Size = new System.Drawing.Size(95, 22);
-            this.MenuBackground.Text = "⁵cH";
-            this.MenuBackground.Click += new System.EventHandler(this.SelectMainOption11);
+            this.MenuAngle13.Checked = true;
+            this.MenuAngle13.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle13.Name = "cHToolStripMenuItem";
+            this.MenuAngle13.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle13.Text = "⁵cH";
+            this.MenuAngle13.Click += new System.EventHandler(this.SelectAngle13);
             // 
             // uSToolStripMenuItem
             // 
-            this.MenuBackgroundWhite.Checked = true;
-            this.MenuBackgroundWhite.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuBackgroundWhite.Name = "uSToolStripMenuItem";
-            this.MenuBackgroundWhite.Size = new System.Drawing.Size(95, 22);
-            this.MenuBackgroundWhite.Text = "⁵uS";
-            this.MenuBackgroundWhite.Click += new System.EventHandler(this.SelectMainOption12);
+            this.MenuAngle14.Checked = true;
+            this.MenuAngle14.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle14.Name = "uSToolStripMenuItem";
+            this.MenuAngle14.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle14.Text = "⁵uS";
+            this.MenuAngle14.Click += new System.EventHandler(this.SelectAngle14);
             // 
             // cSToolStripMenuItem
             // 
-            this.MenuBackgroundBlue.Checked = true;
-            this.MenuBackgroundBlue.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuBackgroundBlue.Name = "cSToolStripMenuItem";
-            this.MenuBackgroundBlue.Size = new System.Drawing.Size(95, 22);
-            this.MenuBackgroundBlue.Text = "⁵cS";
-            this.MenuBackgroundBlue.Click += new System.EventHandler(this.SelectMainOption13);
+            this.MenuAngle15.Checked = true;
+            this.MenuAngle15.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle15.Name = "cSToolStripMenuItem";
+            this.MenuAngle15.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle15.Text = "⁵cS";
+            this.MenuAngle15.Click += new System.EventHandler(this.SelectAngle15);
             // 
             // rØToolStripMenuItem
             // 
-            this.MenuBackgroundGray.Checked = true;
-            this.MenuBackgroundGray.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuBackgroundGray.Name = "rØToolStripMenuItem";
-            this.MenuBackgroundGray.Size = new System.Drawing.Size(95, 22);
-            this.MenuBackgroundGray.Text = "⁵rØ";
-            this.MenuBackgroundGray.Click += new System.EventHandler(this.SelectMainOption14);
+            this.MenuAngle16.Checked = true;
+            this.MenuAngle16.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle16.Name = "rØToolStripMenuItem";
+            this.MenuAngle16.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle16.Text = "⁵rØ";
+            this.MenuAngle16.Click += new System.EventHandler(this.SelectAngle16);
             // 
             // lUToolStripMenuItem1
             // 
-            this.MenuColor.Checked = true;
-            this.MenuColor.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuColor.Name = "lUToolStripMenuItem1";
-            this.MenuColor.Size = new System.Drawing.Size(95, 22);
-            this.MenuColor.Text = "⁵lU";
-            this.MenuColor.Click += new System.EventHandler(this.SelectMainOption15);
+            this.MenuAngle17.Checked = true;
+            this.MenuAngle17.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle17.Name = "lUToolStripMenuItem1";
+            this.MenuAngle17.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle17.Text = "⁵lU";
+            this.MenuAngle17.Click += new System.EventHandler(this.SelectAngle17);
             // 
             // mUToolStripMenuItem1
             // 
-            this.MenuBrightness.Checked = true;
-            this.MenuBrightness.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuBrightness.Name = "mUToolStripMenuItem1";
-            this.MenuBrightness.Size = new System.Drawing.Size(95, 22);
-            this.MenuBrightness.Text = "⁵mU";
-            this.MenuBrightness.Click += new System.EventHandler(this.SelectMainOption16);
+            this.MenuAngle18.Checked = true;
+            this.MenuAngle18.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle18.Name = "mUToolStripMenuItem1";
+            this.MenuAngle18.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle18.Text = "⁵mU";
+            this.MenuAngle18.Click += new System.EventHandler(this.SelectAngle18);
             // 
             // bUToolStripMenuItem
             // 
-            this.MenuContrast.Checked = true;
-            this.MenuContrast.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuContrast.Name = "bUToolStripMenuItem";
-            this.MenuContrast.Size = new System.Drawing.Size(95, 22);
-            this.MenuContrast.Text = "⁵bU";
-            this.MenuContrast.Click += new System.EventHandler(this.SelectMainOption17);
+            this.MenuAngle19.Checked = true;
+            this.MenuAngle19.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle19.Name = "bUToolStripMenuItem";
+            this.MenuAngle19.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle19.Text = "⁵bU";
+            this.MenuAngle19.Click += new System.EventHandler(this.SelectAngle19);
             // 
             // dUToolStripMenuItem1
             // 
-            this.MenuSharpen.Checked = true;
-            this.MenuSharpen.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuSharpen.Name = "dUToolStripMenuItem1";
-            this.MenuSharpen.Size = new System.Drawing.Size(95, 22);
-            this.MenuSharpen.Text = "⁵dU";
-            this.MenuSharpen.Click += new System.EventHandler(this.SelectMainOption18);
+            this.MenuAngle20.Checked = true;
+            this.MenuAngle20.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle20.Name = "dUToolStripMenuItem1";
+            this.MenuAngle20.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle20.Text = "⁵dU";
+            this.MenuAngle20.Click += new System.EventHandler(this.SelectAngle20);
             // 
             // kUToolStripMenuItem1
             // 
-            this.MenuResetAdjustments.Checked = true;
-            this.MenuResetAdjustments.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuResetAdjustments.Name = "kUToolStripMenuItem1";
-            this.MenuResetAdjustments.Size = new System.Drawing.Size(95, 22);
-            this.MenuResetAdjustments.Text = "⁵kU";
-            this.MenuResetAdjustments.Click += new System.EventHandler(this.SelectMainOption19);
+            this.MenuAngle21.Checked = true;
+            this.MenuAngle21.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle21.Name = "kUToolStripMenuItem1";
+            this.MenuAngle21.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle21.Text = "⁵kU";
+            this.MenuAngle21.Click += new System.EventHandler(this.SelectAngle21);
             // 
             // zwischenablageToolStripMenuItem1
             // 
-            this.MenuSaveAdjustments.Checked = true;
-            this.MenuSaveAdjustments.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuSaveAdjustments.Name = "zwischenablageToolStripMenuItem1";
-            this.MenuSaveAdjustments.Size = new System.Drawing.Size(95, 22);
-            this.MenuSaveAdjustments.Text = "⁵CB";
-            this.MenuSaveAdjustments.Click += new System.EventHandler(this.SelectMainOption20);
+            this.MenuAngle22.Checked = true;
+            this.MenuAngle22.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuAngle22.Name = "zwischenablageToolStripMenuItem1";
+            this.MenuAngle22.Size = new System.Drawing.Size(95, 22);
+            this.MenuAngle22.Text = "⁵CB";
+            this.MenuAngle22.Click += new System.EventHandler(this.SelectAngle22);
             // 
             // hilfeToolStripMenuItem
             // 
-            this.MenuSizeD.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuHelpContents,
-            this.MenuAbout,
-            this.MenuLicense,
-            this.MenuCheckUpdates,
-            this.MenuLanguage,
-            this.MenuLanguageGerman,
-            this.MenuLanguageEnglish,
-            this.MenuShowGrid,
-            this.MenuShowRulers,
-            this.MenuShowGuides,
-            this.MenuZoom,
-            this.MenuZoomIn});
-            this.MenuSizeD.Name = "hilfeToolStripMenuItem";
-            this.MenuSizeD.Size = new System.Drawing.Size(171, 22);
-            this.MenuSizeD.Text = "∏Seite Unten₈";
+            this.MenuMove.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuMove01,
+            this.MenuMove02,
+            this.MenuMove03,
+            this.MenuMove04,
+            this.MenuMove05,
+            this.MenuMove06,
+            this.MenuMove07,
+            this.MenuMove08,
+            this.MenuMove09,
+            this.MenuMove10,
+            this.MenuMove11,
+            this.MenuMove12});
+            this.MenuMove.Name = "hilfeToolStripMenuItem";
+            this.MenuMove.Size = new System.Drawing.Size(171, 22);
+            this.MenuMove.Text = "∏Seite Unten₈";
             // 
             // tDToolStripMenuItem2
             // 
-            this.MenuHelpContents.Checked = true;
-            this.MenuHelpContents.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuHelpContents.Name = "tDToolStripMenuItem2";
-            this.MenuHelpContents.Size = new System.Drawing.Size(98, 22);
-            this.MenuHelpContents.Text = "⁵tD";
-            this.MenuHelpContents.Click += new System.EventHandler(this.SelectLevelOption01);
+            this.MenuMove01.Checked = true;
+            this.MenuMove01.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove01.Name = "tDToolStripMenuItem2";
+            this.MenuMove01.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove01.Text = "⁵tD";
+            this.MenuMove01.Click += new System.EventHandler(this.SelectMove01);
             // 
             // tVToolStripMenuItem3
             // 
-            this.MenuAbout.Checked = true;
-            this.MenuAbout.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuAbout.Name = "tVToolStripMenuItem3";
-            this.MenuAbout.Size = new System.Drawing.Size(98, 22);
-            this.MenuAbout.Text = "⁵tV";
-            this.MenuAbout.Click += new System.EventHandler(this.SelectLevelOption02);
+            this.MenuMove02.Checked = true;
+            this.MenuMove02.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove02.Name = "tVToolStripMenuItem3";
+            this.MenuMove02.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove02.Text = "⁵tV";
+            this.MenuMove02.Click += new System.EventHandler(this.SelectMove02);
             // 
             // tCToolStripMenuItem2
             // 
-            this.MenuLicense.Checked = true;
-            this.MenuLicense.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuLicense.Name = "tCToolStripMenuItem2";
-            this.MenuLicense.Size = new System.Drawing.Size(98, 22);
-            this.MenuLicense.Text = "⁵tC";
-            this.MenuLicense.Click += new System.EventHandler(this.SelectLevelOption03);
+            this.MenuMove03.Checked = true;
+            this.MenuMove03.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove03.Name = "tCToolStripMenuItem2";
+            this.MenuMove03.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove03.Text = "⁵tC";
+            this.MenuMove03.Click += new System.EventHandler(this.SelectMove03);
             // 
             // tUToolStripMenuItem
             // 
-            this.MenuCheckUpdates.Checked = true;
-            this.MenuCheckUpdates.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuCheckUpdates.Name = "tUToolStripMenuItem";
-            this.MenuCheckUpdates.Size = new System.Drawing.Size(98, 22);
-            this.MenuCheckUpdates.Text = "⁵tU";
-            this.MenuCheckUpdates.Click += new System.EventHandler(this.SelectLevelOption04);
+            this.MenuMove04.Checked = true;
+            this.MenuMove04.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove04.Name = "tUToolStripMenuItem";
+            this.MenuMove04.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove04.Text = "⁵tU";
+            this.MenuMove04.Click += new System.EventHandler(this.SelectMove04);
             // 
             // tPToolStripMenuItem2
             // 
-            this.MenuLanguage.Checked = true;
-            this.MenuLanguage.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuLanguage.Name = "tPToolStripMenuItem2";
-            this.MenuLanguage.Size = new System.Drawing.Size(98, 22);
-            this.MenuLanguage.Text = "⁵tP";
-            this.MenuLanguage.Click += new System.EventHandler(this.SelectLevelOption05);
+            this.MenuMove05.Checked = true;
+            this.MenuMove05.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove05.Name = "tPToolStripMenuItem2";
+            this.MenuMove05.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove05.Text = "⁵tP";
+            this.MenuMove05.Click += new System.EventHandler(this.SelectMove05);
             // 
             // lUToolStripMenuItem2
             // 
-            this.MenuLanguageGerman.Checked = true;
-            this.MenuLanguageGerman.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuLanguageGerman.Name = "lUToolStripMenuItem2";
-            this.MenuLanguageGerman.Size = new System.Drawing.Size(98, 22);
-            this.MenuLanguageGerman.Text = "⁵lU";
-            this.MenuLanguageGerman.Click += new System.EventHandler(this.SelectLevelOption06);
+            this.MenuMove06.Checked = true;
+            this.MenuMove06.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove06.Name = "lUToolStripMenuItem2";
+            this.MenuMove06.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove06.Text = "⁵lU";
+            this.MenuMove06.Click += new System.EventHandler(this.SelectMove06);
             // 
             // mUToolStripMenuItem2
             // 
-            this.MenuLanguageEnglish.Checked = true;
-            this.MenuLanguageEnglish.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuLanguageEnglish.Name = "mUToolStripMenuItem2";
-            this.MenuLanguageEnglish.Size = new System.Drawing.Size(98, 22);
-            this.MenuLanguageEnglish.Text = "⁵mU";
-            this.MenuLanguageEnglish.Click += new System.EventHandler(this.SelectLevelOption07);
+            this.MenuMove07.Checked = true;
+            this.MenuMove07.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove07.Name = "mUToolStripMenuItem2";
+            this.MenuMove07.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove07.Text = "⁵mU";
+            this.MenuMove07.Click += new System.EventHandler(this.SelectMove07);
             // 
             // aUToolStripMenuItem
             // 
-            this.MenuShowGrid.Checked = true;
-            this.MenuShowGrid.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuShowGrid.Name = "aUToolStripMenuItem";
-            this.MenuShowGrid.Size = new System.Drawing.Size(98, 22);
-            this.MenuShowGrid.Text = "⁵aU";
-            this.MenuShowGrid.Click += new System.EventHandler(this.SelectLevelOption08);
+            this.MenuMove08.Checked = true;
+            this.MenuMove08.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove08.Name = "aUToolStripMenuItem";
+            this.MenuMove08.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove08.Text = "⁵aU";
+            this.MenuMove08.Click += new System.EventHandler(this.SelectMove08);
             // 
             // zUToolStripMenuItem
             // 
-            this.MenuShowRulers.Checked = true;
-            this.MenuShowRulers.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuShowRulers.Name = "zUToolStripMenuItem";
-            this.MenuShowRulers.Size = new System.Drawing.Size(98, 22);
-            this.MenuShowRulers.Text = "⁵zU";
-            this.MenuShowRulers.Click += new System.EventHandler(this.SelectLevelOption09);
+            this.MenuMove09.Checked = true;
+            this.MenuMove09.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove09.Name = "zUToolStripMenuItem";
+            this.MenuMove09.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove09.Text = "⁵zU";
+            this.MenuMove09.Click += new System.EventHandler(this.SelectMove09);
             // 
             // bUToolStripMenuItem1
             // 
-            this.MenuShowGuides.Checked = true;
-            this.MenuShowGuides.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuShowGuides.Name = "bUToolStripMenuItem1";
-            this.MenuShowGuides.Size = new System.Drawing.Size(98, 22);
-            this.MenuShowGuides.Text = "⁵bU";
-            this.MenuShowGuides.Click += new System.EventHandler(this.SelectLevelOption10);
+            this.MenuMove10.Checked = true;
+            this.MenuMove10.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove10.Name = "bUToolStripMenuItem1";
+            this.MenuMove10.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove10.Text = "⁵bU";
+            this.MenuMove10.Click += new System.EventHandler(this.SelectMove10);
             // 
             // suToolStripMenuItem
             // 
-            this.MenuZoom.Checked = true;
-            this.MenuZoom.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuZoom.Name = "suToolStripMenuItem";
-            this.MenuZoom.Size = new System.Drawing.Size(98, 22);
-            this.MenuZoom.Text = "⁵sU";
-            this.MenuZoom.Click += new System.EventHandler(this.SelectLevelOption11);
+            this.MenuMove11.Checked = true;
+            this.MenuMove11.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove11.Name = "suToolStripMenuItem";
+            this.MenuMove11.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove11.Text = "⁵sU";
+            this.MenuMove11.Click += new System.EventHandler(this.SelectMove11);
             // 
             // aPToolStripMenuItem
             // 
-            this.MenuZoomIn.Checked = true;
-            this.MenuZoomIn.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuZoomIn.Name = "aPToolStripMenuItem";
-            this.MenuZoomIn.Size = new System.Drawing.Size(98, 22);
-            this.MenuZoomIn.Text = "⁵aP";
-            this.MenuZoomIn.Click += new System.EventHandler(this.SelectLevelOption12);
+            this.MenuMove12.Checked = true;
+            this.MenuMove12.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuMove12.Name = "aPToolStripMenuItem";
+            this.MenuMove12.Size = new System.Drawing.Size(98, 22);
+            this.MenuMove12.Text = "⁵aP";
+            this.MenuMove12.Click += new System.EventHandler(this.SelectMove12);
             // 
             // bildEinrichtenToolStripMenuItem
             // 
-            this.MenuSizeE.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuZoomOut,
-            this.MenuZoomReset,
+            this.MenuMask.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuMask1,
+            this.MenuMask2,
             this.SeparatorBeforeExit,
-            this.MenuExitConfirm,
-            this.MenuUndo,
-            this.MenuRedo,
-            this.MenuClearAll,
+            this.MenuMask3,
+            this.MenuMask4,
+            this.MenuMask5,
+            this.MenuMask6,
             this.SeparatorAfterClear,
-            this.MenuExit});
-            this.MenuSizeE.Name = "bildEinrichtenToolStripMenuItem";
-            this.MenuSizeE.Size = new System.Drawing.Size(171, 22);
-            this.MenuSizeE.Text = "∏Allgemeine Einstellungen₈";
+            this.MenuMask7});
+            this.MenuMask.Name = "bildEinrichtenToolStripMenuItem";
+            this.MenuMask.Size = new System.Drawing.Size(171, 22);
+            this.MenuMask.Text = "∏Allgemeine Einstellungen₈";
             // 
             // fürBildschirmpräsentationensteuerungToolStripMenuItem
             // 
-            this.MenuZoomOut.Name = "fürBildschirmpräsentationensteuerungToolStripMenuItem";
-            this.MenuZoomOut.Size = new System.Drawing.Size(376, 22);
-            this.MenuZoomOut.Text = "∏Artefakte zur Bildschirmpräsentation (Präsentationsleisten, Laschen)₈";
-            this.MenuZoomOut.Click += new System.EventHandler(this.Mask1MenuClick);
+            this.MenuMask1.Name = "fürBildschirmpräsentationensteuerungToolStripMenuItem";
+            this.MenuMask1.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask1.Text = "∏Artefakte zur Bildschirmpräsentation (Präsentationsleisten, Laschen)₈";
+            this.MenuMask1.Click += new System.EventHandler(this.Mask1MenuClick);
             // 
             // imDatenfeldWieAufDemAusgedrucktenBildBreiteundHöheEinhaltenToolStripMenuItem
             // 
-            this.MenuZoomReset.Name = "imDatenfeldWieAufDemAusgedrucktenBildBreiteundHöheEinhaltenToolStripMenuItem";
-            this.MenuZoomReset.Size = new System.Drawing.Size(376, 22);
-            this.MenuZoomReset.Text = "∏Im Rastergitter erzwingen, daß Proportionen des Bildes eingehalten werden₈";
-            this.MenuZoomReset.Click += new System.EventHandler(this.Mask2MenuClick);
+            this.MenuMask2.Name = "imDatenfeldWieAufDemAusgedrucktenBildBreiteundHöheEinhaltenToolStripMenuItem";
+            this.MenuMask2.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask2.Text = "∏Im Rastergitter erzwingen, daß Proportionen des Bildes eingehalten werden₈";
+            this.MenuMask2.Click += new System.EventHandler(this.Mask2MenuClick);
             // 
             // toolStripSeparator42
             // 
@@ -2024,31 +2024,31 @@ namespace PhotoEditor
             // 
             // fürDruckenToolStripMenuItem1
             // 
-            this.MenuExitConfirm.Name = "fürDruckenToolStripMenuItem1";
-            this.MenuExitConfirm.Size = new System.Drawing.Size(376, 22);
-            this.MenuExitConfirm.Text = "∏Für DRUCKEN: Rand beschneiden₈";
-            this.MenuExitConfirm.Click += new System.EventHandler(this.Mask3MenuClick);
+            this.MenuMask3.Name = "fürDruckenToolStripMenuItem1";
+            this.MenuMask3.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask3.Text = "∏Für DRUCKEN: Rand beschneiden₈";
+            this.MenuMask3.Click += new System.EventHandler(this.Mask3MenuClick);
             // 
             // fürDructenToolStripMenuItem
             // 
-            this.MenuUndo.Name = "fürDructenToolStripMenuItem";
-            this.MenuUndo.Size = new System.Drawing.Size(376, 22);
-            this.MenuUndo.Text = "∏Für DRUCKEN: Gesicht vertikal skalarisieren₈";
-            this.MenuUndo.Click += new System.EventHandler(this.Mask4MenuClick);
+            this.MenuMask4.Name = "fürDructenToolStripMenuItem";
+            this.MenuMask4.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask4.Text = "∏Für DRUCKEN: Gesicht vertikal skalarisieren₈";
+            this.MenuMask4.Click += new System.EventHandler(this.Mask4MenuClick);
             // 
             // fürDruckenToolStripMenuItem2
             // 
-            this.MenuRedo.Name = "fürDruckenToolStripMenuItem2";
-            this.MenuRedo.Size = new System.Drawing.Size(376, 22);
-            this.MenuRedo.Text = "∏Für DRUCKEN: Gesicht horizontal skalarisieren₈";
-            this.MenuRedo.Click += new System.EventHandler(this.Mask5MenuClick);
+            this.MenuMask5.Name = "fürDruckenToolStripMenuItem2";
+            this.MenuMask5.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask5.Text = "∏Für DRUCKEN: Gesicht horizontal skalarisieren₈";
+            this.MenuMask5.Click += new System.EventHandler(this.Mask5MenuClick);
             // 
             // fürexIVToolStripMenuItem
             // 
-            this.MenuClearAll.Name = "fürexIVToolStripMenuItem";
-            this.MenuClearAll.Size = new System.Drawing.Size(376, 22);
-            this.MenuClearAll.Text = "∏Für ExIV: Das Bild ist Derart Einzurichten daß Auge-Zu-Wert angegeben ist.₈";
-            this.MenuClearAll.Click += new System.EventHandler(this.Mask6MenuClick);
+            this.MenuMask6.Name = "fürexIVToolStripMenuItem";
+            this.MenuMask6.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask6.Text = "∏Für ExIV: Das Bild ist Derart Einzurichten daß Auge-Zu-Wert angegeben ist.₈";
+            this.MenuMask6.Click += new System.EventHandler(this.Mask6MenuClick);
             // 
             // toolStripSeparator41
             // 
@@ -2057,168 +2057,168 @@ namespace PhotoEditor
             // 
             // automatischLadenToolStripMenuItem
             // 
-            this.MenuExit.Name = "automatischLadenToolStripMenuItem";
-            this.MenuExit.Size = new System.Drawing.Size(376, 22);
-            this.MenuExit.Text = "∏Neue Bild Automatisch Laden (aus ImpDat)₈";
-            this.MenuExit.Click += new System.EventHandler(this.Mask7MenuClick);
+            this.MenuMask7.Name = "automatischLadenToolStripMenuItem";
+            this.MenuMask7.Size = new System.Drawing.Size(376, 22);
+            this.MenuMask7.Text = "∏Neue Bild Automatisch Laden (aus ImpDat)₈";
+            this.MenuMask7.Click += new System.EventHandler(this.Mask7MenuClick);
             // 
             // hilfeToolStripMenuItem1
             // 
-            this.MenuSizeF.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuSizeG});
-            this.MenuSizeF.Name = "hilfeToolStripMenuItem1";
-            this.MenuSizeF.Size = new System.Drawing.Size(40, 20);
-            this.MenuSizeF.Text = "∏⁮₈";
+            this.MenuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuAbout});
+            this.MenuHelp.Name = "hilfeToolStripMenuItem1";
+            this.MenuHelp.Size = new System.Drawing.Size(40, 20);
+            this.MenuHelp.Text = "∏⁮₈";
             // 
             // hilfeToolStripMenuItem2
             // 
-            this.MenuSizeG.Name = "hilfeToolStripMenuItem2";
-            this.MenuSizeG.ShortcutKeys = System.Windows.Forms.Keys.F1;
-            this.MenuSizeG.Size = new System.Drawing.Size(212, 22);
-            this.MenuSizeG.Text = "∏Hilfe₈";
-            this.MenuSizeG.Click += new System.EventHandler(this.OnSettingsMenuItemClick);
+            this.MenuAbout.Name = "hilfeToolStripMenuItem2";
+            this.MenuAbout.ShortcutKeys = System.Windows.Forms.Keys.F1;
+            this.MenuAbout.Size = new System.Drawing.Size(212, 22);
+            this.MenuAbout.Text = "∏Hilfe₈";
+            this.MenuAbout.Click += new System.EventHandler(this.OnAboutMenuItemClick);
             // 
-            // BackgroundWorkerLoader
+            // BackgroundWorkerRender
             // 
-            this.BackgroundWorkerLoader.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RenderInBackground);
+            this.BackgroundWorkerRender.DoWork += new System.ComponentModel.DoWorkEventHandler(this.RenderInBackground);
             // 
-            // TimerAutoSave
+            // TimerQualityRender
             // 
-            this.TimerAutoSave.Interval = 1200;
-            this.TimerAutoSave.Tick += new System.EventHandler(this.StartBackgroundRender);
+            this.TimerQualityRender.Interval = 1200;
+            this.TimerQualityRender.Tick += new System.EventHandler(this.StartQualityRender);
             // 
             // raster_borderοToolStripMenuItem
             // 
             this.MenuSizeBiometric.Name = "raster_borderοToolStripMenuItem";
             this.MenuSizeBiometric.Size = new System.Drawing.Size(232, 22);
             this.MenuSizeBiometric.Text = "∏Rasterrand₈...";
-            this.MenuSizeBiometric.Click += new System.EventHandler(this.OnResetFilterClick);
+            this.MenuSizeBiometric.Click += new System.EventHandler(this.SelectSizeBiometric);
             // 
             // headWidthPercofστούςYToolStripMenuItem
             // 
-            this.MenuSizeUsVisa.Name = "headWidthPercofστούςYToolStripMenuItem";
-            this.MenuSizeUsVisa.Size = new System.Drawing.Size(232, 22);
-            this.MenuSizeUsVisa.Text = "∏Breite/Höhe₈";
-            this.MenuSizeUsVisa.Click += new System.EventHandler(this.OnFilterOneClick);
+            this.MenuSize60x45.Name = "headWidthPercofστούςYToolStripMenuItem";
+            this.MenuSize60x45.Size = new System.Drawing.Size(232, 22);
+            this.MenuSize60x45.Text = "∏Breite/Höhe₈";
+            this.MenuSize60x45.Click += new System.EventHandler(this.SelectSize60x45);
             // 
             // raster_topYToolStripMenuItem
             // 
             this.MenuSize65x45.Name = "raster_topYToolStripMenuItem";
             this.MenuSize65x45.Size = new System.Drawing.Size(232, 22);
             this.MenuSize65x45.Text = "∏topΥ₈...";
-            this.MenuSize65x45.Click += new System.EventHandler(this.OnFilterFiveClick);
+            this.MenuSize65x45.Click += new System.EventHandler(this.SelectSize65x45);
             // 
             // gesichtEyeMidPercToolStripMenuItem
             // 
             this.MenuSize80x60.Name = "gesichtEyeMidPercToolStripMenuItem";
             this.MenuSize80x60.Size = new System.Drawing.Size(232, 22);
             this.MenuSize80x60.Text = "∏EyeMid%₈...";
-            this.MenuSize80x60.Click += new System.EventHandler(this.OnFilterTwoClick);
+            this.MenuSize80x60.Click += new System.EventHandler(this.SelectSize80x60);
             // 
             // gesichtMidPercToolStripMenuItem
             // 
             this.MenuSize50x35.Name = "gesichtMidPercToolStripMenuItem";
             this.MenuSize50x35.Size = new System.Drawing.Size(232, 22);
             this.MenuSize50x35.Text = "∏GesichtMid%₈...";
-            this.MenuSize50x35.Click += new System.EventHandler(this.OnFilterSixClick);
+            this.MenuSize50x35.Click += new System.EventHandler(this.SelectSize50x35);
             // 
             // raster_LeftXRightXToolStripMenuItem
             // 
             this.MenuSize70x50.Name = "raster_LeftXRightXToolStripMenuItem";
             this.MenuSize70x50.Size = new System.Drawing.Size(232, 22);
             this.MenuSize70x50.Text = "∏leftX, rightX₈ ...";
-            this.MenuSize70x50.Click += new System.EventHandler(this.OnFilterThreeClick);
+            this.MenuSize70x50.Click += new System.EventHandler(this.SelectSize70x50);
             // 
             // raster_bottomYToolStripMenuItem
             // 
-            this.MenuSize80x50.Name = "raster_bottomYToolStripMenuItem";
-            this.MenuSize80x50.Size = new System.Drawing.Size(232, 22);
-            this.MenuSize80x50.Text = "∏bottomΥ₈...";
-            this.MenuSize80x50.Click += new System.EventHandler(this.OnFilterSevenClick);
+            this.MenuSize50x40.Name = "raster_bottomYToolStripMenuItem";
+            this.MenuSize50x40.Size = new System.Drawing.Size(232, 22);
+            this.MenuSize50x40.Text = "∏bottomΥ₈...";
+            this.MenuSize50x40.Click += new System.EventHandler(this.SelectSize50x40);
             // 
             // gesichtFeetXPercToolStripMenuItem
             // 
-            this.MenuSize80x58.Name = "gesichtFeetXPercToolStripMenuItem";
-            this.MenuSize80x58.Size = new System.Drawing.Size(232, 22);
-            this.MenuSize80x58.Text = "∏TaβlängeX₈...";
-            this.MenuSize80x58.Click += new System.EventHandler(this.OnFilterFourClick);
+            this.MenuSize80x50.Name = "gesichtFeetXPercToolStripMenuItem";
+            this.MenuSize80x50.Size = new System.Drawing.Size(232, 22);
+            this.MenuSize80x50.Text = "∏TaβlängeX₈...";
+            this.MenuSize80x50.Click += new System.EventHandler(this.SelectSize80x50);
             // 
             // das_BildAusXFileEinrichtenToolStripMenuItem
             // 
-            this.MenuSizeStandard.Checked = true;
-            this.MenuSizeStandard.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.MenuSizeStandard.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuSize.Checked = true;
+            this.MenuSize.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.MenuSize.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MenuSizeBiometric,
-            this.MenuSizeUsVisa,
+            this.MenuSize60x45,
             this.MenuSize65x45,
             this.MenuSize80x60,
             this.MenuSize50x35,
             this.MenuSize70x50,
+            this.MenuSize50x40,
             this.MenuSize80x50,
-            this.MenuSize80x58,
             this.MenuSizeCustom,
             this.SeparatorAfterAdjustments,
             this.MenuPortrait,
             this.MenuLandscape});
-            this.MenuSizeStandard.Name = "das_BildAusXFileEinrichtenToolStripMenuItem";
-            this.MenuSizeStandard.Size = new System.Drawing.Size(75, 20);
-            this.MenuSizeStandard.Text = "∏Bild➜X₈";
+            this.MenuSize.Name = "das_BildAusXFileEinrichtenToolStripMenuItem";
+            this.MenuSize.Size = new System.Drawing.Size(75, 20);
+            this.MenuSize.Text = "∏Bild➜X₈";
             // 
             // alsAuftragLadenToolStripMenuItem
             // 
-            this.MenuEdit.Name = "alsAuftragLadenToolStripMenuItem";
-            this.MenuEdit.ShortcutKeyDisplayString = "Ctrl" +
+            this.MenuOpen.Name = "alsAuftragLadenToolStripMenuItem";
+            this.MenuOpen.ShortcutKeyDisplayString = "Ctrl" +
     "-O";
-            this.MenuEdit.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.O | System.Windows.Forms.Keys.Control)));
-            this.MenuEdit.Size = new System.Drawing.Size(250, 22);
-            this.MenuEdit.Text = "∏&1. als Auftrag Laden... ₈";
-            this.MenuEdit.Click += new System.EventHandler(this.OnToolClick);
+            this.MenuOpen.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.O | System.Windows.Forms.Keys.Control)));
+            this.MenuOpen.Size = new System.Drawing.Size(250, 22);
+            this.MenuOpen.Text = "∏&1. als Auftrag Laden... ₈";
+            this.MenuOpen.Click += new System.EventHandler(this.OnOpenClick);
             // 
             // imageGeändurtSichalsXFileSpeichernToolStripMenuItem
             // 
-            this.MenuView.Enabled = false;
-            this.MenuView.Name = "imageGeändurtSichalsXFileSpeichernToolStripMenuItem";
-            this.MenuView.ShortcutKeyDisplayString = "CEtrl-S";
-            this.MenuView.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control)));
-            this.MenuView.Size = new System.Drawing.Size(250, 22);
-            this.MenuView.Text = "∏&2. als Auftrag Speichern... ₈";
-            this.MenuView.Click += new System.EventHandler(this.OnSaveMenuClicked);
+            this.MenuSave.Enabled = false;
+            this.MenuSave.Name = "imageGeändurtSichalsXFileSpeichernToolStripMenuItem";
+            this.MenuSave.ShortcutKeyDisplayString = "CEtrl-S";
+            this.MenuSave.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.S | System.Windows.Forms.Keys.Control)));
+            this.MenuSave.Size = new System.Drawing.Size(250, 22);
+            this.MenuSave.Text = "∏&2. als Auftrag Speichern... ₈";
+            this.MenuSave.Click += new System.EventHandler(this.OnSaveMenuClick);
             // 
             // alsDatenbildSpeichernToolStripMenuItem
             // 
-            this.MenuTools.Enabled = false;
-            this.MenuTools.Name = "alsDatenbildSpeichernToolStripMenuItem";
-            this.MenuTools.ShortcutKeyDisplayString = "Cltr-P";
-            this.MenuTools.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.P | System.Windows.Forms.Keys.Control)));
-            this.MenuTools.Size = new System.Drawing.Size(250, 22);
-            this.MenuTools.Text = "∏Datenbild Speichern...₈";
-            this.MenuTools.Click += new System.EventHandler(this.OnPrintMenuItemClick);
+            this.MenuPrint.Enabled = false;
+            this.MenuPrint.Name = "alsDatenbildSpeichernToolStripMenuItem";
+            this.MenuPrint.ShortcutKeyDisplayString = "Cltr-P";
+            this.MenuPrint.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.P | System.Windows.Forms.Keys.Control)));
+            this.MenuPrint.Size = new System.Drawing.Size(250, 22);
+            this.MenuPrint.Text = "∏Datenbild Speichern...₈";
+            this.MenuPrint.Click += new System.EventHandler(this.OnPrintMenuItemClick);
             // 
             // imageDrückenToolStripMenuItem
             // 
-            this.MenuFormat.Enabled = false;
-            this.MenuFormat.Name = "imageDrückenToolStripMenuItem";
-            this.MenuFormat.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.P | System.Windows.Forms.Keys.Alt)));
-            this.MenuFormat.Size = new System.Drawing.Size(250, 22);
-            this.MenuFormat.Text = "∏on-screen-&Print...₈";
-            this.MenuFormat.Click += new System.EventHandler(this.OnCropMenuItemClick);
+            this.MenuSheet.Enabled = false;
+            this.MenuSheet.Name = "imageDrückenToolStripMenuItem";
+            this.MenuSheet.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.P | System.Windows.Forms.Keys.Alt)));
+            this.MenuSheet.Size = new System.Drawing.Size(250, 22);
+            this.MenuSheet.Text = "∏on-screen-&Print...₈";
+            this.MenuSheet.Click += new System.EventHandler(this.OnSheetMenuItemClick);
             // 
             // tEMPLATEbildToolStripMenuItem
             // 
-            this.MenuSizeA.Name = "tEMPLATEbildToolStripMenuItem";
-            this.MenuSizeA.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.B | System.Windows.Forms.Keys.Control)));
-            this.MenuSizeA.Size = new System.Drawing.Size(250, 22);
-            this.MenuSizeA.Text = "∏Lade Muster-Datenbild₈";
-            this.MenuSizeA.Click += new System.EventHandler(this.OnExitClick);
+            this.MenuExit.Name = "tEMPLATEbildToolStripMenuItem";
+            this.MenuExit.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.B | System.Windows.Forms.Keys.Control)));
+            this.MenuExit.Size = new System.Drawing.Size(250, 22);
+            this.MenuExit.Text = "∏Lade Muster-Datenbild₈";
+            this.MenuExit.Click += new System.EventHandler(this.OnExitClick);
             // 
             // einstellungenToolStripMenuItem
             // 
             this.MenuMain.BackColor = System.Drawing.Color.White;
             this.MenuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MenuFile,
-            this.MenuSizeStandard,
-            this.MenuSizeB,
-            this.MenuSizeF});
+            this.MenuSize,
+            this.MenuOptions,
+            this.MenuHelp});
             this.MenuMain.Location = new System.Drawing.Point(0, 0);
             this.MenuMain.Name = "einstellungenToolStripMenuItem";
             this.MenuMain.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -2229,11 +2229,11 @@ namespace PhotoEditor
             // dateiToolStripMenuItem
             // 
             this.MenuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuEdit,
-            this.MenuView,
-            this.MenuTools,
-            this.MenuFormat,
-            this.MenuSizeA});
+            this.MenuOpen,
+            this.MenuSave,
+            this.MenuPrint,
+            this.MenuSheet,
+            this.MenuExit});
             this.MenuFile.Name = "dateiToolStripMenuItem";
             this.MenuFile.Size = new System.Drawing.Size(46, 20);
             this.MenuFile.Text = "∏&Datei₈";
@@ -2256,21 +2256,21 @@ namespace PhotoEditor
             this.Text = "∏Passbild Generator₈";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosingConfirm);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveSettingsOnClose);
-            this.Shown += new System.EventHandler(this.OnPreviewClick);
+            this.Shown += new System.EventHandler(this.OnFormShown);
             this.SizeChanged += new System.EventHandler(this.OnPreviewResize);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyDownShowPressedButtons);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.KeyUpShowReleasedButtons);
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.PhotoBoxMouseWheel);
-            this.Resize += new System.EventHandler(this.OnEmptyClick);
-            this.GroupBoxDisplay.ResumeLayout(false);
-            this.ButtonLayout.ResumeLayout(false);
-            this.ButtonLayout.PerformLayout();
-            this.PreviewLayout.ResumeLayout(false);
-            this.PreviewLayout.PerformLayout();
+            this.Resize += new System.EventHandler(this.OnFormResize);
+            this.GroupBoxOrientation.ResumeLayout(false);
+            this.ActionButtonLayout.ResumeLayout(false);
+            this.ActionButtonLayout.PerformLayout();
+            this.SizeButtonLayout.ResumeLayout(false);
+            this.SizeButtonLayout.PerformLayout();
             this.PanelPreview.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.photoBox)).EndInit();
             this.photoBox.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxPreview)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxMask)).EndInit();
             this.LayoutMain.ResumeLayout(false);
             this.LayoutMain.PerformLayout();
             this.LayoutRoot.ResumeLayout(false);
@@ -2278,23 +2278,23 @@ namespace PhotoEditor
             this.LayoutTools.ResumeLayout(false);
             this.PanelSpacerLeft.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxEyeGuide)).EndInit();
-            this.GroupBoxSettings.ResumeLayout(false);
-            this.GroupBoxSettings.PerformLayout();
+            this.GroupBoxMask.ResumeLayout(false);
+            this.GroupBoxMask.PerformLayout();
             this.PanelCanvas.ResumeLayout(false);
             this.PanelCanvas.PerformLayout();
-            this.PanelRulers.ResumeLayout(false);
+            this.PanelZoom.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zoomTrackBar)).EndInit();
             this.PanelSpacerRight.ResumeLayout(false);
             this.GroupBoxZoom.ResumeLayout(false);
-            this.GroupBoxBackground.ResumeLayout(false);
-            this.GroupBoxFormat.ResumeLayout(false);
-            this.GroupBoxOutput.ResumeLayout(false);
+            this.GroupBoxAngle.ResumeLayout(false);
+            this.GroupBoxBrightness.ResumeLayout(false);
+            this.GroupBoxContrast.ResumeLayout(false);
             this.LayoutPreviewHost.ResumeLayout(false);
             this.PanelStatusBar.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxFaceGuide)).EndInit();
             this.PanelFooter.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxLogo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxHeadGuide)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PictureBoxBanner)).EndInit();
             this.MenuMain.ResumeLayout(false);
             this.MenuMain.PerformLayout();
             this.ResumeLayout(false);

@@ -6,371 +6,371 @@ namespace PhotoEditor
 
     public partial class MainForm : Form
     {
-        private void SelectMainOption01(object sender, EventArgs e)
+        private void SelectAngle03(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3ĬȲ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3ĬȲ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption02(object sender, EventArgs e)
+        private void SelectAngle04(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3Ĭȵ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3Ĭȵ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption03(object sender, EventArgs e)
+        private void SelectAngle05(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3Ĭȴ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3Ĭȴ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption04(object sender, EventArgs e)
+        private void SelectAngle06(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3Ĭȷ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3Ĭȷ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption05(object sender, EventArgs e)
+        private void SelectAngle07(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3Ĭȶ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3Ĭȶ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption06(object sender, EventArgs e)
+        private void SelectAngle08(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3Ĭȹ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3Ĭȹ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption07(object sender, EventArgs e)
+        private void SelectAngle09(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("3Ĭȸ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("3Ĭȸ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption08(object sender, EventArgs e)
+        private void SelectAngle10(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("2Ĭȱ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("2Ĭȱ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption09(object sender, EventArgs e)
+        private void SelectAngle11(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("2ĬȲ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("2ĬȲ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption10(object sender, EventArgs e)
+        private void SelectAngle12(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("2Ĭȴ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("2Ĭȴ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption11(object sender, EventArgs e)
+        private void SelectAngle13(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("2Ĭȶ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("2Ĭȶ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption12(object sender, EventArgs e)
+        private void SelectAngle14(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("1Ĭȱ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("1Ĭȱ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption13(object sender, EventArgs e)
+        private void SelectAngle15(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("1Ĭȴ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("1Ĭȴ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption14(object sender, EventArgs e)
+        private void SelectAngle16(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("0Ĭȱ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("0Ĭȱ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption15(object sender, EventArgs e)
+        private void SelectAngle17(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("0Ĭȴ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("0Ĭȴ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption16(object sender, EventArgs e)
+        private void SelectAngle18(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("7Ĭȱ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("7Ĭȱ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption17(object sender, EventArgs e)
+        private void SelectAngle19(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("7Ĭȴ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("7Ĭȴ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption18(object sender, EventArgs e)
+        private void SelectAngle20(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("6Ĭȱ");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("6Ĭȱ");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption19(object sender, EventArgs e)
+        private void SelectAngle21(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("0ĶȬ̱");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("0ĶȬ̱");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void SelectMainOption20(object sender, EventArgs e)
+        private void SelectAngle22(object sender, EventArgs e)
         {
-            this.ComboSize.SelectedItem = StringDecoder.DecodeString("=ĳȬ̱");
-            this.ClearModeChecks();
+            this.ComboAngle.SelectedItem = StringDecoder.DecodeString("=ĳȬ̱");
+            this.ClearAngleChecks();
             this.ApplyAngle();
         }
 
-        private void ClearModeChecks()
+        private void ClearAngleChecks()
         {
-            this.MenuGrayscale.Checked = false;
-            this.MenuOrientation.Checked = false;
-            this.MenuOrientationGroup.Checked = false;
-            this.MenuOrientationAlternate.Checked = false;
-            this.MenuUnits.Checked = false;
-            this.MenuMetric.Checked = false;
-            this.MenuImperial.Checked = false;
-            this.MenuMask.Checked = false;
-            this.MenuMaskNone.Checked = false;
-            this.MenuMaskOval.Checked = false;
-            this.MenuMaskRectangle.Checked = false;
-            this.MenuMaskSoft.Checked = false;
-            this.MenuBackground.Checked = false;
-            this.MenuBackgroundWhite.Checked = false;
-            this.MenuBackgroundBlue.Checked = false;
-            this.MenuBackgroundGray.Checked = false;
-            this.MenuColor.Checked = false;
-            this.MenuBrightness.Checked = false;
-            this.MenuContrast.Checked = false;
-            this.MenuSharpen.Checked = false;
-            this.MenuResetAdjustments.Checked = false;
-            this.MenuSaveAdjustments.Checked = false;
+            this.MenuAngle01.Checked = false;
+            this.MenuAngle02.Checked = false;
+            this.MenuAngle03.Checked = false;
+            this.MenuAngle04.Checked = false;
+            this.MenuAngle05.Checked = false;
+            this.MenuAngle06.Checked = false;
+            this.MenuAngle07.Checked = false;
+            this.MenuAngle08.Checked = false;
+            this.MenuAngle09.Checked = false;
+            this.MenuAngle10.Checked = false;
+            this.MenuAngle11.Checked = false;
+            this.MenuAngle12.Checked = false;
+            this.MenuAngle13.Checked = false;
+            this.MenuAngle14.Checked = false;
+            this.MenuAngle15.Checked = false;
+            this.MenuAngle16.Checked = false;
+            this.MenuAngle17.Checked = false;
+            this.MenuAngle18.Checked = false;
+            this.MenuAngle19.Checked = false;
+            this.MenuAngle20.Checked = false;
+            this.MenuAngle21.Checked = false;
+            this.MenuAngle22.Checked = false;
         }
 
-        private void SelectSubOption01(object sender, EventArgs e)
+        private void SelectZoom01(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("3Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption02(object sender, EventArgs e)
+        private void SelectZoom02(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("0Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption03(object sender, EventArgs e)
+        private void SelectZoom03(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("1Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption04(object sender, EventArgs e)
+        private void SelectZoom04(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("6Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption05(object sender, EventArgs e)
+        private void SelectZoom05(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("7Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption06(object sender, EventArgs e)
+        private void SelectZoom06(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("4Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption07(object sender, EventArgs e)
+        private void SelectZoom07(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("5Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption08(object sender, EventArgs e)
+        private void SelectZoom08(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString(":Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption09(object sender, EventArgs e)
+        private void SelectZoom09(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString(";Ź");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption10(object sender, EventArgs e)
+        private void SelectZoom10(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("2Ĳɹ");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption11(object sender, EventArgs e)
+        private void SelectZoom11(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("1Ĳɹ");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption12(object sender, EventArgs e)
+        private void SelectZoom12(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("0Ĳɹ");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption13(object sender, EventArgs e)
+        private void SelectZoom13(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("7Ĳɹ");
             this.ApplyZoom();
         }
 
-        private void SelectSubOption14(object sender, EventArgs e)
+        private void SelectZoom14(object sender, EventArgs e)
         {
             this.ComboZoom.SelectedItem = StringDecoder.DecodeString("6Ĳɹ");
             this.ApplyZoom();
         }
 
-        private void ClearSizeChecks()
+        private void ClearZoomChecks()
         {
-            this.MenuSaveLayout.Checked = false;
-            this.MenuLoadLayout.Checked = false;
-            this.MenuRecent.Checked = false;
-            this.MenuRecentOne.Checked = false;
-            this.MenuRecentTwo.Checked = false;
-            this.MenuRecentThree.Checked = false;
-            this.MenuRecentFour.Checked = false;
-            this.MenuRecentFive.Checked = false;
-            this.MenuExportAll.Checked = false;
-            this.MenuExportSingle.Checked = false;
-            this.MenuPrinterSetup.Checked = false;
-            this.MenuPrintPreview.Checked = false;
-            this.MenuPrintNow.Checked = false;
-            this.MenuPageMargins.Checked = false;
+            this.MenuZoom01.Checked = false;
+            this.MenuZoom02.Checked = false;
+            this.MenuZoom03.Checked = false;
+            this.MenuZoom04.Checked = false;
+            this.MenuZoom05.Checked = false;
+            this.MenuZoom06.Checked = false;
+            this.MenuZoom07.Checked = false;
+            this.MenuZoom08.Checked = false;
+            this.MenuZoom09.Checked = false;
+            this.MenuZoom10.Checked = false;
+            this.MenuZoom11.Checked = false;
+            this.MenuZoom12.Checked = false;
+            this.MenuZoom13.Checked = false;
+            this.MenuZoom14.Checked = false;
         }
 
-        private void SelectLevelOption01(object sender, EventArgs e)
+        private void SelectMove01(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("2Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("2Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption02(object sender, EventArgs e)
+        private void SelectMove02(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("1Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("1Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption03(object sender, EventArgs e)
+        private void SelectMove03(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("0Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("0Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption04(object sender, EventArgs e)
+        private void SelectMove04(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("7Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("7Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption05(object sender, EventArgs e)
+        private void SelectMove05(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("6Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("6Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption06(object sender, EventArgs e)
+        private void SelectMove06(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("5Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("5Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption07(object sender, EventArgs e)
+        private void SelectMove07(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("4Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("4Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption08(object sender, EventArgs e)
+        private void SelectMove08(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString(";Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString(";Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption09(object sender, EventArgs e)
+        private void SelectMove09(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString(":Œɹ");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString(":Œɹ");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption10(object sender, EventArgs e)
+        private void SelectMove10(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption11(object sender, EventArgs e)
+        private void SelectMove11(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("");
             this.ApplyMove();
         }
 
-        private void SelectLevelOption12(object sender, EventArgs e)
+        private void SelectMove12(object sender, EventArgs e)
         {
-            this.ComboOffset.SelectedItem = StringDecoder.DecodeString("");
+            this.ComboMove.SelectedItem = StringDecoder.DecodeString("");
             this.ApplyMove();
         }
 
-        private void ClearThemeChecks()
+        private void ClearMoveChecks()
         {
-            this.MenuHelpContents.Checked = false;
-            this.MenuAbout.Checked = false;
-            this.MenuLicense.Checked = false;
-            this.MenuCheckUpdates.Checked = false;
-            this.MenuLanguage.Checked = false;
-            this.MenuLanguageGerman.Checked = false;
-            this.MenuLanguageEnglish.Checked = false;
-            this.MenuShowGrid.Checked = false;
-            this.MenuShowRulers.Checked = false;
-            this.MenuShowGuides.Checked = false;
-            this.MenuZoom.Checked = false;
-            this.MenuZoomIn.Checked = false;
+            this.MenuMove01.Checked = false;
+            this.MenuMove02.Checked = false;
+            this.MenuMove03.Checked = false;
+            this.MenuMove04.Checked = false;
+            this.MenuMove05.Checked = false;
+            this.MenuMove06.Checked = false;
+            this.MenuMove07.Checked = false;
+            this.MenuMove08.Checked = false;
+            this.MenuMove09.Checked = false;
+            this.MenuMove10.Checked = false;
+            this.MenuMove11.Checked = false;
+            this.MenuMove12.Checked = false;
         }
 
-        private void ClearStyleChecks()
+        private void ClearMaskChecks()
         {
-            this.MenuZoomOut.Checked = false;
-            this.MenuZoomReset.Checked = false;
-            this.MenuExitConfirm.Checked = false;
-            this.MenuUndo.Checked = false;
-            this.MenuRedo.Checked = false;
-            this.MenuClearAll.Checked = false;
-            this.MenuExit.Checked = false;
+            this.MenuMask1.Checked = false;
+            this.MenuMask2.Checked = false;
+            this.MenuMask3.Checked = false;
+            this.MenuMask4.Checked = false;
+            this.MenuMask5.Checked = false;
+            this.MenuMask6.Checked = false;
+            this.MenuMask7.Checked = false;
         }
 
         private void OpenLink01(object sender, EventArgs e)
@@ -428,9 +428,9 @@ namespace PhotoEditor
             Process.Start(StringDecoder.DecodeString(""));
         }
 
-        private void ApplyRowHeight(object sender, EventArgs e)
+        private void RestoreFooterRow(object sender, EventArgs e)
         {
-            this.LayoutRoot.RowStyles[3].Height = this.RowHeightCache;
+            this.LayoutRoot.RowStyles[3].Height = this.FooterRowHeight;
             this.ApplyFormatLayout();
         }
     }

@@ -26,7 +26,7 @@ namespace PhotoEditor
                 dragStarted = true;
                 return;
             }
-            PictureBoxPreview.Visible = false;
+            PictureBoxMask.Visible = false;
             DragOffsetX = DragStartX - MousePosition.X;
             DragOffsetY = DragStartY - MousePosition.Y;
             // Moves only while at least edgeMargin pixels of the photo box stay inside the panel
@@ -41,26 +41,26 @@ namespace PhotoEditor
                     photoBox.Location = new Point(photoBox.Location.X + DragOffsetX, photoBox.Location.Y + DragOffsetY);
                 }
             }
-            PictureBoxPreview.Visible = true;
+            PictureBoxMask.Visible = true;
             DragStartX -= DragOffsetX;
             DragStartY -= DragOffsetY;
             // The overlay always sits at the negated photo box position; the zoom handler keeps
             // the same rule.
-            PictureBoxPreview.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
+            PictureBoxMask.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
         }
 
         private void PhotoBoxMouseUp(object sender, MouseEventArgs e)
         {
             isDragging = false;
-            PictureBoxPreview.Cursor = Cursors.Hand;
+            PictureBoxMask.Cursor = Cursors.Hand;
         }
 
         private void PhotoBoxMouseWheel(object sender, MouseEventArgs e)
         {
-            // One wheel notch steps 30 further than ZoomStepSmall. The field is restored at the
+            // One wheel notch steps 30 further than ZoomStep. The field is restored at the
             // end, and every exception is swallowed, so the restore always runs.
-            int num = ZoomStepSmall;
-            ZoomStepSmall += 30;
+            int num = ZoomStep;
+            ZoomStep += 30;
             try
             {
                 if (photoBox.Visible)
@@ -72,7 +72,7 @@ namespace PhotoEditor
                         {
                             // TrackBar.Value throws when set above Maximum. The empty catch makes
                             // zooming in at the top a no-op.
-                            zoomTrackBar.Value += ZoomStepSmall;
+                            zoomTrackBar.Value += ZoomStep;
                         }
                         catch
                         {
@@ -84,11 +84,11 @@ namespace PhotoEditor
                         {
                             // Zooming out only happens if the result stays strictly above Minimum.
                             // A step that would reach it exactly is skipped.
-                            if ((zoomTrackBar.Value - ZoomStepSmall) > zoomTrackBar.Minimum)
+                            if ((zoomTrackBar.Value - ZoomStep) > zoomTrackBar.Minimum)
                             {
                                 try
                                 {
-                                    zoomTrackBar.Value -= ZoomStepSmall;
+                                    zoomTrackBar.Value -= ZoomStep;
                                 }
                                 catch
                                 {
@@ -105,7 +105,7 @@ namespace PhotoEditor
             catch
             {
             }
-            ZoomStepSmall = num;
+            ZoomStep = num;
         }
 
         protected void HandleArrowPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
@@ -125,7 +125,7 @@ namespace PhotoEditor
 
         /// <summary>
         /// Each key shows its button's pressed image and starts repeating an action picked by
-        /// LastZoomIndex: Add 1, Subtract 2, Up 3, Down 4, Left 5, Right 6. Keys.Add and
+        /// RepeatAction: Add 1, Subtract 2, Up 3, Down 4, Left 5, Right 6. Keys.Add and
         /// Keys.Subtract are the numeric keypad keys.
         /// </summary>
         private void KeyDownShowPressedButtons(object sender, KeyEventArgs e)
@@ -134,38 +134,38 @@ namespace PhotoEditor
             {
                 if (e.KeyCode == Keys.Right)
                 {
-                    ButtonBrowse.BackgroundImage = Properties.Resources.O_down;
-                    LastZoomIndex = 6;
+                    ButtonPanRight.BackgroundImage = Properties.Resources.O_down;
+                    RepeatAction = 6;
                     StartRepeat();
                 }
                 if (e.KeyCode == Keys.Left)
                 {
-                    ButtonZoomOut.BackgroundImage = Properties.Resources.W_down;
-                    LastZoomIndex = 5;
+                    ButtonPanLeft.BackgroundImage = Properties.Resources.W_down;
+                    RepeatAction = 5;
                     StartRepeat();
                 }
                 if (e.KeyCode == Keys.Up)
                 {
-                    ButtonCenter.BackgroundImage = Properties.Resources.N_down;
-                    LastZoomIndex = 3;
+                    ButtonPanUp.BackgroundImage = Properties.Resources.N_down;
+                    RepeatAction = 3;
                     StartRepeat();
                 }
                 if (e.KeyCode == Keys.Down)
                 {
-                    ButtonZoomIn.BackgroundImage = Properties.Resources.S_down;
-                    LastZoomIndex = 4;
+                    ButtonPanDown.BackgroundImage = Properties.Resources.S_down;
+                    RepeatAction = 4;
                     StartRepeat();
                 }
                 if (e.KeyCode == Keys.Add)
                 {
                     zoomInButton.BackgroundImage = Properties.Resources.LupePlus_down;
-                    LastZoomIndex = 1;
+                    RepeatAction = 1;
                     StartRepeat();
                 }
                 if ((e.KeyCode == Keys.Subtract))
                 {
                     zoomOutButton.BackgroundImage = Properties.Resources.LupeMinus_down;
-                    LastZoomIndex = 2;
+                    RepeatAction = 2;
                     StartRepeat();
                 }
             }
@@ -181,22 +181,22 @@ namespace PhotoEditor
             {
                 if (e.KeyCode == Keys.Right)
                 {
-                    ButtonBrowse.BackgroundImage = Properties.Resources.EastButton;
+                    ButtonPanRight.BackgroundImage = Properties.Resources.EastButton;
                     StopRepeat();
                 }
                 if (e.KeyCode == Keys.Left)
                 {
-                    ButtonZoomOut.BackgroundImage = Properties.Resources.WestButton;
+                    ButtonPanLeft.BackgroundImage = Properties.Resources.WestButton;
                     StopRepeat();
                 }
                 if (e.KeyCode == Keys.Up)
                 {
-                    ButtonCenter.BackgroundImage = Properties.Resources.NorthButton;
+                    ButtonPanUp.BackgroundImage = Properties.Resources.NorthButton;
                     StopRepeat();
                 }
                 if (e.KeyCode == Keys.Down)
                 {
-                    ButtonZoomIn.BackgroundImage = Properties.Resources.SouthButton;
+                    ButtonPanDown.BackgroundImage = Properties.Resources.SouthButton;
                     StopRepeat();
                 }
                 if (e.KeyCode == Keys.Add)
@@ -219,61 +219,61 @@ namespace PhotoEditor
         /// </summary>
         public void UpdateMaskSelection()
         {
-            ButtonPresetA.BackColor = Color.White;
-            ButtonPresetB.BackColor = Color.White;
-            ButtonInfo.BackColor = Color.White;
-            ButtonPresetD.BackColor = Color.White;
-            ButtonPresetC.BackColor = Color.White;
-            ButtonCapture.BackColor = Color.White;
-            ButtonRetake.BackColor = Color.White;
+            ButtonMask1.BackColor = Color.White;
+            ButtonMask2.BackColor = Color.White;
+            ButtonMask3.BackColor = Color.White;
+            ButtonMask4.BackColor = Color.White;
+            ButtonMask5.BackColor = Color.White;
+            ButtonMask6.BackColor = Color.White;
+            ButtonMask7.BackColor = Color.White;
             if (DefaultMaskIndex == 1)
             {
-                PictureBoxPreview.Image = Properties.Resources.maske_gross;
-                ButtonPresetA.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuZoomOut.Checked = true;
+                PictureBoxMask.Image = Properties.Resources.maske_gross;
+                ButtonMask1.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask1.Checked = true;
             }
             if (DefaultMaskIndex == 2)
             {
-                PictureBoxPreview.Image = Properties.Resources.maske_gross_ohne;
-                ButtonPresetB.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuZoomReset.Checked = true;
+                PictureBoxMask.Image = Properties.Resources.maske_gross_ohne;
+                ButtonMask2.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask2.Checked = true;
             }
             if (DefaultMaskIndex == 3)
             {
-                PictureBoxPreview.Image = Properties.Resources.maske_klein_1;
-                ButtonInfo.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuExitConfirm.Checked = true;
+                PictureBoxMask.Image = Properties.Resources.maske_klein_1;
+                ButtonMask3.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask3.Checked = true;
             }
             if (DefaultMaskIndex == 4)
             {
-                PictureBoxPreview.Image = Properties.Resources.maske_klein_1_ohne;
-                ButtonPresetD.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuUndo.Checked = true;
+                PictureBoxMask.Image = Properties.Resources.maske_klein_1_ohne;
+                ButtonMask4.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask4.Checked = true;
             }
             if (DefaultMaskIndex == 5)
             {
-                PictureBoxPreview.Image = Properties.Resources.maske_klein_2;
-                ButtonPresetC.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuRedo.Checked = true;
+                PictureBoxMask.Image = Properties.Resources.maske_klein_2;
+                ButtonMask5.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask5.Checked = true;
             }
             if (DefaultMaskIndex == 6)
             {
-                PictureBoxPreview.Image = Properties.Resources.maske_klein_2_ohne;
-                ButtonCapture.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuClearAll.Checked = true;
+                PictureBoxMask.Image = Properties.Resources.maske_klein_2_ohne;
+                ButtonMask6.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask6.Checked = true;
             }
             if (DefaultMaskIndex == 7)
             {
-                PictureBoxPreview.Image = null;
-                ButtonRetake.BackColor = Color.LightCyan;
-                ClearStyleChecks();
-                MenuExit.Checked = true;
+                PictureBoxMask.Image = null;
+                ButtonMask7.BackColor = Color.LightCyan;
+                ClearMaskChecks();
+                MenuMask7.Checked = true;
             }
             // Focus returns to the panel so the keys keep driving the photo after a button or menu
             // click.
@@ -544,14 +544,14 @@ namespace PhotoEditor
                 progressBar.Value = 5;
                 Cursor = Cursors.WaitCursor;
                 progressBar.Value = 10;
-                ScaleFactor -= ContrastFactor;
+                RotationAngle -= RotationStep;
                 progressBar.Value = 15;
                 // Keeps the angle above 360 degrees. Rotating by a and by a + 360 draws the same
                 // picture. Starting at 0 with a step of 90 gives 90, which becomes 450. Later
                 // steps keep it above 360 without wrapping back down.
-                if (ScaleFactor <= 360f)
+                if (RotationAngle <= 360f)
                 {
-                    ScaleFactor += 360f;
+                    RotationAngle += 360f;
                 }
                 RenderRotatedPreview(false);
                 Cursor = Cursors.Default;
@@ -566,11 +566,11 @@ namespace PhotoEditor
                 progressBar.Value = 5;
                 Cursor = Cursors.WaitCursor;
                 progressBar.Value = 10;
-                ScaleFactor += ContrastFactor;
+                RotationAngle += RotationStep;
                 progressBar.Value = 15;
-                if (ScaleFactor <= 360f)
+                if (RotationAngle <= 360f)
                 {
-                    ScaleFactor += 360f;
+                    RotationAngle += 360f;
                 }
                 RenderRotatedPreview(false);
                 Cursor = Cursors.Default;
@@ -581,22 +581,22 @@ namespace PhotoEditor
         public void ApplyRotationToPreview()
         {
             progressBar.Value = 25;
-            Bitmap bitmap = new Bitmap(MaskImage.Width * 2, MaskImage.Height * 2);
+            Bitmap bitmap = new Bitmap(WorkingImage.Width * 2, WorkingImage.Height * 2);
             progressBar.Value = 35;
             // The vertical resolution is set from HorizontalResolution as well.
-            bitmap.SetResolution(MaskImage.HorizontalResolution, MaskImage.HorizontalResolution);
+            bitmap.SetResolution(WorkingImage.HorizontalResolution, WorkingImage.HorizontalResolution);
             progressBar.Value = 45;
             Graphics graphics = Graphics.FromImage(bitmap);
             progressBar.Value = 55;
             Matrix matrix = new Matrix();
-            matrix.RotateAt(ScaleFactor, new Point(MaskImage.Width, MaskImage.Height));
+            matrix.RotateAt(RotationAngle, new Point(WorkingImage.Width, WorkingImage.Height));
             progressBar.Value = 65;
             graphics.Transform = matrix;
             progressBar.Value = 75;
             // The canvas is twice the mask size. The matrix rotates about its centre, and drawing
             // at half the mask size puts the image there. Pixels outside the image stay
             // transparent, unlike the black fill in RenderRotatedPreview.
-            graphics.DrawImageUnscaled(MaskImage, new Point(MaskImage.Width / 2, MaskImage.Height / 2));
+            graphics.DrawImageUnscaled(WorkingImage, new Point(WorkingImage.Width / 2, WorkingImage.Height / 2));
             graphics.Dispose();
             progressBar.Value = 85;
             photoBox.Image = (Image)bitmap.Clone();
@@ -607,18 +607,18 @@ namespace PhotoEditor
             GC.Collect();
         }
 
-        private void StartBackgroundRender(object sender, EventArgs e)
+        private void StartQualityRender(object sender, EventArgs e)
         {
             // Switching the timer off makes this a one-shot render per pause in rotation clicks.
-            TimerAutoSave.Enabled = false;
+            TimerQualityRender.Enabled = false;
             // RunWorkerAsync throws while the worker is still busy, so this waits for the previous
             // render to end. The wait must pump messages: the running render finishes by calling
             // Invoke, which needs the UI thread, and a blocking wait would never return.
-            while (BackgroundWorkerLoader.IsBusy)
+            while (BackgroundWorkerRender.IsBusy)
             {
                 Application.DoEvents();
             }
-            BackgroundWorkerLoader.RunWorkerAsync();
+            BackgroundWorkerRender.RunWorkerAsync();
         }
 
         private void RenderInBackground(object sender, DoWorkEventArgs e)
@@ -627,24 +627,24 @@ namespace PhotoEditor
         }
 
         /// <summary>
-        /// Draws MaskImage rotated by ScaleFactor degrees about the centre of a black canvas twice
+        /// Draws WorkingImage rotated by RotationAngle degrees about the centre of a black canvas twice
         /// the source size, then hands a clone to photoBox on the UI thread. The quick path, which
         /// runs on the UI thread, works from a half-size copy with nearest-neighbour sampling, so
         /// its canvas has a quarter of the full-quality pixels. The full-quality path runs on the
-        /// background worker and draws from a copy of MaskImage that the UI thread makes, as the
-        /// UI thread changes and reads MaskImage meanwhile.
+        /// background worker and draws from a copy of WorkingImage that the UI thread makes, as the
+        /// UI thread changes and reads WorkingImage meanwhile.
         /// </summary>
         public void RenderRotatedPreview(bool highQuality)
         {
             Bitmap bitmap;
             if (highQuality)
             {
-                bitmap = (Bitmap)Invoke(new Func<object>(() => MaskImage.Clone()));
+                bitmap = (Bitmap)Invoke(new Func<object>(() => WorkingImage.Clone()));
             }
             else
             {
-                bitmap = new Bitmap(MaskImage, new Size(MaskImage.Width / 2, MaskImage.Height / 2));
-                TimerAutoSave.Enabled = false;
+                bitmap = new Bitmap(WorkingImage, new Size(WorkingImage.Width / 2, WorkingImage.Height / 2));
+                TimerQualityRender.Enabled = false;
             }
             // Doubling leaves room around the rotated image. A 400×600 source gets an 800×1200
             // canvas with the image drawn at 200,300, centred on 400,600.
@@ -652,7 +652,7 @@ namespace PhotoEditor
             Graphics graphics = Graphics.FromImage(bitmap2);
             graphics.FillRectangle(Brushes.Black, new Rectangle(0, 0, bitmap2.Width, bitmap2.Height));
             graphics.TranslateTransform(((float)bitmap2.Width) / 2f, ((float)bitmap2.Height) / 2f);
-            graphics.RotateTransform(ScaleFactor);
+            graphics.RotateTransform(RotationAngle);
             graphics.TranslateTransform(-1f * ((float)bitmap2.Width) / 2f, -1f * ((float)bitmap2.Height) / 2f);
             if (highQuality)
             {
@@ -666,19 +666,19 @@ namespace PhotoEditor
                 // Switching the timer off and then back on restarts its interval. Each quick
                 // rotation therefore postpones the full-quality render until the clicks stop for
                 // one interval.
-                TimerAutoSave.Enabled = true;
+                TimerQualityRender.Enabled = true;
             }
             graphics.DrawImage(bitmap, new PointF((float)(bitmap.Width / 2), (float)(bitmap.Height / 2)));
             graphics.Dispose();
             bitmap.Dispose();
             // Only the UI thread may set photoBox.Image, so the result is passed back through
             // Invoke. The clone lets bitmap2 be disposed here, and an earlier render that the
-            // photo box showed is freed; MaskImage and OriginalImage, which it may show, stay.
+            // photo box showed is freed; WorkingImage and OriginalImage, which it may show, stay.
             Invoke(new MethodInvoker(() =>
             {
                 Image previous = photoBox.Image;
                 photoBox.Image = (Image)bitmap2.Clone();
-                if (previous != MaskImage && previous != OriginalImage)
+                if (previous != WorkingImage && previous != OriginalImage)
                 {
                     previous.Dispose();
                 }
@@ -692,22 +692,22 @@ namespace PhotoEditor
         public void RotatePreviewImage()
         {
             // The first call starts from an angle of 0. Later calls keep the current angle.
-            if (!HasCapture)
+            if (!RotationStarted)
             {
-                ScaleFactor = 0f;
-                HasCapture = true;
+                RotationAngle = 0f;
+                RotationStarted = true;
             }
             AdvanceProgress();
-            Bitmap bitmap = new Bitmap(MaskImage.Width * 2, MaskImage.Height * 2);
+            Bitmap bitmap = new Bitmap(WorkingImage.Width * 2, WorkingImage.Height * 2);
             AdvanceProgress();
-            bitmap.SetResolution(MaskImage.HorizontalResolution, MaskImage.HorizontalResolution);
+            bitmap.SetResolution(WorkingImage.HorizontalResolution, WorkingImage.HorizontalResolution);
             Graphics graphics = Graphics.FromImage(bitmap);
             Matrix matrix = new Matrix();
             AdvanceProgress();
-            matrix.RotateAt(ScaleFactor, new Point(MaskImage.Width, MaskImage.Height));
+            matrix.RotateAt(RotationAngle, new Point(WorkingImage.Width, WorkingImage.Height));
             graphics.Transform = matrix;
             AdvanceProgress();
-            graphics.DrawImageUnscaled(MaskImage, new Point(MaskImage.Width / 2, MaskImage.Height / 2));
+            graphics.DrawImageUnscaled(WorkingImage, new Point(WorkingImage.Width / 2, WorkingImage.Height / 2));
             graphics.Dispose();
             AdvanceProgress();
             photoBox.Image = (Image)bitmap.Clone();
@@ -756,7 +756,7 @@ namespace PhotoEditor
                     photoBox.Width = photoBox.Width + size;
                     photoBox.Location = new Point(photoBox.Location.X - (int)Math.Floor((decimal)(size / 2)), photoBox.Location.Y - (int)Math.Floor((decimal)(size / 2)));
                 }
-                PictureBoxPreview.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
+                PictureBoxMask.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
                 photoBox.Refresh();
             }
             catch (Exception)
@@ -768,17 +768,17 @@ namespace PhotoEditor
             }
         }
 
-        private void FocusPanelOnShown(object sender, EventArgs e)
+        private void FocusPanelOnTrackBarEnter(object sender, EventArgs e)
         {
             PanelPreview.Focus();
         }
 
-        private void FocusPanelOnEnter(object sender, EventArgs e)
+        private void FocusPanelOnTrackBarLeave(object sender, EventArgs e)
         {
             PanelPreview.Focus();
         }
 
-        private void ResetViewClick(object sender, EventArgs e)
+        private void OnZoomComboChanged(object sender, EventArgs e)
         {
             ApplyZoom();
         }

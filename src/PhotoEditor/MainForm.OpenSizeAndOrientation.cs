@@ -65,7 +65,7 @@ namespace PhotoEditor
                 image.SetResolution(dpi, dpi);
                 AdvanceProgress();
                 OriginalImage = (Bitmap)image.Clone();
-                MaskImage = (Bitmap)image.Clone();
+                WorkingImage = (Bitmap)image.Clone();
                 image.Dispose();
                 AdvanceProgress();
                 photoBox.BackColor = Color.Black;
@@ -75,16 +75,16 @@ namespace PhotoEditor
                 AdvanceProgress();
                 photoBox.Height = PreviewHeight;
                 AdvanceProgress();
-                PictureBoxPreview.Width = PreviewWidth;
+                PictureBoxMask.Width = PreviewWidth;
                 AdvanceProgress();
-                PictureBoxPreview.Height = PreviewHeight;
+                PictureBoxMask.Height = PreviewHeight;
                 AdvanceProgress();
-                MenuView.Enabled = true;
-                MenuTools.Enabled = true;
-                MenuFormat.Enabled = true;
-                ButtonPageSetup.Enabled = true;
-                ButtonPrintPreview.Enabled = true;
-                ButtonPrintNow.Enabled = true;
+                MenuSave.Enabled = true;
+                MenuPrint.Enabled = true;
+                MenuSheet.Enabled = true;
+                ButtonSave.Enabled = true;
+                ButtonPrint.Enabled = true;
+                ButtonSheet.Enabled = true;
                 if (LoadSucceeded)
                 {
                     try
@@ -113,8 +113,8 @@ namespace PhotoEditor
                 progressBar.Refresh();
                 return;
             }
-            ScaleFactor = 0f;
-            HasCapture = false;
+            RotationAngle = 0f;
+            RotationStarted = false;
             AdvanceProgress();
             photoBox.Location = new Point(photoBox.Location.X - photoBox.Width / 2, photoBox.Location.Y - photoBox.Height / 2);
             AdvanceProgress();
@@ -144,12 +144,12 @@ namespace PhotoEditor
                 return;
             }
             AdvanceProgress();
-            PictureBoxPreview.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
+            PictureBoxMask.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
             AdvanceProgress();
-            PanelRulers.Height = PanelPreview.Height;
-            zoomOutButton.Location = new Point(zoomOutButton.Location.X, PanelRulers.Height - zoomOutButton.Height);
+            PanelZoom.Height = PanelPreview.Height;
+            zoomOutButton.Location = new Point(zoomOutButton.Location.X, PanelZoom.Height - zoomOutButton.Height);
             AdvanceProgress();
-            zoomTrackBar.Height = PanelRulers.Height - zoomTrackBar.Location.Y - zoomOutButton.Height / 2 - 1;
+            zoomTrackBar.Height = PanelZoom.Height - zoomTrackBar.Location.Y - zoomOutButton.Height / 2 - 1;
             AdvanceProgress();
             zoomTrackBar.Maximum = ZoomMaximum;
             AdvanceProgress();
@@ -171,7 +171,7 @@ namespace PhotoEditor
             photoBox.Visible = true;
             progressBar.Value = 0;
             this.Cursor = Cursors.Default;
-            IsBusy = false;
+            IsSaved = false;
             PanelPreview.Focus();
         }
 
@@ -181,13 +181,13 @@ namespace PhotoEditor
             double width, height;
 
             // Dialog anzeigen
-            if (SettingsStore.ShowDialog() != DialogResult.OK)
+            if (SizeInput.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
 
             // Übergabewerte in Variablen übertragen
-            if (SettingsStore.Breite == StringDecoder.DecodeString("") || SettingsStore.Hoehe == StringDecoder.DecodeString(""))
+            if (SizeInput.Breite == StringDecoder.DecodeString("") || SizeInput.Hoehe == StringDecoder.DecodeString(""))
             {
                 MessageBox.Show(StringDecoder.DecodeString("Sie müssen Breite und Höhe des Foto angeben"), StringDecoder.DecodeString("Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -195,8 +195,8 @@ namespace PhotoEditor
 
             try
             {
-                width = System.Convert.ToDouble(SettingsStore.Breite);
-                height = System.Convert.ToDouble(SettingsStore.Hoehe);
+                width = System.Convert.ToDouble(SizeInput.Breite);
+                height = System.Convert.ToDouble(SizeInput.Hoehe);
             }
             catch (FormatException)
             {
@@ -206,8 +206,8 @@ namespace PhotoEditor
 
             if (height <= 12 & height >= 1.5 & width <= 9 & width >= 1.5)
             {
-                targetWidth = System.Convert.ToDouble(SettingsStore.Breite);
-                targetHeight = System.Convert.ToDouble(SettingsStore.Hoehe);
+                targetWidth = System.Convert.ToDouble(SizeInput.Breite);
+                targetHeight = System.Convert.ToDouble(SizeInput.Hoehe);
             }
             else
             {
@@ -240,8 +240,8 @@ namespace PhotoEditor
             }
         }
 
-        //Querformat (PanelLeft und Menüpunkt)
-        private void ResetDefaultPortrait(object sender, EventArgs e)
+        //Querformat (PanelLandscape und Menüpunkt)
+        private void SetLandscape(object sender, EventArgs e)
         {
             if (FormatIndex != 0)
             {
@@ -253,8 +253,8 @@ namespace PhotoEditor
             }
         }
 
-        //Hochformat (PanelRight und Menüpunkt)
-        private void SetPortraitOn(object sender, EventArgs e)
+        //Hochformat (PanelPortrait und Menüpunkt)
+        private void SetPortrait(object sender, EventArgs e)
         {
             if (IsPortrait == false)
             {
@@ -263,48 +263,48 @@ namespace PhotoEditor
             }
         }
 
-        private void HighlightLeftPanel(object sender, EventArgs e)
+        private void HighlightLandscapePanel(object sender, EventArgs e)
         {
-            PanelLeft.BackColor = Color.LightCyan;
-            PanelLeft.BorderStyle = BorderStyle.FixedSingle;
+            PanelLandscape.BackColor = Color.LightCyan;
+            PanelLandscape.BorderStyle = BorderStyle.FixedSingle;
         }
 
-        private void UnhighlightLeftPanel(object sender, EventArgs e)
+        private void UnhighlightLandscapePanel(object sender, EventArgs e)
         {
-            PanelLeft.BackColor = Color.White;
-            PanelLeft.BorderStyle = BorderStyle.None;
+            PanelLandscape.BackColor = Color.White;
+            PanelLandscape.BorderStyle = BorderStyle.None;
         }
 
-        private void PressLeftPanel(object sender, MouseEventArgs e)
+        private void PressLandscapePanel(object sender, MouseEventArgs e)
         {
-            PanelLeft.BackColor = Color.RoyalBlue;
+            PanelLandscape.BackColor = Color.RoyalBlue;
         }
 
-        private void ReleaseLeftPanel(object sender, MouseEventArgs e)
+        private void ReleaseLandscapePanel(object sender, MouseEventArgs e)
         {
-            PanelLeft.BackColor = Color.LightCyan;
+            PanelLandscape.BackColor = Color.LightCyan;
         }
 
-        private void HighlightRightPanel(object sender, EventArgs e)
+        private void HighlightPortraitPanel(object sender, EventArgs e)
         {
-            PanelRight.BackColor = Color.LightCyan;
-            PanelRight.BorderStyle = BorderStyle.FixedSingle;
+            PanelPortrait.BackColor = Color.LightCyan;
+            PanelPortrait.BorderStyle = BorderStyle.FixedSingle;
         }
 
-        private void UnhighlightRightPanel(object sender, EventArgs e)
+        private void UnhighlightPortraitPanel(object sender, EventArgs e)
         {
-            PanelRight.BackColor = Color.White;
-            PanelRight.BorderStyle = BorderStyle.None;
+            PanelPortrait.BackColor = Color.White;
+            PanelPortrait.BorderStyle = BorderStyle.None;
         }
 
-        private void PressRightPanel(object sender, MouseEventArgs e)
+        private void PressPortraitPanel(object sender, MouseEventArgs e)
         {
-            PanelRight.BackColor = Color.RoyalBlue;
+            PanelPortrait.BackColor = Color.RoyalBlue;
         }
 
-        private void ReleaseRightPanel(object sender, MouseEventArgs e)
+        private void ReleasePortraitPanel(object sender, MouseEventArgs e)
         {
-            PanelRight.BackColor = Color.LightCyan;
+            PanelPortrait.BackColor = Color.LightCyan;
         }
 
         //Einstellungen beim Schließen speichern

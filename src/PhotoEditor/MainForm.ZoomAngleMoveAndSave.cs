@@ -13,7 +13,7 @@ namespace PhotoEditor
         this.ComboZoom.Enabled = true;
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("3Ź"))
         {
-        this.ZoomStepSmall = 1;
+        this.ZoomStep = 1;
         if (this.LoadSucceeded)
         {
             try
@@ -25,12 +25,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuSaveLayout.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom01.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("0Ź"))
         {
-        this.ZoomStepSmall = 3;
+        this.ZoomStep = 3;
         if (this.LoadSucceeded)
         {
             try
@@ -42,12 +42,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuLoadLayout.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom02.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("1Ź"))
         {
-        this.ZoomStepSmall = 5;
+        this.ZoomStep = 5;
         if (this.LoadSucceeded)
         {
             try
@@ -59,12 +59,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuRecent.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom03.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("6Ź"))
         {
-        this.ZoomStepSmall = 10;
+        this.ZoomStep = 10;
         if (this.LoadSucceeded)
         {
             try
@@ -76,12 +76,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuRecentOne.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom04.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("7Ź"))
         {
-        this.ZoomStepSmall = 15;
+        this.ZoomStep = 15;
         if (this.LoadSucceeded)
         {
             try
@@ -93,12 +93,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuRecentTwo.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom05.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("4Ź"))
         {
-        this.ZoomStepSmall = 20;
+        this.ZoomStep = 20;
         if (this.LoadSucceeded)
         {
             try
@@ -110,12 +110,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuRecentThree.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom06.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("5Ź"))
         {
-        this.ZoomStepSmall = 25;
+        this.ZoomStep = 25;
         if (this.LoadSucceeded)
         {
             try
@@ -127,12 +127,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuRecentFour.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom07.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString(":Ź"))
         {
-        this.ZoomStepSmall = 30;
+        this.ZoomStep = 30;
         if (this.LoadSucceeded)
         {
             try
@@ -144,12 +144,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuRecentFive.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom08.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString(";Ź"))
         {
-        this.ZoomStepSmall = 35;
+        this.ZoomStep = 35;
         if (this.LoadSucceeded)
         {
             try
@@ -161,12 +161,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuExportAll.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom09.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("2Ĳɹ"))
         {
-        this.ZoomStepSmall = 40;
+        this.ZoomStep = 40;
         if (this.LoadSucceeded)
         {
             try
@@ -178,12 +178,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuExportSingle.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom10.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("1Ĳɹ"))
         {
-        this.ZoomStepSmall = 60;
+        this.ZoomStep = 60;
         if (this.LoadSucceeded)
         {
             try
@@ -195,12 +195,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuPrinterSetup.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom11.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("0Ĳɹ"))
         {
-        this.ZoomStepSmall = 150;
+        this.ZoomStep = 150;
         if (this.LoadSucceeded)
         {
             try
@@ -212,12 +212,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuPrintPreview.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom12.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("7Ĳɹ"))
         {
-        this.ZoomStepSmall = 250;
+        this.ZoomStep = 250;
         if (this.LoadSucceeded)
         {
             try
@@ -229,12 +229,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuPrintNow.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom13.Checked = true;
         }
         if ((string)this.ComboZoom.SelectedItem == StringDecoder.DecodeString("6Ĳɹ"))
         {
-        this.ZoomStepSmall = 350;
+        this.ZoomStep = 350;
         if (this.LoadSucceeded)
         {
             try
@@ -246,8 +246,8 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearSizeChecks();
-        this.MenuPageMargins.Checked = true;
+        this.ClearZoomChecks();
+        this.MenuZoom14.Checked = true;
         }
         this.PanelPreview.Focus();
         if (this.LoadSucceeded)
@@ -263,19 +263,19 @@ namespace PhotoEditor
         }
     }
 
-    private void OnZoomChanged(object sender, EventArgs e)
+    private void OnAngleComboChanged(object sender, EventArgs e)
     {
         this.ApplyAngle();
     }
 
     private void ApplyAngle()
     {
-        this.ComboSize.Enabled = false;
-        this.ComboSize.Enabled = true;
-        this.ClearModeChecks();
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3ĬȰ"))
+        this.ComboAngle.Enabled = false;
+        this.ComboAngle.Enabled = true;
+        this.ClearAngleChecks();
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3ĬȰ"))
         {
-        this.ContrastFactor = 0.1f;
+        this.RotationStep = 0.1f;
         if (this.LoadSucceeded)
         {
             try
@@ -287,11 +287,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuGrayscale.Checked = true;
+        this.MenuAngle01.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȳ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȳ"))
         {
-        this.ContrastFactor = 0.2f;
+        this.RotationStep = 0.2f;
         if (this.LoadSucceeded)
         {
             try
@@ -303,11 +303,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuOrientation.Checked = true;
+        this.MenuAngle02.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3ĬȲ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3ĬȲ"))
         {
-        this.ContrastFactor = 0.3f;
+        this.RotationStep = 0.3f;
         if (this.LoadSucceeded)
         {
             try
@@ -319,11 +319,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuOrientationGroup.Checked = true;
+        this.MenuAngle03.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȵ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȵ"))
         {
-        this.ContrastFactor = 0.4f;
+        this.RotationStep = 0.4f;
         if (this.LoadSucceeded)
         {
             try
@@ -335,11 +335,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuOrientationAlternate.Checked = true;
+        this.MenuAngle04.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȴ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȴ"))
         {
-        this.ContrastFactor = 0.5f;
+        this.RotationStep = 0.5f;
         if (this.LoadSucceeded)
         {
             try
@@ -351,11 +351,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuUnits.Checked = true;
+        this.MenuAngle05.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȷ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȷ"))
         {
-        this.ContrastFactor = 0.6f;
+        this.RotationStep = 0.6f;
         if (this.LoadSucceeded)
         {
             try
@@ -367,11 +367,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuMetric.Checked = true;
+        this.MenuAngle06.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȶ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȶ"))
         {
-        this.ContrastFactor = 0.7f;
+        this.RotationStep = 0.7f;
         if (this.LoadSucceeded)
         {
             try
@@ -383,11 +383,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuImperial.Checked = true;
+        this.MenuAngle07.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȹ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȹ"))
         {
-        this.ContrastFactor = 0.8f;
+        this.RotationStep = 0.8f;
         if (this.LoadSucceeded)
         {
             try
@@ -399,11 +399,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuMask.Checked = true;
+        this.MenuAngle08.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("3Ĭȸ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("3Ĭȸ"))
         {
-        this.ContrastFactor = 0.9f;
+        this.RotationStep = 0.9f;
         if (this.LoadSucceeded)
         {
             try
@@ -415,11 +415,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuMaskNone.Checked = true;
+        this.MenuAngle09.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("2Ĭȱ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("2Ĭȱ"))
         {
-        this.ContrastFactor = 1f;
+        this.RotationStep = 1f;
         if (this.LoadSucceeded)
         {
             try
@@ -431,11 +431,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuMaskOval.Checked = true;
+        this.MenuAngle10.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("2ĬȲ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("2ĬȲ"))
         {
-        this.ContrastFactor = 1.3f;
+        this.RotationStep = 1.3f;
         if (this.LoadSucceeded)
         {
             try
@@ -447,11 +447,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuMaskRectangle.Checked = true;
+        this.MenuAngle11.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("2Ĭȴ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("2Ĭȴ"))
         {
-        this.ContrastFactor = 1.5f;
+        this.RotationStep = 1.5f;
         if (this.LoadSucceeded)
         {
             try
@@ -463,11 +463,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuMaskSoft.Checked = true;
+        this.MenuAngle12.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("2Ĭȶ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("2Ĭȶ"))
         {
-        this.ContrastFactor = 1.7f;
+        this.RotationStep = 1.7f;
         if (this.LoadSucceeded)
         {
             try
@@ -479,11 +479,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuBackground.Checked = true;
+        this.MenuAngle13.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("1Ĭȱ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("1Ĭȱ"))
         {
-        this.ContrastFactor = 2f;
+        this.RotationStep = 2f;
         if (this.LoadSucceeded)
         {
             try
@@ -495,11 +495,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuBackgroundWhite.Checked = true;
+        this.MenuAngle14.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("1Ĭȴ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("1Ĭȴ"))
         {
-        this.ContrastFactor = 2.5f;
+        this.RotationStep = 2.5f;
         if (this.LoadSucceeded)
         {
             try
@@ -511,11 +511,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuBackgroundBlue.Checked = true;
+        this.MenuAngle15.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("0Ĭȱ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("0Ĭȱ"))
         {
-        this.ContrastFactor = 3f;
+        this.RotationStep = 3f;
         if (this.LoadSucceeded)
         {
             try
@@ -527,11 +527,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuBackgroundGray.Checked = true;
+        this.MenuAngle16.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("0Ĭȴ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("0Ĭȴ"))
         {
-        this.ContrastFactor = 3.5f;
+        this.RotationStep = 3.5f;
         if (this.LoadSucceeded)
         {
             try
@@ -543,11 +543,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuColor.Checked = true;
+        this.MenuAngle17.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("7Ĭȱ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("7Ĭȱ"))
         {
-        this.ContrastFactor = 4f;
+        this.RotationStep = 4f;
         if (this.LoadSucceeded)
         {
             try
@@ -559,11 +559,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuBrightness.Checked = true;
+        this.MenuAngle18.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("7Ĭȴ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("7Ĭȴ"))
         {
-        this.ContrastFactor = 4.5f;
+        this.RotationStep = 4.5f;
         if (this.LoadSucceeded)
         {
             try
@@ -575,11 +575,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuContrast.Checked = true;
+        this.MenuAngle19.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("6Ĭȱ"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("6Ĭȱ"))
         {
-        this.ContrastFactor = 5f;
+        this.RotationStep = 5f;
         if (this.LoadSucceeded)
         {
             try
@@ -591,11 +591,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuSharpen.Checked = true;
+        this.MenuAngle20.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("0ĶȬ̱"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("0ĶȬ̱"))
         {
-        this.ContrastFactor = 45f;
+        this.RotationStep = 45f;
         if (this.LoadSucceeded)
         {
             try
@@ -607,11 +607,11 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuResetAdjustments.Checked = true;
+        this.MenuAngle21.Checked = true;
         }
-        if ((string)this.ComboSize.SelectedItem == StringDecoder.DecodeString("=ĳȬ̱"))
+        if ((string)this.ComboAngle.SelectedItem == StringDecoder.DecodeString("=ĳȬ̱"))
         {
-        this.ContrastFactor = 90f;
+        this.RotationStep = 90f;
         if (this.LoadSucceeded)
         {
             try
@@ -623,7 +623,7 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.MenuSaveAdjustments.Checked = true;
+        this.MenuAngle22.Checked = true;
         }
         if (this.LoadSucceeded)
         {
@@ -639,18 +639,18 @@ namespace PhotoEditor
         this.PanelPreview.Focus();
     }
 
-    private void OnAngleChanged(object sender, EventArgs e)
+    private void OnMoveComboChanged(object sender, EventArgs e)
     {
         this.ApplyMove();
     }
 
     private void ApplyMove()
     {
-        this.ComboOffset.Enabled = false;
-        this.ComboOffset.Enabled = true;
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("2Œɹ"))
+        this.ComboMove.Enabled = false;
+        this.ComboMove.Enabled = true;
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("2Œɹ"))
         {
-        this.ZoomStepLarge = 1;
+        this.MoveStep = 1;
         if (this.LoadSucceeded)
         {
             try
@@ -662,12 +662,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuHelpContents.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove01.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("1Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("1Œɹ"))
         {
-        this.ZoomStepLarge = 2;
+        this.MoveStep = 2;
         if (this.LoadSucceeded)
         {
             try
@@ -679,12 +679,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuAbout.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove02.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("0Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("0Œɹ"))
         {
-        this.ZoomStepLarge = 3;
+        this.MoveStep = 3;
         if (this.LoadSucceeded)
         {
             try
@@ -696,12 +696,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuLicense.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove03.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("7Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("7Œɹ"))
         {
-        this.ZoomStepLarge = 4;
+        this.MoveStep = 4;
         if (this.LoadSucceeded)
         {
             try
@@ -713,12 +713,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuCheckUpdates.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove04.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("6Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("6Œɹ"))
         {
-        this.ZoomStepLarge = 5;
+        this.MoveStep = 5;
         if (this.LoadSucceeded)
         {
             try
@@ -730,12 +730,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuLanguage.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove05.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("5Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("5Œɹ"))
         {
-        this.ZoomStepLarge = 6;
+        this.MoveStep = 6;
         if (this.LoadSucceeded)
         {
             try
@@ -747,12 +747,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuLanguageGerman.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove06.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString("4Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString("4Œɹ"))
         {
-        this.ZoomStepLarge = 7;
+        this.MoveStep = 7;
         if (this.LoadSucceeded)
         {
             try
@@ -764,12 +764,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuLanguageEnglish.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove07.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString(";Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString(";Œɹ"))
         {
-        this.ZoomStepLarge = 8;
+        this.MoveStep = 8;
         if (this.LoadSucceeded)
         {
             try
@@ -781,12 +781,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuShowGrid.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove08.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == StringDecoder.DecodeString(":Œɹ"))
+        if ((string)this.ComboMove.SelectedItem == StringDecoder.DecodeString(":Œɹ"))
         {
-        this.ZoomStepLarge = 9;
+        this.MoveStep = 9;
         if (this.LoadSucceeded)
         {
             try
@@ -798,12 +798,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuShowRulers.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove09.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == "5")
+        if ((string)this.ComboMove.SelectedItem == "5")
         {
-        this.ZoomStepLarge = 10;
+        this.MoveStep = 10;
         if (this.LoadSucceeded)
         {
             try
@@ -815,12 +815,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuShowGuides.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove10.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == "15")
+        if ((string)this.ComboMove.SelectedItem == "15")
         {
-        this.ZoomStepLarge = 20;
+        this.MoveStep = 20;
         if (this.LoadSucceeded)
         {
             try
@@ -832,12 +832,12 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuZoom.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove11.Checked = true;
         }
-        if ((string)this.ComboOffset.SelectedItem == "30")
+        if ((string)this.ComboMove.SelectedItem == "30")
         {
-        this.ZoomStepLarge = 30;
+        this.MoveStep = 30;
         if (this.LoadSucceeded)
         {
             try
@@ -849,8 +849,8 @@ namespace PhotoEditor
             this.LoadSucceeded = false;
             }
         }
-        this.ClearThemeChecks();
-        this.MenuZoomIn.Checked = true;
+        this.ClearMoveChecks();
+        this.MenuMove12.Checked = true;
         }
         if (this.LoadSucceeded)
         {
@@ -866,12 +866,12 @@ namespace PhotoEditor
         this.PanelPreview.Focus();
     }
 
-    private void OnImageMenuClicked(object sender, EventArgs e)
+    private void OnSaveButtonClick(object sender, EventArgs e)
     {
         this.SaveImage();
     }
 
-    private void OnSaveMenuClicked(object sender, EventArgs e)
+    private void OnSaveMenuClick(object sender, EventArgs e)
     {
         this.SaveImage();
     }
@@ -919,11 +919,11 @@ namespace PhotoEditor
             {
                 if (pictureObject1.Width > pictureObject1.Height)
                 {
-                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Width / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Width / (this.PhotoHeightCm / 2.54), 0));
+                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Width / (this.PhotoLongSideCm / 2.54), 0), (float)Math.Round(pictureObject1.Width / (this.PhotoLongSideCm / 2.54), 0));
                 }
                 else
                 {
-                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0), (float)Math.Round(pictureObject1.Height / (this.PhotoHeightCm / 2.54), 0));
+                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Height / (this.PhotoLongSideCm / 2.54), 0), (float)Math.Round(pictureObject1.Height / (this.PhotoLongSideCm / 2.54), 0));
                 }
                 // Ohne Filter (der verschlüsselte Filtertext ist ungültig) meldet der Dialog unter Mono den Index 0: dann JPEG
                 if (this.SaveFileDialogMain.FilterIndex <= 2)
@@ -942,7 +942,7 @@ namespace PhotoEditor
                 {
                     pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Tiff);
                 }
-                this.IsBusy = true;
+                this.IsSaved = true;
                 PassbildGenerator.Properties.Settings.Default.iFilterIndex = this.SaveFileDialogMain.FilterIndex;
                 PassbildGenerator.Properties.Settings.Default.SpeicherPfad = System.IO.Path.GetDirectoryName(this.SaveFileDialogMain.FileName);
                 this.SaveFileDialogMain.FileName = fileName;
@@ -959,25 +959,25 @@ namespace PhotoEditor
 
     private void ComputeScaleRatios()
     {
-        this.BrightnessValue = 0.0;
-        this.ContrastValue = 0.0;
-        this.SaturationValue = 0.0;
-        this.HueValue = 0.0;
-        this.ShadowLevel = 0.0;
-        this.HighlightLevel = 0.0;
-        this.MidtoneLevel = 0.0;
-        this.ContrastValue = (double)this.OriginalImage.Width / (double)this.OriginalImage.Height;
-        this.BrightnessValue = (double)this.OriginalImage.Height / (double)this.OriginalImage.Width;
-        this.SaturationValue = (double)this.photoBox.Width / (double)this.photoBox.Height;
-        if (this.ContrastValue > this.SaturationValue)
+        this.ImageHeightToWidth = 0.0;
+        this.ImageWidthToHeight = 0.0;
+        this.BoxWidthToHeight = 0.0;
+        this.FittedImageWidth = 0.0;
+        this.FittedImageHeight = 0.0;
+        this.VerticalMargin = 0.0;
+        this.HorizontalMargin = 0.0;
+        this.ImageWidthToHeight = (double)this.OriginalImage.Width / (double)this.OriginalImage.Height;
+        this.ImageHeightToWidth = (double)this.OriginalImage.Height / (double)this.OriginalImage.Width;
+        this.BoxWidthToHeight = (double)this.photoBox.Width / (double)this.photoBox.Height;
+        if (this.ImageWidthToHeight > this.BoxWidthToHeight)
         {
-        this.HueValue = this.photoBox.Height * this.ContrastValue;
-        this.HighlightLevel = ((this.HueValue - this.photoBox.Width) / this.ContrastValue) / 2.0;
+        this.FittedImageWidth = this.photoBox.Height * this.ImageWidthToHeight;
+        this.VerticalMargin = ((this.FittedImageWidth - this.photoBox.Width) / this.ImageWidthToHeight) / 2.0;
         }
         else
         {
-        this.ShadowLevel = this.photoBox.Width * this.BrightnessValue;
-        this.MidtoneLevel = ((this.ShadowLevel - this.photoBox.Height) / this.BrightnessValue) / 2.0;
+        this.FittedImageHeight = this.photoBox.Width * this.ImageHeightToWidth;
+        this.HorizontalMargin = ((this.FittedImageHeight - this.photoBox.Height) / this.ImageHeightToWidth) / 2.0;
         }
     }
 
@@ -987,36 +987,36 @@ namespace PhotoEditor
         double num2 = 0.0;
         double num3 = (this.photoBox.Location.Y * -1.0);
         double num4 = 0.0;
-        this.SharpenAmount = 0.0;
-        this.BlurRadius = 0.0;
-        this.EdgeStrength = 0.0;
-        this.CropLeft = 0.0;
-        this.CropTop = 0.0;
-        this.CropRight = 0.0;
+        this.ViewWidthPercent = 0.0;
+        this.ViewHeightPercent = 0.0;
+        this.ViewLeftPercent = 0.0;
+        this.ViewRightPercent = 0.0;
+        this.ViewTopPercent = 0.0;
+        this.ViewBottomPercent = 0.0;
         num2 = num + this.PanelPreview.Width;
         num4 = num3 + this.PanelPreview.Height;
-        this.SharpenAmount = (this.PanelPreview.Width * 100.0) / (this.photoBox.Width - (this.MidtoneLevel * 2.0));
-        this.BlurRadius = (this.PanelPreview.Height * 100.0) / (this.photoBox.Height - (this.HighlightLevel * 2.0));
-        this.EdgeStrength = ((num - this.MidtoneLevel) * 100.0) / (this.photoBox.Width - (2.0 * this.MidtoneLevel));
-        this.CropLeft = ((num2 - this.MidtoneLevel) * 100.0) / (this.photoBox.Width - (2.0 * this.MidtoneLevel));
-        this.CropTop = ((num3 - this.HighlightLevel) * 100.0) / (this.photoBox.Height - (2.0 * this.HighlightLevel));
-        this.CropRight = ((num4 - this.HighlightLevel) * 100.0) / (this.photoBox.Height - (2.0 * this.HighlightLevel));
+        this.ViewWidthPercent = (this.PanelPreview.Width * 100.0) / (this.photoBox.Width - (this.HorizontalMargin * 2.0));
+        this.ViewHeightPercent = (this.PanelPreview.Height * 100.0) / (this.photoBox.Height - (this.VerticalMargin * 2.0));
+        this.ViewLeftPercent = ((num - this.HorizontalMargin) * 100.0) / (this.photoBox.Width - (2.0 * this.HorizontalMargin));
+        this.ViewRightPercent = ((num2 - this.HorizontalMargin) * 100.0) / (this.photoBox.Width - (2.0 * this.HorizontalMargin));
+        this.ViewTopPercent = ((num3 - this.VerticalMargin) * 100.0) / (this.photoBox.Height - (2.0 * this.VerticalMargin));
+        this.ViewBottomPercent = ((num4 - this.VerticalMargin) * 100.0) / (this.photoBox.Height - (2.0 * this.VerticalMargin));
     }
 
     private void ComputeImageCrop()
     {
+        this.CropWidth = 0.0;
+        this.CropHeight = 0.0;
+        this.CropLeft = 0.0;
+        this.CropRight = 0.0;
+        this.CropTop = 0.0;
         this.CropBottom = 0.0;
-        this.HeadScale = 0.0;
-        this.EyeLineOffset = 0.0;
-        this.ChinOffset = 0.0;
-        this.FaceWidthRatio = 0.0;
-        this.FaceHeightRatio = 0.0;
-        this.CropBottom = (this.photoBox.Image.Width * this.SharpenAmount) / 100.0;
-        this.HeadScale = (this.photoBox.Image.Height * this.BlurRadius) / 100.0;
-        this.EyeLineOffset = (this.photoBox.Image.Width * this.EdgeStrength) / 100.0;
-        this.ChinOffset = (this.photoBox.Image.Width * this.CropLeft) / 100.0;
-        this.FaceWidthRatio = (this.photoBox.Image.Height * this.CropTop) / 100.0;
-        this.FaceHeightRatio = (this.photoBox.Image.Height * this.CropRight) / 100.0;
+        this.CropWidth = (this.photoBox.Image.Width * this.ViewWidthPercent) / 100.0;
+        this.CropHeight = (this.photoBox.Image.Height * this.ViewHeightPercent) / 100.0;
+        this.CropLeft = (this.photoBox.Image.Width * this.ViewLeftPercent) / 100.0;
+        this.CropRight = (this.photoBox.Image.Width * this.ViewRightPercent) / 100.0;
+        this.CropTop = (this.photoBox.Image.Height * this.ViewTopPercent) / 100.0;
+        this.CropBottom = (this.photoBox.Image.Height * this.ViewBottomPercent) / 100.0;
     }
     }
 }

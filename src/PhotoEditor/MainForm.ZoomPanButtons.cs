@@ -9,78 +9,78 @@ namespace PhotoEditor
     {
         private void ShowPanUpHoverImage(object sender, EventArgs e)
         {
-            ButtonCenter.BackgroundImage = Resources.N_enter;
+            ButtonPanUp.BackgroundImage = Resources.N_enter;
         }
         private void ShowPanUpNormalImage(object sender, EventArgs e)
         {
-            ButtonCenter.BackgroundImage = Resources.NorthButton;
+            ButtonPanUp.BackgroundImage = Resources.NorthButton;
         }
         private void PressPanUpButton(object sender, MouseEventArgs e)
         {
-            ButtonCenter.BackgroundImage = Resources.N_down;
-            LastZoomIndex = 3;
+            ButtonPanUp.BackgroundImage = Resources.N_down;
+            RepeatAction = 3;
             StartRepeat();
         }
         private void ReleasePanUpButton(object sender, MouseEventArgs e)
         {
-            ButtonCenter.BackgroundImage = Resources.N_enter;
+            ButtonPanUp.BackgroundImage = Resources.N_enter;
             StopRepeat();
         }
         private void ShowPanLeftHoverImage(object sender, EventArgs e)
         {
-            ButtonZoomOut.BackgroundImage = Resources.W_enter;
+            ButtonPanLeft.BackgroundImage = Resources.W_enter;
         }
         private void ShowPanLeftNormalImage(object sender, EventArgs e)
         {
-            ButtonZoomOut.BackgroundImage = Resources.WestButton;
+            ButtonPanLeft.BackgroundImage = Resources.WestButton;
         }
         private void PressPanLeftButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomOut.BackgroundImage = Resources.W_down;
-            LastZoomIndex = 5;
+            ButtonPanLeft.BackgroundImage = Resources.W_down;
+            RepeatAction = 5;
             StartRepeat();
         }
         private void ReleasePanLeftButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomOut.BackgroundImage = Resources.W_enter;
+            ButtonPanLeft.BackgroundImage = Resources.W_enter;
             StopRepeat();
         }
         private void ShowPanRightHoverImage(object sender, EventArgs e)
         {
-            ButtonBrowse.BackgroundImage = Resources.O_enter;
+            ButtonPanRight.BackgroundImage = Resources.O_enter;
         }
         private void ShowPanRightNormalImage(object sender, EventArgs e)
         {
-            ButtonBrowse.BackgroundImage = Resources.EastButton;
+            ButtonPanRight.BackgroundImage = Resources.EastButton;
         }
         private void PressPanRightButton(object sender, MouseEventArgs e)
         {
-            ButtonBrowse.BackgroundImage = Resources.O_down;
-            LastZoomIndex = 6;
+            ButtonPanRight.BackgroundImage = Resources.O_down;
+            RepeatAction = 6;
             StartRepeat();
         }
         private void ReleasePanRightButton(object sender, MouseEventArgs e)
         {
-            ButtonBrowse.BackgroundImage = Resources.O_enter;
+            ButtonPanRight.BackgroundImage = Resources.O_enter;
             StopRepeat();
         }
         private void ShowPanDownHoverImage(object sender, EventArgs e)
         {
-            ButtonZoomIn.BackgroundImage = Resources.S_enter;
+            ButtonPanDown.BackgroundImage = Resources.S_enter;
         }
         private void ShowPanDownNormalImage(object sender, EventArgs e)
         {
-            ButtonZoomIn.BackgroundImage = Resources.SouthButton;
+            ButtonPanDown.BackgroundImage = Resources.SouthButton;
         }
         private void PressPanDownButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomIn.BackgroundImage = Resources.S_down;
-            LastZoomIndex = 4;
+            ButtonPanDown.BackgroundImage = Resources.S_down;
+            RepeatAction = 4;
             StartRepeat();
         }
         private void ReleasePanDownButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomIn.BackgroundImage = Resources.S_enter;
+            ButtonPanDown.BackgroundImage = Resources.S_enter;
             StopRepeat();
         }
         private void ShowZoomOutHoverImage(object sender, EventArgs e)
@@ -94,7 +94,7 @@ namespace PhotoEditor
         private void PressZoomOutButton(object sender, MouseEventArgs e)
         {
             zoomOutButton.BackgroundImage = Resources.LupeMinus_down;
-            LastZoomIndex = 2;
+            RepeatAction = 2;
             StartRepeat();
         }
         private void ReleaseZoomOutButton(object sender, MouseEventArgs e)
@@ -113,7 +113,7 @@ namespace PhotoEditor
         private void PressZoomInButton(object sender, MouseEventArgs e)
         {
             zoomInButton.BackgroundImage = Resources.LupePlus_down;
-            LastZoomIndex = 1;
+            RepeatAction = 1;
             StartRepeat();
         }
         private void ReleaseZoomInButton(object sender, MouseEventArgs e)
@@ -123,50 +123,50 @@ namespace PhotoEditor
         }
         private void PressZoomOutAltButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomReset.BackgroundImage = Resources.LupeMinus_down;
-            LastZoomIndex = 2;
+            ButtonZoomOutAlt.BackgroundImage = Resources.LupeMinus_down;
+            RepeatAction = 2;
             StartRepeat();
         }
         private void ShowZoomOutAltHoverImage(object sender, EventArgs e)
         {
-            ButtonZoomReset.BackgroundImage = Resources.LupeMinus_enter;
+            ButtonZoomOutAlt.BackgroundImage = Resources.LupeMinus_enter;
         }
         private void ShowZoomOutAltNormalImage(object sender, EventArgs e)
         {
-            ButtonZoomReset.BackgroundImage = Resources.LupeMinus;
+            ButtonZoomOutAlt.BackgroundImage = Resources.LupeMinus;
         }
         private void ReleaseZoomOutAltButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomReset.BackgroundImage = Resources.LupeMinus_enter;
+            ButtonZoomOutAlt.BackgroundImage = Resources.LupeMinus_enter;
             StopRepeat();
         }
         private void PressZoomInAltButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomFit.BackgroundImage = Resources.LupePlus_down;
-            LastZoomIndex = 1;
+            ButtonZoomInAlt.BackgroundImage = Resources.LupePlus_down;
+            RepeatAction = 1;
             StartRepeat();
         }
         private void ShowZoomInAltHoverImage(object sender, EventArgs e)
         {
-            ButtonZoomFit.BackgroundImage = Resources.LupePlus_enter;
+            ButtonZoomInAlt.BackgroundImage = Resources.LupePlus_enter;
         }
         private void ShowZoomInAltNormalImage(object sender, EventArgs e)
         {
-            ButtonZoomFit.BackgroundImage = Resources.LupePlus;
+            ButtonZoomInAlt.BackgroundImage = Resources.LupePlus;
         }
         private void ReleaseZoomInAltButton(object sender, MouseEventArgs e)
         {
-            ButtonZoomFit.BackgroundImage = Resources.LupePlus_enter;
+            ButtonZoomInAlt.BackgroundImage = Resources.LupePlus_enter;
             StopRepeat();
         }
         private void StartRepeat()
         {
-            TimerAnimation.Enabled = true;
+            TimerRepeat.Enabled = true;
         }
         private void StopRepeat()
         {
-            TimerAnimation.Enabled = false;
-            LastZoomIndex = 0;
+            TimerRepeat.Enabled = false;
+            RepeatAction = 0;
         }
         private void OnRepeatTimerTick(object sender, EventArgs e)
         {
@@ -175,7 +175,7 @@ namespace PhotoEditor
                 return;
             }
             photoBox.SuspendLayout();
-            switch (LastZoomIndex)
+            switch (RepeatAction)
             {
                 case 1:
                     ZoomIn();
@@ -197,7 +197,7 @@ namespace PhotoEditor
                     break;
             }
             photoBox.ResumeLayout();
-            PictureBoxPreview.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
+            PictureBoxMask.Location = new Point(photoBox.Location.X * -1, photoBox.Location.Y * -1);
             photoBox.Refresh();
         }
         private void ZoomIn()
@@ -217,9 +217,9 @@ namespace PhotoEditor
                 }
                 return;
             }
-            photoBox.Width = photoBox.Width + ZoomStepSmall;
-            photoBox.Height = photoBox.Height + ZoomStepSmall;
-            photoBox.Location = new Point(photoBox.Location.X - ZoomStepSmall / 2, photoBox.Location.Y - ZoomStepSmall / 2);
+            photoBox.Width = photoBox.Width + ZoomStep;
+            photoBox.Height = photoBox.Height + ZoomStep;
+            photoBox.Location = new Point(photoBox.Location.X - ZoomStep / 2, photoBox.Location.Y - ZoomStep / 2);
             if (!(photoBox.Height <= zoomTrackBar.Minimum || photoBox.Height >= zoomTrackBar.Maximum))
             {
                 try
@@ -257,9 +257,9 @@ namespace PhotoEditor
             {
                 return;
             }
-            photoBox.Width = photoBox.Width - ZoomStepSmall;
-            photoBox.Height = photoBox.Height - ZoomStepSmall;
-            photoBox.Location = new Point(photoBox.Location.X + ZoomStepSmall / 2, photoBox.Location.Y + ZoomStepSmall / 2);
+            photoBox.Width = photoBox.Width - ZoomStep;
+            photoBox.Height = photoBox.Height - ZoomStep;
+            photoBox.Location = new Point(photoBox.Location.X + ZoomStep / 2, photoBox.Location.Y + ZoomStep / 2);
             if (!(photoBox.Height <= zoomTrackBar.Minimum || photoBox.Height >= zoomTrackBar.Maximum))
             {
                 try
@@ -278,7 +278,7 @@ namespace PhotoEditor
             {
                 return;
             }
-            photoBox.Location = new Point(location.X, location.Y - ZoomStepLarge);
+            photoBox.Location = new Point(location.X, location.Y - MoveStep);
         }
         private void PanDown()
         {
@@ -287,7 +287,7 @@ namespace PhotoEditor
             {
                 return;
             }
-            photoBox.Location = new Point(location.X, location.Y + ZoomStepLarge);
+            photoBox.Location = new Point(location.X, location.Y + MoveStep);
         }
         private void PanLeft()
         {
@@ -296,7 +296,7 @@ namespace PhotoEditor
             {
                 return;
             }
-            photoBox.Location = new Point(location.X - ZoomStepLarge, location.Y);
+            photoBox.Location = new Point(location.X - MoveStep, location.Y);
         }
         private void PanRight()
         {
@@ -305,13 +305,13 @@ namespace PhotoEditor
             {
                 return;
             }
-            photoBox.Location = new Point(location.X + ZoomStepLarge, location.Y);
+            photoBox.Location = new Point(location.X + MoveStep, location.Y);
         }
         private void BeginPhotoDrag(object sender, MouseEventArgs e)
         {
             isDragging = true;
             dragStarted = false;
-            PictureBoxPreview.Cursor = Cursors.NoMove2D;
+            PictureBoxMask.Cursor = Cursors.NoMove2D;
         }
     }
 }

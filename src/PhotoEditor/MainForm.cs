@@ -7,22 +7,22 @@ namespace PhotoEditor
 {
     public partial class MainForm : Form
     {
-        Image OriginalImage; Image MaskImage; Image PreviewImage; //OriginalImage sollte nicht geändert werden
-        TableLayoutPanel PreviewLayout;
-        TableLayoutPanel ButtonLayout;
-        Button ButtonRotateLeft;
-        Button ButtonRotateRight;
-        Button ButtonFlipHorizontal;
-        Button ButtonFlipVertical;
-        Button ButtonReset;
-        Button ButtonSave;
-        Button ButtonLoad;
-        Button ButtonPrint;
-        Button ButtonCancel;
-        Button ButtonApply;
-        GroupBox GroupBoxDisplay;
-        Panel PanelLeft;
-        Panel PanelRight;
+        Image OriginalImage; Image WorkingImage; Image PreviewImage; //OriginalImage sollte nicht geändert werden
+        TableLayoutPanel SizeButtonLayout;
+        TableLayoutPanel ActionButtonLayout;
+        Button ButtonSizeBiometric;
+        Button ButtonSize80x50;
+        Button ButtonSize70x50;
+        Button ButtonSize80x60;
+        Button ButtonSize60x45;
+        Button ButtonOpen;
+        Button ButtonSize50x35;
+        Button ButtonSize65x45;
+        Button ButtonSizeCustom;
+        Button ButtonSize50x40;
+        GroupBox GroupBoxOrientation;
+        Panel PanelLandscape;
+        Panel PanelPortrait;
         Panel PanelPreview;
 
         Button ButtonClose;
@@ -36,147 +36,147 @@ namespace PhotoEditor
         Panel PanelSpacerRight;
         Label LabelSizeInfo;
         OpenFileDialog FileOpenDialog;
-        Button ButtonBrowse;
-        Button ButtonZoomOut;
-        Button ButtonZoomIn;
-        Button ButtonCenter;
-        Timer TimerAnimation;
-        Panel PanelRulers;
+        Button ButtonPanRight;
+        Button ButtonPanLeft;
+        Button ButtonPanDown;
+        Button ButtonPanUp;
+        Timer TimerRepeat;
+        Panel PanelZoom;
         Button zoomInButton;
         Button zoomOutButton;
         PictureBox photoBox;
-        PictureBox PictureBoxPreview;
-        GroupBox GroupBoxSettings;
-        Button ButtonPresetA;
-        Button ButtonPresetB;
-        Button ButtonPresetC;
-        Button ButtonPresetD;
+        PictureBox PictureBoxMask;
+        GroupBox GroupBoxMask;
+        Button ButtonMask1;
+        Button ButtonMask2;
+        Button ButtonMask5;
+        Button ButtonMask4;
         Label LabelHint;
-        Button ButtonInfo;
+        Button ButtonMask3;
 
         Label LabelStatus;
-        Button ButtonCapture;
-        Button ButtonRetake;
-        GroupBox GroupBoxBackground;
-        Button ButtonBackgroundWhite;
-        Button ButtonBackgroundGray;
+        Button ButtonMask6;
+        Button ButtonMask7;
+        GroupBox GroupBoxAngle;
+        Button ButtonRotateRight;
+        Button ButtonRotateLeft;
 
-        ComboBox ComboSize;
-        ComboBox ComboOffset;
+        ComboBox ComboAngle;
+        ComboBox ComboMove;
         TrackBar zoomTrackBar;
         GroupBox GroupBoxZoom;
         ComboBox ComboZoom;
 
-        Button ButtonZoomReset;
-        Button ButtonZoomFit;
+        Button ButtonZoomOutAlt;
+        Button ButtonZoomInAlt;
         ProgressBar progressBar;
-        GroupBox GroupBoxFormat;
-        GroupBox GroupBoxOutput;
+        GroupBox GroupBoxBrightness;
+        GroupBox GroupBoxContrast;
 
-        Button ButtonSaveAs;
+        Button ButtonContrastDown;
 
-        Button ButtonExportJpeg;
-        Button ButtonExportPng;
+        Button ButtonContrastUp;
+        Button ButtonDarken;
 
-        Button ButtonExportPdf;
+        Button ButtonBrighten;
 
 
         PrintDialog PrintDialogMain;
 
         System.Drawing.Printing.PrintDocument PrintDocumentMain;
 
-        Button ButtonPrintPreview;
-        Button ButtonPrintNow;
-        Button ButtonPageSetup;
+        Button ButtonPrint;
+        Button ButtonSheet;
+        Button ButtonSave;
         Button ButtonGuide;
-        System.ComponentModel.BackgroundWorker BackgroundWorkerLoader;
+        System.ComponentModel.BackgroundWorker BackgroundWorkerRender;
         MenuStrip MenuMain;
         ToolStripMenuItem MenuFile;
-        ToolStripMenuItem MenuEdit;
-        ToolStripMenuItem MenuView;
-        ToolStripMenuItem MenuTools;
-        ToolStripMenuItem MenuFormat;
-        ToolStripMenuItem MenuSizeStandard;
-        ToolStripMenuItem MenuSizeA;
-        ToolStripMenuItem MenuSizeB;
-        ToolStripMenuItem MenuSizeC;
-        ToolStripMenuItem MenuSizeD;
-        ToolStripMenuItem MenuSizeE;
-        ToolStripMenuItem MenuSizeF;
-        ToolStripMenuItem MenuSizeG;
+        ToolStripMenuItem MenuOpen;
+        ToolStripMenuItem MenuSave;
+        ToolStripMenuItem MenuPrint;
+        ToolStripMenuItem MenuSheet;
+        ToolStripMenuItem MenuSize;
+        ToolStripMenuItem MenuExit;
+        ToolStripMenuItem MenuOptions;
+        ToolStripMenuItem MenuZoom;
+        ToolStripMenuItem MenuMove;
+        ToolStripMenuItem MenuMask;
+        ToolStripMenuItem MenuHelp;
+        ToolStripMenuItem MenuAbout;
         ToolStripMenuItem MenuSizeBiometric;
-        ToolStripMenuItem MenuSizeUsVisa;
+        ToolStripMenuItem MenuSize60x45;
         ToolStripMenuItem MenuSize65x45;
         ToolStripMenuItem MenuSize80x60;
         ToolStripMenuItem MenuSize50x35;
         ToolStripMenuItem MenuSize70x50;
+        ToolStripMenuItem MenuSize50x40;
         ToolStripMenuItem MenuSize80x50;
-        ToolStripMenuItem MenuSize80x58;
         ToolStripMenuItem MenuSizeCustom;
-        ToolStripMenuItem MenuSizeCustomAlternate;
-        ToolStripMenuItem MenuOrientation;
-        ToolStripMenuItem MenuOrientationGroup;
-        ToolStripMenuItem MenuOrientationAlternate;
-        ToolStripMenuItem MenuUnits;
-        ToolStripMenuItem MenuMetric;
-        ToolStripMenuItem MenuImperial;
-        ToolStripMenuItem MenuMask;
-        ToolStripMenuItem MenuMaskNone;
-        ToolStripMenuItem MenuMaskOval;
-        ToolStripMenuItem MenuMaskRectangle;
-        ToolStripMenuItem MenuMaskSoft;
-        ToolStripMenuItem MenuBackground;
-        ToolStripMenuItem MenuBackgroundWhite;
-        ToolStripMenuItem MenuBackgroundBlue;
-        ToolStripMenuItem MenuBackgroundGray;
-        ToolStripMenuItem MenuColor;
-        ToolStripMenuItem MenuBrightness;
-        ToolStripMenuItem MenuContrast;
-        ToolStripMenuItem MenuSharpen;
-        ToolStripMenuItem MenuGrayscale;
-        ToolStripMenuItem MenuResetAdjustments;
-        ToolStripMenuItem MenuSaveAdjustments;
+        ToolStripMenuItem MenuAngle;
+        ToolStripMenuItem MenuAngle02;
+        ToolStripMenuItem MenuAngle03;
+        ToolStripMenuItem MenuAngle04;
+        ToolStripMenuItem MenuAngle05;
+        ToolStripMenuItem MenuAngle06;
+        ToolStripMenuItem MenuAngle07;
+        ToolStripMenuItem MenuAngle08;
+        ToolStripMenuItem MenuAngle09;
+        ToolStripMenuItem MenuAngle10;
+        ToolStripMenuItem MenuAngle11;
+        ToolStripMenuItem MenuAngle12;
+        ToolStripMenuItem MenuAngle13;
+        ToolStripMenuItem MenuAngle14;
+        ToolStripMenuItem MenuAngle15;
+        ToolStripMenuItem MenuAngle16;
+        ToolStripMenuItem MenuAngle17;
+        ToolStripMenuItem MenuAngle18;
+        ToolStripMenuItem MenuAngle19;
+        ToolStripMenuItem MenuAngle20;
+        ToolStripMenuItem MenuAngle01;
+        ToolStripMenuItem MenuAngle21;
+        ToolStripMenuItem MenuAngle22;
         ToolStripSeparator SeparatorAfterAdjustments;
         ToolStripMenuItem MenuPortrait;
         ToolStripMenuItem MenuLandscape;
-        ToolStripMenuItem MenuSaveLayout;
-        ToolStripMenuItem MenuLoadLayout;
-        ToolStripMenuItem MenuRecent;
-        ToolStripMenuItem MenuRecentOne;
-        ToolStripMenuItem MenuRecentTwo;
-        ToolStripMenuItem MenuRecentThree;
-        ToolStripMenuItem MenuRecentFour;
-        ToolStripMenuItem MenuRecentFive;
-        ToolStripMenuItem MenuExportAll;
-        ToolStripMenuItem MenuExportSingle;
-        ToolStripMenuItem MenuPrinterSetup;
-        ToolStripMenuItem MenuPrintPreview;
-        ToolStripMenuItem MenuPrintNow;
-        ToolStripMenuItem MenuPageMargins;
-        ToolStripMenuItem MenuHelpContents;
-        ToolStripMenuItem MenuAbout;
-        ToolStripMenuItem MenuLicense;
-        ToolStripMenuItem MenuCheckUpdates;
-        ToolStripMenuItem MenuLanguage;
-        ToolStripMenuItem MenuLanguageGerman;
-        ToolStripMenuItem MenuLanguageEnglish;
-        ToolStripMenuItem MenuShowGrid;
-        ToolStripMenuItem MenuShowRulers;
-        ToolStripMenuItem MenuShowGuides;
-        ToolStripMenuItem MenuZoom;
-        ToolStripMenuItem MenuZoomIn;
-        ToolStripMenuItem MenuZoomOut;
-        ToolStripMenuItem MenuZoomReset;
+        ToolStripMenuItem MenuZoom01;
+        ToolStripMenuItem MenuZoom02;
+        ToolStripMenuItem MenuZoom03;
+        ToolStripMenuItem MenuZoom04;
+        ToolStripMenuItem MenuZoom05;
+        ToolStripMenuItem MenuZoom06;
+        ToolStripMenuItem MenuZoom07;
+        ToolStripMenuItem MenuZoom08;
+        ToolStripMenuItem MenuZoom09;
+        ToolStripMenuItem MenuZoom10;
+        ToolStripMenuItem MenuZoom11;
+        ToolStripMenuItem MenuZoom12;
+        ToolStripMenuItem MenuZoom13;
+        ToolStripMenuItem MenuZoom14;
+        ToolStripMenuItem MenuMove01;
+        ToolStripMenuItem MenuMove02;
+        ToolStripMenuItem MenuMove03;
+        ToolStripMenuItem MenuMove04;
+        ToolStripMenuItem MenuMove05;
+        ToolStripMenuItem MenuMove06;
+        ToolStripMenuItem MenuMove07;
+        ToolStripMenuItem MenuMove08;
+        ToolStripMenuItem MenuMove09;
+        ToolStripMenuItem MenuMove10;
+        ToolStripMenuItem MenuMove11;
+        ToolStripMenuItem MenuMove12;
+        ToolStripMenuItem MenuMask1;
+        ToolStripMenuItem MenuMask2;
         ToolStripSeparator SeparatorBeforeExit;
-        ToolStripMenuItem MenuExitConfirm;
-        ToolStripMenuItem MenuUndo;
-        ToolStripMenuItem MenuRedo;
-        ToolStripMenuItem MenuClearAll;
+        ToolStripMenuItem MenuMask3;
+        ToolStripMenuItem MenuMask4;
+        ToolStripMenuItem MenuMask5;
+        ToolStripMenuItem MenuMask6;
         ToolStripSeparator SeparatorAfterClear;
-        ToolStripMenuItem MenuExit;
+        ToolStripMenuItem MenuMask7;
 
         TableLayoutPanel LayoutPreviewHost;
-        PictureBox PictureBoxHeadGuide;
+        PictureBox PictureBoxBanner;
         Panel PanelFooter;
         Label LabelFooterText;
         PictureBox PictureBoxLogo;
@@ -186,15 +186,15 @@ namespace PhotoEditor
         Label LabelStatusRight;
         PictureBox PictureBoxFaceGuide;
         PictureBox PictureBoxEyeGuide;
-        Timer TimerAutoSave;
+        Timer TimerQualityRender;
         //Bilddaten:
-        bool IsBusy = false;
+        bool IsSaved = false;
         int PreviewWidth = 0; //Breite des Ausgabebildes in Pixeln
         int PreviewHeight = 0;//Höhe des Ausgabebildes in Pixeln
-        int ToolbarHeightOffset = 45; //Rückgebe-PictureBox ist x Pixel kürzer als PanelCanvas
+        int CanvasHeightMargin = 45; //Rückgebe-PictureBox ist x Pixel kürzer als PanelCanvas
         int FormatIndex = 0;//Modus
         bool IsPortrait = true;
-        int PreviewAreaWidth = 0;//Breite der PictureBox im letzten Schritt
+        int LastPreviewWidth = 0;//Breite der PictureBox im letzten Schritt
         double targetWidth = 0;
         double targetHeight = 0;
 
@@ -204,43 +204,43 @@ namespace PhotoEditor
         int DragStartY = 0;
         int DragOffsetX = 0;
         int DragOffsetY = 0;
-        bool HasCapture = false;
-        float ScaleFactor = 0;
-        float ContrastFactor = 0.5f;
+        bool RotationStarted = false;
+        float RotationAngle = 0;
+        float RotationStep = 0.5f;
 
         EncoderParameters JpegEncoderParameters = new EncoderParameters(1);
         ImageCodecInfo[] ImageEncoders = ImageCodecInfo.GetImageEncoders();
         SaveFileDialog SaveFileDialogMain = new SaveFileDialog();
 
-        int LastZoomIndex = 0;
+        int RepeatAction = 0;
         int edgeMargin = 30;
         int ZoomMinimum = 200;
         int ZoomMaximum = 8000;
 
-        int ZoomStepSmall = 25;
-        int ZoomStepLarge = 8;
+        int ZoomStep = 25;
+        int MoveStep = 8;
 
-        double PhotoHeightCm = 0;      double BrightnessValue = 0;
-        double ContrastValue = 0;      double SaturationValue = 0;
-        double HueValue = 0;      double ShadowLevel = 0;
-        double HighlightLevel = 0;      double MidtoneLevel = 0;
-        double SharpenAmount = 0;      double BlurRadius = 0;
-        double EdgeStrength = 0;      double CropLeft = 0;
-        double CropTop = 0;      double CropRight = 0;
-        double CropBottom = 0;      double HeadScale = 0;
-        double EyeLineOffset = 0;      double ChinOffset = 0;
-        double FaceWidthRatio = 0;      double FaceHeightRatio = 0;
+        double PhotoLongSideCm = 0;      double ImageHeightToWidth = 0;
+        double ImageWidthToHeight = 0;      double BoxWidthToHeight = 0;
+        double FittedImageWidth = 0;      double FittedImageHeight = 0;
+        double VerticalMargin = 0;      double HorizontalMargin = 0;
+        double ViewWidthPercent = 0;      double ViewHeightPercent = 0;
+        double ViewLeftPercent = 0;      double ViewRightPercent = 0;
+        double ViewTopPercent = 0;      double ViewBottomPercent = 0;
+        double CropWidth = 0;      double CropHeight = 0;
+        double CropLeft = 0;      double CropRight = 0;
+        double CropTop = 0;      double CropBottom = 0;
 
-        int[] BrightnessLookup = new int[256];
-        int[] ContrastLookup = new int[256];
+        int[] ContrastUpLookup = new int[256];
+        int[] ContrastDownLookup = new int[256];
 
-        double BrightnessGain = 1.05;
-        double ContrastGain = 0.95;
+        double ContrastUpGain = 1.05;
+        double ContrastDownGain = 0.95;
 
-        SizeInputDialog SettingsStore = new SizeInputDialog();
-        PhotoSheetForm FilterProcessor = new PhotoSheetForm();
-        AboutDialog ExportService = new AboutDialog();
-        bool LoadSucceeded = true; int DefaultMaskIndex = 1; float RowHeightCache = 0;
+        SizeInputDialog SizeInput = new SizeInputDialog();
+        PhotoSheetForm PhotoSheet = new PhotoSheetForm();
+        AboutDialog AboutWindow = new AboutDialog();
+        bool LoadSucceeded = true; int DefaultMaskIndex = 1; float FooterRowHeight = 0;
         bool LicenseInvalid = false;
         System.ComponentModel.IContainer Components = null;
 
@@ -281,7 +281,7 @@ namespace PhotoEditor
                 }
             }
 
-            ClearModeChecks();
+            ClearAngleChecks();
 
             for (int i = 1; i <= 10; i++)
             {
@@ -308,27 +308,27 @@ namespace PhotoEditor
 
             for (int i = 1; i < 10; i++)
             {
-                ComboSize.Items.Add(StringDecoder.DecodeString("2į") + i);
+                ComboAngle.Items.Add(StringDecoder.DecodeString("2į") + i);
             }
-            ComboSize.Items.Add(StringDecoder.DecodeString("2Ĭȱ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("2ĬȲ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("2Ĭȴ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("2Ĭȶ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("1Ĭȱ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("1Ĭȴ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("0Ĭȱ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("0Ĭȴ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("7Ĭȱ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("7Ĭȴ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("6Ĭȱ"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("0ĶȬ̱"));
-            ComboSize.Items.Add(StringDecoder.DecodeString("=ĳȬ̱"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("2Ĭȱ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("2ĬȲ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("2Ĭȴ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("2Ĭȶ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("1Ĭȱ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("1Ĭȴ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("0Ĭȱ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("0Ĭȴ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("7Ĭȱ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("7Ĭȴ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("6Ĭȱ"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("0ĶȬ̱"));
+            ComboAngle.Items.Add(StringDecoder.DecodeString("=ĳȬ̱"));
 
             if (LoadSucceeded)
             {
                 try
                 {
-                    ComboSize.SelectedItem = PassbildGenerator.Properties.Settings.Default.Winkel;
+                    ComboAngle.SelectedItem = PassbildGenerator.Properties.Settings.Default.Winkel;
                 }
                 catch (Exception)
                 {
@@ -338,20 +338,20 @@ namespace PhotoEditor
 
             ApplyAngle();
 
-            ClearThemeChecks();
+            ClearMoveChecks();
 
             for (int i = 1; i <= 10; i++)
             {
-                ComboOffset.Items.Add(i + StringDecoder.DecodeString("RŹ"));
+                ComboMove.Items.Add(i + StringDecoder.DecodeString("RŹ"));
             }
-            ComboOffset.Items.Add(StringDecoder.DecodeString(""));
-            ComboOffset.Items.Add(StringDecoder.DecodeString(""));
+            ComboMove.Items.Add(StringDecoder.DecodeString(""));
+            ComboMove.Items.Add(StringDecoder.DecodeString(""));
 
             if (LoadSucceeded)
             {
                 try
                 {
-                    ComboOffset.SelectedItem = PassbildGenerator.Properties.Settings.Default.Move;
+                    ComboMove.SelectedItem = PassbildGenerator.Properties.Settings.Default.Move;
                 }
                 catch (Exception)
                 {
@@ -412,36 +412,36 @@ namespace PhotoEditor
             int p = 0;
             for (int i = 0; i <= 255; i++)
             {
-                p = (int)Math.Round(((i - 128) * BrightnessGain) + 128);
+                p = (int)Math.Round(((i - 128) * ContrastUpGain) + 128);
                 if (p > 255)
                 {
-                    BrightnessLookup[i] = 255;
+                    ContrastUpLookup[i] = 255;
                 }
                 else if (p < 0)
                 {
-                    BrightnessLookup[i] = 0;
+                    ContrastUpLookup[i] = 0;
                 }
                 else
                 {
-                    BrightnessLookup[i] = p;
+                    ContrastUpLookup[i] = p;
                 }
 
             }
             p = 0;
             for (int i = 0; i <= 255; i++)
             {
-                p = (int)Math.Round(((i - 128) * ContrastGain) + 128);
+                p = (int)Math.Round(((i - 128) * ContrastDownGain) + 128);
                 if (p > 255)
                 {
-                    ContrastLookup[i] = 255;
+                    ContrastDownLookup[i] = 255;
                 }
                 else if (p < 0)
                 {
-                    ContrastLookup[i] = 0;
+                    ContrastDownLookup[i] = 0;
                 }
                 else
                 {
-                    ContrastLookup[i] = p;
+                    ContrastDownLookup[i] = p;
                 }
             }
 
@@ -451,9 +451,9 @@ namespace PhotoEditor
                 c.PreviewKeyDown += new PreviewKeyDownEventHandler(HandleArrowPreviewKeyDown);
             }
 
-            ClearStyleChecks();
+            ClearMaskChecks();
 
-            RowHeightCache = LayoutRoot.RowStyles[3].Height;
+            FooterRowHeight = LayoutRoot.RowStyles[3].Height;
 
             if (LicenseInvalid)
             {
@@ -490,11 +490,11 @@ namespace PhotoEditor
             ApplyFormatLayout();
         }
 
-        void OnEmptyClick(object sender, EventArgs e)
+        void OnFormResize(object sender, EventArgs e)
         {
         }
 
-        void OnPreviewClick(object sender, EventArgs e)
+        void OnFormShown(object sender, EventArgs e)
         {
             ApplyFormatLayout();
             PanelPreview.Focus();
@@ -504,82 +504,82 @@ namespace PhotoEditor
         {
             int difference = 0;
             photoBox.SuspendLayout();
-            PictureBoxPreview.Visible = false;
+            PictureBoxMask.Visible = false;
             switch (FormatIndex)
             {
                 case 0:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round(PreviewHeight / 1.285714286); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
-                    PhotoHeightCm = 4.58;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round(PreviewHeight / 1.285714286); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
+                    PhotoLongSideCm = 4.58;
+                    ClearSizeChecks();
                     MenuSizeBiometric.Checked = true;
                     break;
                 case 1:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 4.5) / 6); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɯࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɯࠌ");
-                    PhotoHeightCm = 6.08;
-                    ClearMenuChecks();
-                    MenuSizeUsVisa.Checked = true;
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 4.5) / 6); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɯࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɯࠌ");
+                    PhotoLongSideCm = 6.08;
+                    ClearSizeChecks();
+                    MenuSize60x45.Checked = true;
                     break;
                 case 2:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 6.0) / 8); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
-                    PhotoHeightCm = 8.08;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 6.0) / 8); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
+                    PhotoLongSideCm = 8.08;
+                    ClearSizeChecks();
                     MenuSize80x60.Checked = true;
                     break;
                 case 3:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 5.0) / 7); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɳࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɳࠌ");
-                    PhotoHeightCm = 7.08;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 5.0) / 7); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɳࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɳࠌ");
+                    PhotoLongSideCm = 7.08;
+                    ClearSizeChecks();
                     MenuSize70x50.Checked = true;
                     break;
                 case 4:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 5.0) / 8); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
-                    PhotoHeightCm = 8.08;
-                    ClearMenuChecks();
-                    MenuSize80x58.Checked = true;
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 5.0) / 8); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
+                    PhotoLongSideCm = 8.08;
+                    ClearSizeChecks();
+                    MenuSize80x50.Checked = true;
                     break;
                 case 5:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 4.5) / 6.5); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɱࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɱࠌ");
-                    PhotoHeightCm = 6.58;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 4.5) / 6.5); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɱࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɱࠌ");
+                    PhotoLongSideCm = 6.58;
+                    ClearSizeChecks();
                     MenuSize65x45.Checked = true;
                     break;
                 case 6:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 3.5) / 5); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɱࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɱࠌ");
-                    PhotoHeightCm = 5.08;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 3.5) / 5); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɱࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɱࠌ");
+                    PhotoLongSideCm = 5.08;
+                    ClearSizeChecks();
                     MenuSize50x35.Checked = true;
                     break;
                 case 7:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * 4) / 5.0); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɱࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɱࠌ");
-                    PhotoHeightCm = 5.08;
-                    ClearMenuChecks();
-                    MenuSize80x50.Checked = true;
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * 4) / 5.0); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɱࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɱࠌ");
+                    PhotoLongSideCm = 5.08;
+                    ClearSizeChecks();
+                    MenuSize50x40.Checked = true;
                     break;
                 case 8:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round((PreviewHeight * targetWidth) / targetHeight);
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round((PreviewHeight * targetWidth) / targetHeight);
                         if (targetWidth > targetHeight)
                         {
-                            PhotoHeightCm = targetWidth;
+                            PhotoLongSideCm = targetWidth;
                         }
                         else
                         {
-                            PhotoHeightCm = targetHeight;
+                            PhotoLongSideCm = targetHeight;
                         }
                         
                         LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɴʹࠎ") + targetHeight + StringDecoder.DecodeString("#źȡ") + targetWidth + StringDecoder.DecodeString("ࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɴʹࠎ") + targetHeight + StringDecoder.DecodeString("y") + targetWidth + StringDecoder.DecodeString("ࠌ");                    
-                    ClearMenuChecks();
+                    ClearSizeChecks();
                     MenuSizeCustom.Checked = true;
                     break;
                 case 9:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)(PreviewHeight / 1.285714286); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
-                    PhotoHeightCm = 4.58;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)(PreviewHeight / 1.285714286); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
+                    PhotoLongSideCm = 4.58;
+                    ClearSizeChecks();
                     MenuSizeBiometric.Checked = true;
                     break;
                 default:
-                    PreviewHeight = PanelCanvas.Height - ToolbarHeightOffset; PreviewWidth = (int)Math.Round(PreviewHeight / 1.285714286); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
-                    PhotoHeightCm = 4.58;
-                    ClearMenuChecks();
+                    PreviewHeight = PanelCanvas.Height - CanvasHeightMargin; PreviewWidth = (int)Math.Round(PreviewHeight / 1.285714286); LabelSizeInfo.Text = StringDecoder.DecodeString("ʹɲࠌ"); SaveFileDialogMain.FileName = StringDecoder.DecodeString("ʹɲࠌ");
+                    PhotoLongSideCm = 4.58;
+                    ClearSizeChecks();
                     MenuSizeBiometric.Checked = true;
                     break;
             }
@@ -609,7 +609,7 @@ namespace PhotoEditor
             int loc2 = (PanelCanvas.Height - PanelPreview.Height) / 2;
             PanelPreview.Location = new Point(loc, loc2);
             LabelSizeInfo.Location = new Point(loc - 4, loc2 - 17);
-            PanelRulers.Location = new Point(loc + PanelPreview.Width + 2, loc2);
+            PanelZoom.Location = new Point(loc + PanelPreview.Width + 2, loc2);
 
             if (PanelPreview.Visible)
             {
@@ -618,7 +618,7 @@ namespace PhotoEditor
                     photoBox.Width = photoBox.Width - (difference);
                     photoBox.Height = photoBox.Height - (dif2);
                     photoBox.Location = new Point(photoBox.Location.X + (difference / 2), photoBox.Location.Y + (dif2 / 2));
-                    PictureBoxPreview.Width = PreviewWidth; PictureBoxPreview.Height = PreviewHeight;
+                    PictureBoxMask.Width = PreviewWidth; PictureBoxMask.Height = PreviewHeight;
                 }
                 else
                 {
@@ -627,31 +627,31 @@ namespace PhotoEditor
                     photoBox.Width = photoBox.Width + difference;
                     photoBox.Height = photoBox.Height + dif2;
                     photoBox.Location = new Point(photoBox.Location.X - (difference / 2), photoBox.Location.Y - (dif2 / 2));
-                    PictureBoxPreview.Width = PreviewWidth; PictureBoxPreview.Height = PreviewHeight;
+                    PictureBoxMask.Width = PreviewWidth; PictureBoxMask.Height = PreviewHeight;
                 }
-                PictureBoxPreview.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
+                PictureBoxMask.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
             }
 
             if (FormatIndex == 0 || FormatIndex == 9)
             {
-                GroupBoxDisplay.Visible = false;
-                GroupBoxSettings.Visible = true;
+                GroupBoxOrientation.Visible = false;
+                GroupBoxMask.Visible = true;
                 MenuPortrait.Enabled = false;
                 MenuLandscape.Enabled = false;
                 UpdateMaskSelection();
             }
             else
             {
-                GroupBoxDisplay.Visible = true;
-                GroupBoxSettings.Visible = false;
-                PictureBoxPreview.Image = null;
+                GroupBoxOrientation.Visible = true;
+                GroupBoxMask.Visible = false;
+                PictureBoxMask.Image = null;
                 MenuPortrait.Enabled = true;
                 MenuLandscape.Enabled = true;
             }
 
-            PanelRulers.Height = PanelPreview.Height;
-            zoomOutButton.Location = new Point(zoomOutButton.Location.X, PanelRulers.Height - zoomOutButton.Height);
-            zoomTrackBar.Height = PanelRulers.Height - zoomTrackBar.Location.Y - (zoomOutButton.Height / 2) - 1;
+            PanelZoom.Height = PanelPreview.Height;
+            zoomOutButton.Location = new Point(zoomOutButton.Location.X, PanelZoom.Height - zoomOutButton.Height);
+            zoomTrackBar.Height = PanelZoom.Height - zoomTrackBar.Location.Y - (zoomOutButton.Height / 2) - 1;
             zoomTrackBar.Maximum = ZoomMaximum;
             zoomTrackBar.Minimum = ZoomMinimum;
             zoomTrackBar.SmallChange = 0;
@@ -673,7 +673,7 @@ namespace PhotoEditor
 
             if (photoBox.Visible == true)
             {
-                int breite = PreviewAreaWidth - PanelPreview.Width;
+                int breite = LastPreviewWidth - PanelPreview.Width;
                 int höhe = photoBox.Height;
                 if (breite < 0)
                 {
@@ -690,26 +690,26 @@ namespace PhotoEditor
                     photoBox.Location = new Point(photoBox.Location.X + (breite / 2), photoBox.Location.Y - ((photoBox.Height - höhe) / 2));
                 }
             }
-            if (GroupBoxSettings.Visible == false)
+            if (GroupBoxMask.Visible == false)
             {
-                ButtonGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxSettings.Location.Y + 10);
-                PictureBoxEyeGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxSettings.Location.Y + 10);
+                ButtonGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxMask.Location.Y + 10);
+                PictureBoxEyeGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxMask.Location.Y + 10);
             }
             else
             {
-                ButtonGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxSettings.Height + 10);
-                PictureBoxEyeGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxSettings.Height + 10);
+                ButtonGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxMask.Height + 10);
+                PictureBoxEyeGuide.Location = new Point(ButtonGuide.Location.X, GroupBoxMask.Height + 10);
             }
 
-            PictureBoxPreview.Refresh();
+            PictureBoxMask.Refresh();
             photoBox.ResumeLayout();
-            PictureBoxPreview.Visible = true;
+            PictureBoxMask.Visible = true;
 
-            PreviewAreaWidth = PanelPreview.Width;
+            LastPreviewWidth = PanelPreview.Width;
 
-            PictureBoxPreview.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
+            PictureBoxMask.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
 
-            PictureBoxPreview.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
+            PictureBoxMask.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
 
             PanelPreview.Focus();
         }

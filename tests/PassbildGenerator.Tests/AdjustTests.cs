@@ -27,9 +27,9 @@ namespace PassbildGenerator.Tests
         static void AwaitFullQualityRender(PhotoEditor.MainForm form)
         {
             PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
-            Image source = Ui.Get<Image>(form, "MaskImage");
-            Assert.True(Ui.Get<Timer>(form, "TimerAutoSave").Enabled);
-            Assert.True(Ui.PumpUntil(() => !Ui.Get<BackgroundWorker>(form, "BackgroundWorkerLoader").IsBusy && photo.Image.Width == source.Width * 2, 10000));
+            Image source = Ui.Get<Image>(form, "WorkingImage");
+            Assert.True(Ui.Get<Timer>(form, "TimerQualityRender").Enabled);
+            Assert.True(Ui.PumpUntil(() => !Ui.Get<BackgroundWorker>(form, "BackgroundWorkerRender").IsBusy && photo.Image.Width == source.Width * 2, 10000));
         }
 
         [Fact]
@@ -39,17 +39,17 @@ namespace PassbildGenerator.Tests
             {
                 var form = Ui.Start();
                 Ui.Open(form, HalfBlackPhoto());
-                Ui.Set(form, "ContrastFactor", 90f);
-                Ui.Get<Button>(form, "ButtonBackgroundWhite").PerformClick();
-                Assert.Equal(450f, Ui.Get<float>(form, "ScaleFactor"));
+                Ui.Set(form, "RotationStep", 90f);
+                Ui.Get<Button>(form, "ButtonRotateRight").PerformClick();
+                Assert.Equal(450f, Ui.Get<float>(form, "RotationAngle"));
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Assert.Equal(200, photo.Image.Width);
                 AwaitFullQualityRender(form);
                 var render = (Bitmap)photo.Image;
                 Assert.True(render.GetPixel(250, 200).GetBrightness() < 0.2, "the black top half turned to the right");
                 Assert.True(render.GetPixel(150, 200).GetBrightness() > 0.8);
-                Ui.Get<Button>(form, "ButtonBackgroundGray").PerformClick();
-                Assert.Equal(720f, Ui.Get<float>(form, "ScaleFactor"));
+                Ui.Get<Button>(form, "ButtonRotateLeft").PerformClick();
+                Assert.Equal(720f, Ui.Get<float>(form, "RotationAngle"));
                 AwaitFullQualityRender(form);
                 render = (Bitmap)photo.Image;
                 Assert.True(render.GetPixel(200, 150).GetBrightness() < 0.2, "turned back: the black half is on top again");
@@ -65,12 +65,12 @@ namespace PassbildGenerator.Tests
             {
                 var form = Ui.Start();
                 Ui.Open(form, Ui.Photo(3000, 3000, Color.FromArgb(100, 100, 100)));
-                var worker = Ui.Get<BackgroundWorker>(form, "BackgroundWorkerLoader");
+                var worker = Ui.Get<BackgroundWorker>(form, "BackgroundWorkerRender");
                 bool rendered = false;
                 worker.RunWorkerCompleted += (s, e) => rendered = true;
-                Ui.Get<Button>(form, "ButtonBackgroundWhite").PerformClick();
+                Ui.Get<Button>(form, "ButtonRotateRight").PerformClick();
                 Assert.True(Ui.PumpUntil(() => worker.IsBusy));
-                Ui.Get<Button>(form, "ButtonExportPdf").PerformClick();
+                Ui.Get<Button>(form, "ButtonBrighten").PerformClick();
                 Assert.True(Ui.PumpUntil(() => rendered, 20000));
                 // The photo lies in the middle of the doubled canvas: its top and bottom rows
                 var render = (Bitmap)Ui.Get<PictureBox>(form, "photoBox").Image;
@@ -81,7 +81,7 @@ namespace PassbildGenerator.Tests
 
         static int Channel(PhotoEditor.MainForm form, int x = 10, int y = 10)
         {
-            return ((Bitmap)Ui.Get<Image>(form, "MaskImage")).GetPixel(x, y).R;
+            return ((Bitmap)Ui.Get<Image>(form, "WorkingImage")).GetPixel(x, y).R;
         }
 
         [Fact]
@@ -92,10 +92,10 @@ namespace PassbildGenerator.Tests
                 var form = Ui.Start();
                 Ui.Open(form, Ui.Photo(120, 160, Color.FromArgb(100, 100, 100)));
                 int before = Channel(form);
-                Ui.Get<Button>(form, "ButtonExportPdf").PerformClick();
+                Ui.Get<Button>(form, "ButtonBrighten").PerformClick();
                 Assert.Equal(before + 5, Channel(form));
-                Ui.Get<Button>(form, "ButtonExportPng").PerformClick();
-                Ui.Get<Button>(form, "ButtonExportPng").PerformClick();
+                Ui.Get<Button>(form, "ButtonDarken").PerformClick();
+                Ui.Get<Button>(form, "ButtonDarken").PerformClick();
                 Assert.Equal(before - 5, Channel(form));
                 Ui.Discard(form);
             });
@@ -109,10 +109,10 @@ namespace PassbildGenerator.Tests
                 var form = Ui.Start();
                 Ui.Open(form, Ui.Photo(120, 160, Color.FromArgb(100, 100, 100)));
                 int before = Channel(form);
-                Ui.Get<Button>(form, "ButtonExportJpeg").PerformClick();
+                Ui.Get<Button>(form, "ButtonContrastUp").PerformClick();
                 int more = Channel(form);
                 Assert.Equal((int)Math.Round((before - 128) * 1.05 + 128), more);
-                Ui.Get<Button>(form, "ButtonSaveAs").PerformClick();
+                Ui.Get<Button>(form, "ButtonContrastDown").PerformClick();
                 Assert.Equal((int)Math.Round((more - 128) * 0.95 + 128), Channel(form));
                 Ui.Discard(form);
             });

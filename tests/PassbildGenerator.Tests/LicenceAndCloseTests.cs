@@ -63,12 +63,12 @@ namespace PassbildGenerator.Tests
                 var form = Ui.Start();
                 Action<Form> ok = f => Ui.Get<Button>(f, "okButton").PerformClick();
                 var seen = Ui.Answer(ok, ok);
-                Ui.ClickMenu(Ui.Get<ToolStripMenuItem>(form, "MenuSizeG"));
+                Ui.ClickMenu(Ui.Get<ToolStripMenuItem>(form, "MenuAbout"));
                 Assert.True(Ui.PumpUntil(() => seen.Count == 1));
-                Ui.ClickMenu(Ui.Get<ToolStripMenuItem>(form, "MenuSizeG"));
+                Ui.ClickMenu(Ui.Get<ToolStripMenuItem>(form, "MenuAbout"));
                 Assert.True(Ui.PumpUntil(() => seen.Count == 2));
                 Assert.Equal(new[] { "AboutDialog", "AboutDialog" }, seen);
-                Assert.False(Ui.Get<Form>(form, "ExportService").Visible);
+                Assert.False(Ui.Get<Form>(form, "AboutWindow").Visible);
                 form.Close();
             });
         }
@@ -113,7 +113,7 @@ namespace PassbildGenerator.Tests
                 var form = Ui.StartWithPhoto();
                 string target = Ui.Target(".jpg");
                 Ui.Answer(Ui.PickFile(target));
-                Ui.Get<ToolStripMenuItem>(form, "MenuView").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "MenuSave").PerformClick();
                 var seen = Ui.Answer(Ui.Reply(DialogResult.Cancel));
                 form.Close();
                 Assert.Empty(seen);
@@ -129,7 +129,7 @@ namespace PassbildGenerator.Tests
                 var form = Ui.Start();
                 Ui.Get<ToolStripMenuItem>(form, "MenuSize70x50").PerformClick();
                 Ui.Get<ToolStripMenuItem>(form, "MenuLandscape").PerformClick();
-                Ui.Get<ToolStripMenuItem>(form, "MenuSizeA").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "MenuExit").PerformClick();
                 Assert.False(form.Visible);
                 Settings.Default.Reload();
                 Assert.Equal(3, Settings.Default.BildModus);

@@ -16,7 +16,7 @@ namespace PassbildGenerator.Tests
             PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
             Rectangle before = photo.Bounds;
             Ui.Raise(control, "OnMouseDown", Ui.Mouse());
-            Assert.True(Ui.Get<Timer>(form, "TimerAnimation").Enabled);
+            Assert.True(Ui.Get<Timer>(form, "TimerRepeat").Enabled);
             if (ticks == 0)
             {
                 Assert.True(Ui.PumpUntil(() => photo.Bounds != before));
@@ -26,8 +26,8 @@ namespace PassbildGenerator.Tests
                 Ui.Call(form, "OnRepeatTimerTick", form, EventArgs.Empty);
             }
             Ui.Raise(control, "OnMouseUp", Ui.Mouse());
-            Assert.False(Ui.Get<Timer>(form, "TimerAnimation").Enabled);
-            Assert.Equal(0, Ui.Get<int>(form, "LastZoomIndex"));
+            Assert.False(Ui.Get<Timer>(form, "TimerRepeat").Enabled);
+            Assert.Equal(0, Ui.Get<int>(form, "RepeatAction"));
         }
 
         [Fact]
@@ -44,7 +44,7 @@ namespace PassbildGenerator.Tests
                 Assert.Equal(photo.Height, Ui.Get<TrackBar>(form, "zoomTrackBar").Value);
                 Assert.InRange(photo.Left + photo.Width / 2, centre.X - 1, centre.X + 1);
                 height = photo.Height;
-                Hold(form, "ButtonZoomReset");
+                Hold(form, "ButtonZoomOutAlt");
                 Assert.True(photo.Height < height);
                 Assert.Equal(photo.Height, Ui.Get<TrackBar>(form, "zoomTrackBar").Value);
                 Ui.Discard(form);
@@ -59,7 +59,7 @@ namespace PassbildGenerator.Tests
                 var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Hold(form, "zoomOutButton", 200);
-                Assert.InRange(Math.Min(photo.Width, photo.Height), 200 - Ui.Get<int>(form, "ZoomStepSmall"), 200);
+                Assert.InRange(Math.Min(photo.Width, photo.Height), 200 - Ui.Get<int>(form, "ZoomStep"), 200);
                 Ui.Discard(form);
             });
         }
@@ -72,13 +72,13 @@ namespace PassbildGenerator.Tests
                 var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Point start = photo.Location;
-                int step = Ui.Get<int>(form, "ZoomStepLarge");
-                Hold(form, "ButtonZoomOut", 1);
+                int step = Ui.Get<int>(form, "MoveStep");
+                Hold(form, "ButtonPanLeft", 1);
                 Assert.Equal(new Point(start.X - step, start.Y), photo.Location);
-                Assert.Equal(new Point(-photo.Left, -photo.Top), Ui.Get<PictureBox>(form, "PictureBoxPreview").Location);
-                Hold(form, "ButtonCenter", 1000);
+                Assert.Equal(new Point(-photo.Left, -photo.Top), Ui.Get<PictureBox>(form, "PictureBoxMask").Location);
+                Hold(form, "ButtonPanUp", 1000);
                 Assert.InRange(photo.Top, -(photo.Height - 30) - step, -(photo.Height - 30));
-                Hold(form, "ButtonBrowse", 1000);
+                Hold(form, "ButtonPanRight", 1000);
                 int frame = Ui.Get<Panel>(form, "PanelPreview").Width;
                 Assert.InRange(photo.Left, frame - 30, frame - 30 + step);
                 Ui.Discard(form);
@@ -94,16 +94,16 @@ namespace PassbildGenerator.Tests
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Point start = photo.Location;
                 Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Down));
-                Assert.Equal(4, Ui.Get<int>(form, "LastZoomIndex"));
+                Assert.Equal(4, Ui.Get<int>(form, "RepeatAction"));
                 Ui.Call(form, "OnRepeatTimerTick", form, EventArgs.Empty);
                 Ui.Call(form, "OnKeyUp", new KeyEventArgs(Keys.Down));
-                Assert.Equal(new Point(start.X, start.Y + Ui.Get<int>(form, "ZoomStepLarge")), photo.Location);
-                Assert.False(Ui.Get<Timer>(form, "TimerAnimation").Enabled);
+                Assert.Equal(new Point(start.X, start.Y + Ui.Get<int>(form, "MoveStep")), photo.Location);
+                Assert.False(Ui.Get<Timer>(form, "TimerRepeat").Enabled);
                 int height = photo.Height;
                 Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.Add));
                 Ui.Call(form, "OnRepeatTimerTick", form, EventArgs.Empty);
                 Ui.Call(form, "OnKeyUp", new KeyEventArgs(Keys.Add));
-                Assert.Equal(height + Ui.Get<int>(form, "ZoomStepSmall"), photo.Height);
+                Assert.Equal(height + Ui.Get<int>(form, "ZoomStep"), photo.Height);
                 Ui.Discard(form);
             });
         }
@@ -115,7 +115,7 @@ namespace PassbildGenerator.Tests
             {
                 var form = Ui.StartWithPhoto();
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
-                PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxPreview");
+                PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxMask");
                 Point start = photo.Location;
                 Point p = template.PointToScreen(new Point(100, 100));
                 // The X server's pointer: pressed, moved 60 px right and 50 px down in 10 steps, released.
@@ -137,7 +137,7 @@ namespace PassbildGenerator.Tests
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 int height = photo.Height;
                 Ui.Call(form, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
-                Assert.Equal(height + Ui.Get<int>(form, "ZoomStepSmall") + 30, photo.Height);
+                Assert.Equal(height + Ui.Get<int>(form, "ZoomStep") + 30, photo.Height);
                 Assert.Equal(photo.Height, Ui.Get<TrackBar>(form, "zoomTrackBar").Value);
                 Ui.Discard(form);
             });

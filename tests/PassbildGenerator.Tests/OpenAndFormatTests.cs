@@ -20,12 +20,12 @@ namespace PassbildGenerator.Tests
                 PictureBox photo = Ui.Get<PictureBox>(form, "photoBox");
                 Assert.True(photo.Visible);
                 Assert.NotNull(photo.Image);
-                Assert.True(Ui.Get<Image>(form, "MaskImage").HorizontalResolution > 0);
-                foreach (string name in new[] { "ButtonPageSetup", "ButtonPrintPreview", "ButtonPrintNow" })
+                Assert.True(Ui.Get<Image>(form, "WorkingImage").HorizontalResolution > 0);
+                foreach (string name in new[] { "ButtonSave", "ButtonPrint", "ButtonSheet" })
                 {
                     Assert.True(Ui.Get<Button>(form, name).Enabled, name);
                 }
-                foreach (string name in new[] { "MenuView", "MenuTools", "MenuFormat" })
+                foreach (string name in new[] { "MenuSave", "MenuPrint", "MenuSheet" })
                 {
                     Assert.True(Ui.Get<ToolStripMenuItem>(form, name).Enabled, name);
                 }
@@ -57,10 +57,10 @@ namespace PassbildGenerator.Tests
                 string path = Path.GetTempFileName();
                 File.WriteAllText(path, "kein Bild");
                 var seen = Ui.Answer(Ui.PickFile(path), Ui.Reply(DialogResult.OK));
-                Ui.Get<ToolStripMenuItem>(form, "MenuEdit").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "MenuOpen").PerformClick();
                 Assert.Equal(new[] { "DialogForm", "MessageBoxForm" }, seen);
                 Assert.False(Ui.Get<PictureBox>(form, "photoBox").Visible);
-                Assert.False(Ui.Get<Button>(form, "ButtonPageSetup").Enabled);
+                Assert.False(Ui.Get<Button>(form, "ButtonSave").Enabled);
                 form.Close();
             });
         }
@@ -72,13 +72,13 @@ namespace PassbildGenerator.Tests
             {
                 var form = Ui.Start();
                 Panel frame = Ui.Get<Panel>(form, "PanelPreview");
-                Ui.Get<Button>(form, "ButtonRotateRight").PerformClick();
+                Ui.Get<Button>(form, "ButtonSize80x50").PerformClick();
                 Assert.Equal(4, Ui.Get<int>(form, "FormatIndex"));
                 Assert.Equal((int)Math.Round(frame.Height * 5.0 / 8), frame.Width);
                 Ui.Get<ToolStripMenuItem>(form, "MenuSize65x45").PerformClick();
                 Assert.Equal(5, Ui.Get<int>(form, "FormatIndex"));
                 Assert.Equal((int)Math.Round(frame.Height * 4.5 / 6.5), frame.Width);
-                Ui.Get<Button>(form, "ButtonRotateLeft").PerformClick();
+                Ui.Get<Button>(form, "ButtonSizeBiometric").PerformClick();
                 Assert.Equal(0, Ui.Get<int>(form, "FormatIndex"));
                 form.Close();
             });
@@ -99,7 +99,7 @@ namespace PassbildGenerator.Tests
             {
                 var form = Ui.Start();
                 var seen = Ui.Answer(f => TypeSize(f, "3,5", "4,5"));
-                Ui.Get<Button>(form, "ButtonCancel").PerformClick();
+                Ui.Get<Button>(form, "ButtonSizeCustom").PerformClick();
                 Assert.Equal(new[] { "SizeInputDialog" }, seen);
                 Assert.Equal(8, Ui.Get<int>(form, "FormatIndex"));
                 Assert.Equal(3.5, Settings.Default.dFreieBewerbungBreite);
@@ -135,17 +135,17 @@ namespace PassbildGenerator.Tests
             {
                 var form = Ui.Start();
                 Panel frame = Ui.Get<Panel>(form, "PanelPreview");
-                Ui.Raise(Ui.Get<Panel>(form, "PanelLeft"), "OnClick", EventArgs.Empty);
+                Ui.Raise(Ui.Get<Panel>(form, "PanelLandscape"), "OnClick", EventArgs.Empty);
                 Assert.True(Ui.Get<bool>(form, "IsPortrait"));
-                Ui.Get<Button>(form, "ButtonReset").PerformClick();
+                Ui.Get<Button>(form, "ButtonSize60x45").PerformClick();
                 Size portrait = frame.Size;
-                Ui.Raise(Ui.Get<Panel>(form, "PanelLeft"), "OnClick", EventArgs.Empty);
+                Ui.Raise(Ui.Get<Panel>(form, "PanelLandscape"), "OnClick", EventArgs.Empty);
                 Assert.False(Ui.Get<bool>(form, "IsPortrait"));
                 Assert.Equal(new Size(portrait.Height, portrait.Width), frame.Size);
                 Ui.Get<ToolStripMenuItem>(form, "MenuPortrait").PerformClick();
                 Assert.Equal(portrait, frame.Size);
                 Ui.Get<ToolStripMenuItem>(form, "MenuLandscape").PerformClick();
-                Ui.Raise(Ui.Get<Panel>(form, "PanelRight"), "OnClick", EventArgs.Empty);
+                Ui.Raise(Ui.Get<Panel>(form, "PanelPortrait"), "OnClick", EventArgs.Empty);
                 Assert.Equal(portrait, frame.Size);
                 form.Close();
             });
@@ -157,14 +157,14 @@ namespace PassbildGenerator.Tests
             Ui.Run(() =>
             {
                 var form = Ui.Start();
-                PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxPreview");
-                Ui.Get<Button>(form, "ButtonRetake").PerformClick();
+                PictureBox template = Ui.Get<PictureBox>(form, "PictureBoxMask");
+                Ui.Get<Button>(form, "ButtonMask7").PerformClick();
                 Assert.Null(template.Image);
                 Assert.Equal(7, Settings.Default.Maske);
-                Ui.Get<ToolStripMenuItem>(form, "MenuZoomReset").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "MenuMask2").PerformClick();
                 Assert.NotNull(template.Image);
                 Assert.Equal(2, Settings.Default.Maske);
-                Assert.Equal(Color.LightCyan, Ui.Get<Button>(form, "ButtonPresetB").BackColor);
+                Assert.Equal(Color.LightCyan, Ui.Get<Button>(form, "ButtonMask2").BackColor);
                 form.Close();
             });
         }

@@ -18,7 +18,7 @@ namespace PassbildGenerator.Tests
                 var form = Ui.StartWithPhoto();
                 string target = Ui.Target(".jpg");
                 var seen = Ui.Answer(Ui.PickFile(target));
-                Ui.Get<Button>(form, "ButtonPageSetup").PerformClick();
+                Ui.Get<Button>(form, "ButtonSave").PerformClick();
                 Assert.Equal(new[] { "DialogForm" }, seen);
                 Panel frame = Ui.Get<Panel>(form, "PanelPreview");
                 using (var saved = Image.FromFile(target))
@@ -26,7 +26,7 @@ namespace PassbildGenerator.Tests
                     Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, saved.RawFormat);
                     Assert.Equal((double)saved.Width / saved.Height, (double)frame.Width / frame.Height, 1);
                 }
-                Assert.True(Ui.Get<bool>(form, "IsBusy"));
+                Assert.True(Ui.Get<bool>(form, "IsSaved"));
                 Assert.Equal(Path.GetDirectoryName(target), Settings.Default.SpeicherPfad);
                 form.Close();
             });
@@ -40,9 +40,9 @@ namespace PassbildGenerator.Tests
                 var form = Ui.StartWithPhoto();
                 Ui.Get<PictureBox>(form, "photoBox").Location = new Point(5, 5);
                 var seen = Ui.Answer(Ui.Reply(DialogResult.OK));
-                Ui.Get<ToolStripMenuItem>(form, "MenuView").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "MenuSave").PerformClick();
                 Assert.Equal(new[] { "MessageBoxForm" }, seen);
-                Assert.False(Ui.Get<bool>(form, "IsBusy"));
+                Assert.False(Ui.Get<bool>(form, "IsSaved"));
                 Ui.Discard(form);
             });
         }
@@ -82,7 +82,7 @@ namespace PassbildGenerator.Tests
             Ui.Run(() =>
             {
                 var form = Ui.StartWithPhoto();
-                Bitmap page = PrintedPage(Ui.Get<PrintDocument>(form, "PrintDocumentMain"), () => Ui.Get<Button>(form, "ButtonPrintPreview").PerformClick());
+                Bitmap page = PrintedPage(Ui.Get<PrintDocument>(form, "PrintDocumentMain"), () => Ui.Get<Button>(form, "ButtonPrint").PerformClick());
                 // 4.58 cm high: 180 hundredths of an inch, one pixel each on the preview page
                 Assert.InRange(page.GetPixel(20, 170).R, 110, 145);
                 Assert.Equal(255, page.GetPixel(20, 190).R);
@@ -122,8 +122,8 @@ namespace PassbildGenerator.Tests
                     printed = PrintedPage(Ui.Get<PrintDocument>(f, "printDocument1"), () => Ui.Get<Button>(f, "btnDrucken").PerformClick());
                     Ui.Get<Button>(f, "btnSchliessen").PerformClick();
                 });
-                Ui.Get<Button>(form, "ButtonPrintNow").PerformClick();
-                Ui.Get<Button>(form, "ButtonPrintNow").PerformClick();
+                Ui.Get<Button>(form, "ButtonSheet").PerformClick();
+                Ui.Get<Button>(form, "ButtonSheet").PerformClick();
                 Assert.Equal(new[] { "PhotoSheetForm", "PhotoSheetForm" }, seen);
                 using (var saved = Image.FromFile(target))
                 {
@@ -132,7 +132,7 @@ namespace PassbildGenerator.Tests
                 }
                 // The sheet is 15.24 cm wide: 600 hundredths of an inch
                 Assert.InRange(Inked(printed), 500, 600);
-                Assert.True(Ui.Get<bool>(form, "IsBusy"));
+                Assert.True(Ui.Get<bool>(form, "IsSaved"));
                 form.Close();
             });
         }

@@ -149,7 +149,7 @@ namespace PassbildGenerator.Tests
         public static void Open(PhotoEditor.MainForm form, string path)
         {
             Answer(PickFile(path));
-            Get<Button>(form, "ButtonSave").PerformClick();
+            Get<Button>(form, "ButtonOpen").PerformClick();
             Application.DoEvents();
         }
 
