@@ -19,25 +19,21 @@ namespace PhotoEditor
         private void ToolsLinkLabel_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start(StringDecoder.DecodeString("httpseccotoolsptb"));
-            return;
         }
 
         private void WebsiteLinkLabel_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start(StringDecoder.DecodeString("httpwwwsecconet"));
-            return;
         }
 
         private void OkButton_Click(object sender, System.EventArgs e)
         {
             this.Close();
-            return;
         }
 
         private void SupportLinkLabel_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start(StringDecoder.DecodeString("httpsupportsecconet"));
-            return;
         }
 
         protected override void Dispose(bool disposing)

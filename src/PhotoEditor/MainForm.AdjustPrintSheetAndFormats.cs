@@ -28,14 +28,8 @@ namespace PhotoEditor
             Graphics g = Graphics.FromImage(bm);
 
             //Hintergrundfarbe schwarz
-            Color backColor = new Color();
-            backColor = Color.Black;
-            SolidBrush EineFarbe = new SolidBrush(backColor);
-            int x = 0;
-            int y = 0;
-            int width = (int)this.CropWidth;
-            int height = (int)this.CropHeight;
-            g.FillRectangle(EineFarbe, x, y, width, height);
+            SolidBrush EineFarbe = new SolidBrush(Color.Black);
+            g.FillRectangle(EineFarbe, 0, 0, (int)this.CropWidth, (int)this.CropHeight);
 
             //Gut, das Originalbild kopieren wir in die neue Bitmap
             g.DrawImage(bm_ori, new Rectangle(0, 0, (int)this.CropWidth, (int)this.CropHeight), new Rectangle((int)this.CropLeft, (int)this.CropTop, (int)this.CropWidth, (int)this.CropHeight), GraphicsUnit.Pixel);
@@ -552,9 +546,9 @@ namespace PhotoEditor
             Bitmap bm = RenderCroppedImage();
 
             if (bm.Width > bm.Height)
-                bm.SetResolution(((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)));
+                bm.SetResolution(((float)Math.Round(bm.Width / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round(bm.Width / (PhotoLongSideCm / 2.54), 0)));
             else
-                bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)));
+                bm.SetResolution(((float)Math.Round(bm.Height / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round(bm.Height / (PhotoLongSideCm / 2.54), 0)));
 
             // In der Größe, die die Auflösung angibt (1/100 Zoll); libgdiplus übergeht sie bei DrawImage(bm, 0, 0)
             e.Graphics.DrawImage(bm, 0, 0, bm.Width * 100f / bm.HorizontalResolution, bm.Height * 100f / bm.VerticalResolution);
@@ -608,9 +602,9 @@ namespace PhotoEditor
                 Bitmap bm = RenderCroppedImage();           
 
                 if (bm.Width > bm.Height)
-                    bm.SetResolution(((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Width / (PhotoLongSideCm / 2.54), 0)));
+                    bm.SetResolution(((float)Math.Round(bm.Width / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round(bm.Width / (PhotoLongSideCm / 2.54), 0)));
                 else
-                    bm.SetResolution(((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round((float)bm.Height / (PhotoLongSideCm / 2.54), 0)));
+                    bm.SetResolution(((float)Math.Round(bm.Height / (PhotoLongSideCm / 2.54), 0)), ((float)Math.Round(bm.Height / (PhotoLongSideCm / 2.54), 0)));
             
                 if (FormatIndex == 0 || FormatIndex == 9)
                 {

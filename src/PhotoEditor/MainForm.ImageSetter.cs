@@ -9,9 +9,8 @@ namespace PhotoEditor
 
             internal void ApplyImage()
             {
-                this.owner.photoBox.Image = (System.Drawing.Image)this.image;
+                this.owner.photoBox.Image = this.image;
                 System.GC.Collect();
-                return;
             }
         }
     }

@@ -651,9 +651,9 @@ namespace PhotoEditor
             Bitmap bitmap2 = new Bitmap(bitmap.Width * 2, bitmap.Height * 2);
             Graphics graphics = Graphics.FromImage(bitmap2);
             graphics.FillRectangle(Brushes.Black, new Rectangle(0, 0, bitmap2.Width, bitmap2.Height));
-            graphics.TranslateTransform(((float)bitmap2.Width) / 2f, ((float)bitmap2.Height) / 2f);
+            graphics.TranslateTransform(bitmap2.Width / 2f, bitmap2.Height / 2f);
             graphics.RotateTransform(RotationAngle);
-            graphics.TranslateTransform(-1f * ((float)bitmap2.Width) / 2f, -1f * ((float)bitmap2.Height) / 2f);
+            graphics.TranslateTransform(-1f * bitmap2.Width / 2f, -1f * bitmap2.Height / 2f);
             if (highQuality)
             {
                 graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -668,7 +668,7 @@ namespace PhotoEditor
                 // one interval.
                 TimerQualityRender.Enabled = true;
             }
-            graphics.DrawImage(bitmap, new PointF((float)(bitmap.Width / 2), (float)(bitmap.Height / 2)));
+            graphics.DrawImage(bitmap, new PointF(bitmap.Width / 2, bitmap.Height / 2));
             graphics.Dispose();
             bitmap.Dispose();
             // Only the UI thread may set photoBox.Image, so the result is passed back through

@@ -966,9 +966,9 @@ namespace PhotoEditor
         this.FittedImageHeight = 0.0;
         this.VerticalMargin = 0.0;
         this.HorizontalMargin = 0.0;
-        this.ImageWidthToHeight = (double)this.OriginalImage.Width / (double)this.OriginalImage.Height;
-        this.ImageHeightToWidth = (double)this.OriginalImage.Height / (double)this.OriginalImage.Width;
-        this.BoxWidthToHeight = (double)this.photoBox.Width / (double)this.photoBox.Height;
+        this.ImageWidthToHeight = (double)this.OriginalImage.Width / this.OriginalImage.Height;
+        this.ImageHeightToWidth = (double)this.OriginalImage.Height / this.OriginalImage.Width;
+        this.BoxWidthToHeight = (double)this.photoBox.Width / this.photoBox.Height;
         if (this.ImageWidthToHeight > this.BoxWidthToHeight)
         {
         this.FittedImageWidth = this.photoBox.Height * this.ImageWidthToHeight;

@@ -405,9 +405,7 @@ namespace PhotoEditor
                 }
             }
 
-            Encoder enc = Encoder.Quality;
-
-            JpegEncoderParameters.Param[0] = new EncoderParameter(enc, 100L);
+            JpegEncoderParameters.Param[0] = new EncoderParameter(Encoder.Quality, 100L);
 
             int p = 0;
             for (int i = 0; i <= 255; i++)
@@ -427,7 +425,6 @@ namespace PhotoEditor
                 }
 
             }
-            p = 0;
             for (int i = 0; i <= 255; i++)
             {
                 p = (int)Math.Round(((i - 128) * ContrastDownGain) + 128);
@@ -458,7 +455,7 @@ namespace PhotoEditor
             if (LicenseInvalid)
             {
                 SplashForm f = new SplashForm();
-                DialogResult dr = f.ShowDialog();
+                f.ShowDialog();
             }
             CheckLicense();
         }
@@ -677,14 +674,14 @@ namespace PhotoEditor
                 int höhe = photoBox.Height;
                 if (breite < 0)
                 {
-                    double verhältnis = (double)photoBox.Width / (double)photoBox.Height;
+                    double verhältnis = (double)photoBox.Width / photoBox.Height;
                     photoBox.Width = photoBox.Width + (breite * -1);
                     photoBox.Height = (int)(photoBox.Width / verhältnis);
                     photoBox.Location = new Point(photoBox.Location.X + (breite / 2), photoBox.Location.Y - ((photoBox.Height - höhe) / 2));
                 }
                 else
                 {
-                    double verhältnis = (double)photoBox.Width / (double)photoBox.Height;
+                    double verhältnis = (double)photoBox.Width / photoBox.Height;
                     photoBox.Width = photoBox.Width - breite;
                     photoBox.Height = (int)(photoBox.Width / verhältnis);
                     photoBox.Location = new Point(photoBox.Location.X + (breite / 2), photoBox.Location.Y - ((photoBox.Height - höhe) / 2));

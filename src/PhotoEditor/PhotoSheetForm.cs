@@ -165,12 +165,12 @@ namespace PhotoEditor
                 if (bild.Width > bild.Height)
                 {
                     width = (int)(bild.Width / 100d * (230000d / bild.Width));
-                    height = (int)(width * ((double)bild.Height / (double)bild.Width));
+                    height = (int)(width * ((double)bild.Height / bild.Width));
                 }
                 else
                 {
                     height = (int)(bild.Height / 100d * (230000d / bild.Height));
-                    width = (int)(height * ((double)bild.Width / (double)bild.Height));
+                    width = (int)(height * ((double)bild.Width / bild.Height));
                 }
                 Bitmap bmp = new Bitmap(bild, width, height);
                 // Nur Zwischenbilder freigeben; das übergebene Foto gibt der Aufrufer frei
@@ -289,7 +289,7 @@ namespace PhotoEditor
         // Verkleinert das Bild, bis es in die gewünschte Breite passt
         private Bitmap Berechnungsraum(Bitmap bmp)
         {
-            double bmpSize = (double)bmp.Height / (double)bmp.VerticalResolution * 2.54;
+            double bmpSize = (double)bmp.Height / bmp.VerticalResolution * 2.54;
 
             // Algo to scale down the pic
             while (bmp.Width > gewünschteWidth || bmp.Height > gewünschteWidth)
@@ -300,12 +300,12 @@ namespace PhotoEditor
                 if (bmp.Width > bmp.Height)
                 {
                     width = (int)(bmp.Width / 100d * (gewünschteWidth * 100d / bmp.Width));
-                    height = (int)(width * ((double)bmp.Height / (double)bmp.Width));
+                    height = (int)(width * ((double)bmp.Height / bmp.Width));
                 }
                 else
                 {
                     height = (int)(bmp.Height / 100d * (gewünschteWidth * 100d / bmp.Height));
-                    width = (int)(height * ((double)bmp.Width / (double)bmp.Height));
+                    width = (int)(height * ((double)bmp.Width / bmp.Height));
                 }
                 Bitmap verkleinert = new Bitmap(bmp, width, height);
                 bmp.Dispose();
@@ -326,14 +326,14 @@ namespace PhotoEditor
         #region Toolstrip - Verwaltung basale
 
         // Beim Anzeigen des Fensters den Cursor zurücksetzen
-        void ButtonClickHandler(object sender, EventArgs evt)
+        void OnShown(object sender, EventArgs evt)
         {
             this.Cursor = Cursors.Default;
             panel1.Focus();
         }
         // So viel löschen, dass keine Memory-Belastung vorhanden ist.
         // alle Bitmaps werden gelöscht und das Fenster versteckt
-        void ButtonClickHandlerZ(object sender, EventArgs evt)
+        void OnCloseClick(object sender, EventArgs evt)
         {
             previewBox.Image = null;
             if (geöffneteBitmap != null)
@@ -391,9 +391,9 @@ namespace PhotoEditor
             }
             else
             {
-                y = (int)Math.Ceiling((double)aktuelleAnzahl / (double)height);
-                x = (int)Math.Ceiling((double)aktuelleAnzahl / (double)y);
-                if (anzahlZeilen > 1) anzahlSpalten = (int)Math.Ceiling((double)aktuelleAnzahl / (double)anzahlZeilen);
+                y = (int)Math.Ceiling((double)aktuelleAnzahl / height);
+                x = (int)Math.Ceiling((double)aktuelleAnzahl / y);
+                if (anzahlZeilen > 1) anzahlSpalten = (int)Math.Ceiling((double)aktuelleAnzahl / anzahlZeilen);
             }
 
             // Positionen, an denen die einzelnen Fotos eingefügt werden. 
@@ -453,12 +453,12 @@ namespace PhotoEditor
             // Markierungen in den vier Ecken des Bogens
             if (checkVorschau.Checked)
             {
-                float markerWidth = (float)(komplexesBitmap.Width);
-                float percentOfMarkerWidth1 = (float)100;
-                float halfwayCM = (float)markerWidth / percentOfMarkerWidth1 * 2.5F;
+                float markerWidth = komplexesBitmap.Width;
+                float percentOfMarkerWidth1 = 100f;
+                float halfwayCM = markerWidth / percentOfMarkerWidth1 * 2.5F;
                 float halfwayCMHalf1 = halfwayCM / 2;
-                float radius75Percent = halfwayCMHalf1 * (float)0.75;
-                float midPointWithRadius75Percent = halfwayCM * (float)0.75;
+                float radius75Percent = halfwayCMHalf1 * 0.75f;
+                float midPointWithRadius75Percent = halfwayCM * 0.75f;
                 float halfwayCM5Mm = halfwayCMHalf1 / 2;
 
                 g.SmoothingMode = SmoothingMode.HighQuality;
@@ -525,7 +525,7 @@ namespace PhotoEditor
             anzahlSpalten = gespeicherteSpalten;
         }
         // Bild exportieren
-        void ButtonClickHandlerE(object sender, EventArgs evt)
+        void OnSaveClick(object sender, EventArgs evt)
         {
             this.Cursor = Cursors.WaitCursor;
 
@@ -536,14 +536,8 @@ namespace PhotoEditor
             if (schreibBitmap != null) schreibBitmap.Dispose();
             schreibBitmap = new Bitmap(mapWidth, mapHeight);
             Graphics g = Graphics.FromImage(schreibBitmap);
-            Color farbeWeiss = new Color();
-            farbeWeiss = Color.White;
-            SolidBrush weissBrush = new SolidBrush(farbeWeiss);
-            int x0 = 0;
-            int y0 = 0;
-            int width0 = schreibBitmap.Width;
-            int height0 = schreibBitmap.Height;
-            g.FillRectangle(weissBrush, x0, y0, width0, height0);
+            SolidBrush weissBrush = new SolidBrush(Color.White);
+            g.FillRectangle(weissBrush, 0, 0, schreibBitmap.Width, schreibBitmap.Height);
             weissBrush.Dispose();
 
             // Der Bogen kommt ungestreckt in die Mitte; die Größen weichen nur durch Rundung ab
@@ -569,7 +563,7 @@ namespace PhotoEditor
             this.Cursor = Cursors.Default;
         }
         // Bogen direkt exportieren
-        void ButtonClickHandlerAE(object sender, EventArgs evt)
+        void OnExportClick(object sender, EventArgs evt)
         {
             this.Cursor = Cursors.WaitCursor;
             // Standardname als JPG, der Speicherort wird aus den Einstellungen geholt.
@@ -590,7 +584,7 @@ namespace PhotoEditor
             this.Cursor = Cursors.Default;
         }
         // Schwarzen Rahmen um die Bildchen ein- oder ausschalten
-        void ButtonClickHandlerZuLike(object sender, EventArgs evt)
+        void OnBorderCheckedChanged(object sender, EventArgs evt)
         {
 
             if (Properties.Settings.Default.MitRand == true && checkBoxRandHinzuf.Checked == false)
@@ -624,7 +618,7 @@ namespace PhotoEditor
         #region DruckoptionV2 
 
         // Buttons: Zurück und Weiter ändern die Anzahl Bildchen auf dem Bogen
-        void ButtonClickHandlerDZ(object sender, EventArgs evt)
+        void OnFewerClick(object sender, EventArgs evt)
         {
             this.Cursor = Cursors.WaitCursor;
             if (aktuelleAnzahl > 1)
@@ -644,7 +638,7 @@ namespace PhotoEditor
             panel1.Focus();
         }
 
-        void ButtonClickHandlerDW(object sender, EventArgs evt)
+        void OnMoreClick(object sender, EventArgs evt)
         {
             this.Cursor = Cursors.WaitCursor;
 
@@ -662,7 +656,7 @@ namespace PhotoEditor
             panel1.Focus();
         }
 
-        void druckOptionS(object sender, System.EventArgs e)
+        void OnPrintClick(object sender, System.EventArgs e)
         {
             printDialog1.Document = printDocument1;
             if (printDialog1.ShowDialog() == DialogResult.OK)
@@ -671,7 +665,7 @@ namespace PhotoEditor
             }
         }
 
-        void printDocument(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        void OnPrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             // 15 cm = 5.905... inch
             komplexesBitmap.SetResolution((float)Math.Round(komplexesBitmap.Width / 5.905511811023622, 0),
@@ -688,7 +682,7 @@ namespace PhotoEditor
         #endregion
 
         #region Bearbeitung - Verwaltung zusätzliche
-        void CheckedChangedEventHandler(object sender, EventArgs evt)
+        void OnPreviewCheckedChanged(object sender, EventArgs evt)
         {
             if (komplexesBitmap != null)
             {
@@ -738,7 +732,7 @@ namespace PhotoEditor
             this.checkBoxRandHinzuf.TabIndex = 10;
             this.checkBoxRandHinzuf.Text = "";
             this.checkBoxRandHinzuf.UseVisualStyleBackColor = true;
-            this.checkBoxRandHinzuf.CheckedChanged += new System.EventHandler(this.ButtonClickHandlerZuLike);
+            this.checkBoxRandHinzuf.CheckedChanged += new System.EventHandler(this.OnBorderCheckedChanged);
             // 
             // btnSpeichern
             // 
@@ -755,7 +749,7 @@ namespace PhotoEditor
             this.btnSpeichern.Text = "";
             this.btnSpeichern.UseVisualStyleBackColor = false;
             this.btnSpeichern.Visible = false;
-            this.btnSpeichern.Click += new System.EventHandler(this.ButtonClickHandlerE);
+            this.btnSpeichern.Click += new System.EventHandler(this.OnSaveClick);
             // 
             // btnSchliessen
             // 
@@ -771,7 +765,7 @@ namespace PhotoEditor
             this.btnSchliessen.TabIndex = 8;
             this.btnSchliessen.Text = "";
             this.btnSchliessen.UseVisualStyleBackColor = false;
-            this.btnSchliessen.Click += new System.EventHandler(this.ButtonClickHandlerZ);
+            this.btnSchliessen.Click += new System.EventHandler(this.OnCloseClick);
             // 
             // btnAlsErstesSpeichern
             // 
@@ -787,7 +781,7 @@ namespace PhotoEditor
             this.btnAlsErstesSpeichern.TabIndex = 7;
             this.btnAlsErstesSpeichern.Text = "";
             this.btnAlsErstesSpeichern.UseVisualStyleBackColor = false;
-            this.btnAlsErstesSpeichern.Click += new System.EventHandler(this.ButtonClickHandlerAE);
+            this.btnAlsErstesSpeichern.Click += new System.EventHandler(this.OnExportClick);
             // 
             // btnZurück
             // 
@@ -804,7 +798,7 @@ namespace PhotoEditor
             this.btnZurück.TabIndex = 11;
             this.btnZurück.Text = "";
             this.btnZurück.UseVisualStyleBackColor = false;
-            this.btnZurück.Click += new System.EventHandler(this.ButtonClickHandlerDZ);
+            this.btnZurück.Click += new System.EventHandler(this.OnFewerClick);
             // 
             // btnWeiter
             // 
@@ -820,7 +814,7 @@ namespace PhotoEditor
             this.btnWeiter.TabIndex = 12;
             this.btnWeiter.Text = "";
             this.btnWeiter.UseVisualStyleBackColor = false;
-            this.btnWeiter.Click += new System.EventHandler(this.ButtonClickHandlerDW);
+            this.btnWeiter.Click += new System.EventHandler(this.OnMoreClick);
             // 
             // panel1
             // 
@@ -855,7 +849,7 @@ namespace PhotoEditor
             this.btnDrucken.TabIndex = 14;
             this.btnDrucken.Text = "";
             this.btnDrucken.UseVisualStyleBackColor = false;
-            this.btnDrucken.Click += new System.EventHandler(this.druckOptionS);
+            this.btnDrucken.Click += new System.EventHandler(this.OnPrintClick);
             // 
             // printDialog1
             // 
@@ -863,7 +857,7 @@ namespace PhotoEditor
             // 
             // printDocument1
             // 
-            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument);
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.OnPrintPage);
             // 
             // checkVorschau
             // 
@@ -875,7 +869,7 @@ namespace PhotoEditor
             this.checkVorschau.TabIndex = 15;
             this.checkVorschau.Text = "";
             this.checkVorschau.UseVisualStyleBackColor = true;
-            this.checkVorschau.CheckedChanged += new System.EventHandler(this.CheckedChangedEventHandler);
+            this.checkVorschau.CheckedChanged += new System.EventHandler(this.OnPreviewCheckedChanged);
             // 
             // PhotoSheetForm
             // 
@@ -902,7 +896,7 @@ namespace PhotoEditor
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "";
-            this.Shown += new System.EventHandler(this.ButtonClickHandler);
+            this.Shown += new System.EventHandler(this.OnShown);
             ((System.ComponentModel.ISupportInitialize)(this.previewBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -43,13 +43,11 @@ namespace PhotoEditor
         {
             this.widthTextBox.Text = StringDecoder.DecodeString(",");
             this.heightTextBox.Text = StringDecoder.DecodeString(",");
-            return;
         }
 
         static bool IsAllowedKey(char keyChar)
         {
-            int i = ((int)keyChar);
-            return (i >= 48 && i <= 57) || i == 46 || i == 8 || i == ',';
+            return (keyChar >= '0' && keyChar <= '9') || keyChar == '.' || keyChar == '\b' || keyChar == ',';
         }
 
         private void WidthTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -74,7 +72,6 @@ namespace PhotoEditor
                     this.widthTextBox.Focus();
                 }
             }
-            return;
         }
 
         private void HeightTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
