@@ -5,49 +5,49 @@ using System.Windows.Forms;
 
 public partial class MainForm : System.Windows.Forms.Form
 {
-		void ContrastPlusEnter(object sender, EventArgs e)
+		void OnBrightnessPlusEnter(object sender, EventArgs e)
 		{
-			contrastPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
+			brightnessPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
 		}
-		void ContrastPlusLeave(object sender, EventArgs e)
+		void OnBrightnessPlusLeave(object sender, EventArgs e)
 		{
-			contrastPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
+			brightnessPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
 		}
-		void ContrastPlusMouseEnter(object sender, MouseEventArgs e)
+		void OnBrightnessPlusMouseUp(object sender, MouseEventArgs e)
 		{
-			contrastPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
+			brightnessPlusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
 		}
 
 		void ContrastMinusMouseDown(object sender, MouseEventArgs e)
 		{
-			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_down;
+			brightnessMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_down;
 		}
 		void ContrastMinusEnter(object sender, EventArgs e)
 		{
-			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_enter;
+			brightnessMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_enter;
 		}
 		void ContrastMinusLeave(object sender, EventArgs e)
 		{
-			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
+			brightnessMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus;
 		}
-		void ContrastMinusMouseEnter(object sender, MouseEventArgs e)
+		void ContrastMinusMouseUp(object sender, MouseEventArgs e)
 		{
-			contrastMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_enter;
+			brightnessMinusButton.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastMinus_enter;
 		}
 
-		void ContrastPlus2MouseDown(object sender, MouseEventArgs e)
+		void ContrastPlusMouseDown(object sender, MouseEventArgs e)
 		{
 			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_down;
 		}
-		void ContrastPlus2Enter(object sender, EventArgs e)
+		void ContrastPlusEnter(object sender, EventArgs e)
 		{
 			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
 		}
-		void ContrastPlus2Leave(object sender, EventArgs e)
+		void ContrastPlusLeave(object sender, EventArgs e)
 		{
 			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus;
 		}
-		void ContrastPlus2MouseEnter(object sender, MouseEventArgs e)
+		void ContrastPlusMouseUp(object sender, MouseEventArgs e)
 		{
 			contrastPlus2Button.BackgroundImage = PassbildGenerator.Properties.Resources.KontrastPlus_enter;
 		}
@@ -64,7 +64,7 @@ public partial class MainForm : System.Windows.Forms.Form
 		{
 			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts;
 		}
-		void RotateRightMouseEnter(object sender, MouseEventArgs e)
+		void RotateRightMouseUp(object sender, MouseEventArgs e)
 		{
 			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
 		}
@@ -81,7 +81,7 @@ public partial class MainForm : System.Windows.Forms.Form
 		{
 			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links;
 		}
-		void RotateLeftMouseEnter(object sender, MouseEventArgs e)
+		void RotateLeftMouseUp(object sender, MouseEventArgs e)
 		{
 			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
 		}
@@ -90,16 +90,16 @@ public partial class MainForm : System.Windows.Forms.Form
 		{
 			System.Diagnostics.Process.Start("http://www.photo-tool.example");
 		}
-		void OnCheckPositionClick(object sender, EventArgs e)
+		void OnPrintClick(object sender, EventArgs e)
 		{
-			CheckPrintPosition();
+			PrintImage();
 		}
-		void OnCheckPositionDoubleClick(object sender, EventArgs e)
+		void OnPrintMenuClick(object sender, EventArgs e)
 		{
-			CheckPrintPosition();
+			PrintImage();
 		}
 
-	private void CheckPrintPosition()
+	private void PrintImage()
 	{
 			if(SourcePicture.Location.X > 0
 			|| SourcePicture.Location.Y > 0)
@@ -133,38 +133,38 @@ public partial class MainForm : System.Windows.Forms.Form
 			
 			if(Bild.Width > Bild.Height)
 			{
-				Bild.SetResolution((float)Math.Round(Bild.Width / ((double)AspectRatio / 2.54), 0), (float)Math.Round(Bild.Width / ((double)AspectRatio / 2.54), 0));
+				Bild.SetResolution((float)Math.Round(Bild.Width / ((double)PhotoLongSideCm / 2.54), 0), (float)Math.Round(Bild.Width / ((double)PhotoLongSideCm / 2.54), 0));
 			}
 			else
 			{
-				Bild.SetResolution((float)Math.Round(Bild.Height / ((double)AspectRatio / 2.54), 0), (float)Math.Round(Bild.Height / ((double)AspectRatio / 2.54), 0));
+				Bild.SetResolution((float)Math.Round(Bild.Height / ((double)PhotoLongSideCm / 2.54), 0), (float)Math.Round(Bild.Height / ((double)PhotoLongSideCm / 2.54), 0));
 			}
 			System.Drawing.Graphics graphics = e.Graphics;
 			graphics.DrawImage(Bild, 0, 0);
 			Bild.Dispose();
 		}
-		void OnPrintClick(object sender, EventArgs e)
+		void OnSheetClick(object sender, EventArgs e)
 		{
-			ExecutePrint();
+			ShowPhotoPrint();
 		}
-		void OnPrintDoubleClick(object sender, EventArgs e)
+		void OnSheetMenuClick(object sender, EventArgs e)
 		{
-			ExecutePrint();
+			ShowPhotoPrint();
 		}
-private void ExecutePrint()
+private void ShowPhotoPrint()
 		{
 			int iX; 
 			int iY;
 		
 			if(SourcePicture.Visible == true)
 			{	
-				if(IsReady == true)
+				if(IsSaved == true)
 				{
-					imageProcessor.IsSaved = true;
+					photoPrintForm.IsSaved = true;
 				}
 				else
 				{
-					imageProcessor.IsSaved = false;
+					photoPrintForm.IsSaved = false;
 				}
 				
 				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
@@ -203,27 +203,27 @@ private void ExecutePrint()
 					
 					if(Bild1.Width > Bild1.Height)
 					{
-						Bild1.SetResolution((float)Math.Round((double)Bild1.Width / ((double)AspectRatio / 2.54), 0), (float)Math.Round((double)Bild1.Width / ((double)AspectRatio / 2.54), 0));
+						Bild1.SetResolution((float)Math.Round((double)Bild1.Width / ((double)PhotoLongSideCm / 2.54), 0), (float)Math.Round((double)Bild1.Width / ((double)PhotoLongSideCm / 2.54), 0));
 					}
 					else
 					{
-						Bild1.SetResolution((float)Math.Round((double)Bild1.Height / ((double)AspectRatio / 2.54), 0), (float)Math.Round((double)Bild1.Height / ((double)AspectRatio / 2.54), 0));
+						Bild1.SetResolution((float)Math.Round((double)Bild1.Height / ((double)PhotoLongSideCm / 2.54), 0), (float)Math.Round((double)Bild1.Height / ((double)PhotoLongSideCm / 2.54), 0));
 					}
 						
 					if(DisplayMode == 0 || DisplayMode == 9)
 					{
-						imageProcessor.DefaultFileName = StringDecoder.DecodeString("\ue6f8\ue6bb\ue6ba\ue6b6\ue6b1");
+						photoPrintForm.DefaultFileName = StringDecoder.DecodeString("\ue6f8\ue6bb\ue6ba\ue6b6\ue6b1");
 					}
 					else
 					{
-						imageProcessor.DefaultFileName = StringDecoder.DecodeString("\ue739\ue741\ue747\ue76c\ue745\ue760\ue740\ue764\ue773\ue74f\ue766\ue743\ue773");
+						photoPrintForm.DefaultFileName = StringDecoder.DecodeString("\ue739\ue741\ue747\ue76c\ue745\ue760\ue740\ue764\ue773\ue74f\ue766\ue743\ue773");
 					}
 					
-					imageProcessor.SetImage(Bild1);							
+					photoPrintForm.SetImage(Bild1);							
 					
 					try
 					{
-						imageProcessor.ShowDialog();
+						photoPrintForm.ShowDialog();
 					}
 					catch(Exception ex)
 					{
@@ -232,13 +232,13 @@ private void ExecutePrint()
 					Bild1.Dispose();
 				}
 						
-				if(imageProcessor.IsSaved == false)
+				if(photoPrintForm.IsSaved == false)
 				{
-					IsReady = false;
+					IsSaved = false;
 				}
 				else
 				{
-					IsReady = true;
+					IsSaved = true;
 				}
 						
 				this.Cursor = System.Windows.Forms.Cursors.Default;	
@@ -255,7 +255,7 @@ private void ExecutePrint()
 			
 			if(SourcePicture.Visible == true)
 			{
-				if(IsReady == false)
+				if(IsSaved == false)
 				{
 
 					string Text = "\ue537\ue512\ue514\ue549\ue518\ue52a\ue536\ue482\ue480\ue424\ue478\ue4a2\ue4e1\ue518\ue4c1\ue518\ue4c8\ue513\ue4b8\ue4c0\u0898\ue465\ue513\ue4c1\ue503\ue519\ue463\ue46a\ue408";
@@ -281,23 +281,23 @@ private void ExecutePrint()
 			}
 			return;
 		}
-		void OnOpenSettingsClick(object sender, EventArgs e)
+		void OnAboutClick(object sender, EventArgs e)
 		{
-			stateTracker.ShowDialog();
+			aboutForm.ShowDialog();
 		
 			ImagePanel.Focus();
 		}
-		void OnOpenSettingsDoubleClick(object sender, EventArgs e)
+		void OnAboutMenuClick(object sender, EventArgs e)
 		{
-			stateTracker.ShowDialog();
+			aboutForm.ShowDialog();
 		
 			ImagePanel.Focus();
 		}
-		void OnResetClick(object sender, EventArgs e)
+		void OnOpenMenuClick(object sender, EventArgs e)
 		{
 			LoadImage();
 		}
-		void OnToggleGe(object sender, EventArgs e)
+		void SelectStandardSize(object sender, EventArgs e)
 		{
 			DisplayMode = 0;
 		
@@ -309,53 +309,53 @@ private void ExecutePrint()
 		
 			ImagePanel.Focus();
 		}
-		void SelectLayout1(object sender, EventArgs e)
+		void SelectSize1(object sender, EventArgs e)
 		{
 			DisplayMode = 1;
 		
 			ApplyLayout();
 		}
-		void SelectLayout5(object sender, EventArgs e)
+		void SelectSize5(object sender, EventArgs e)
 		{
 			DisplayMode = 5;
 		
 			ApplyLayout();
 		}
-		void SelectLayout2(object sender, EventArgs e)
+		void SelectSize2(object sender, EventArgs e)
 		{
 			DisplayMode = 2;
 		
 			ApplyLayout();
 		}
-		void SelectLayout6(object sender, EventArgs e)
+		void SelectSize6(object sender, EventArgs e)
 		{
 			DisplayMode = 6;
 		
 			ApplyLayout();
 		}
-		void SelectLayout3(object sender, EventArgs e)
+		void SelectSize3(object sender, EventArgs e)
 		{
 			DisplayMode = 3;
 		
 			ApplyLayout();
 		}
-		void SelectLayout7(object sender, EventArgs e)
+		void SelectSize7(object sender, EventArgs e)
 		{
 			DisplayMode = 7;
 		
 			ApplyLayout();
 		}
-		void SelectLayout4(object sender, EventArgs e)
+		void SelectSize4(object sender, EventArgs e)
 		{
 			DisplayMode = 4;
 		
 			ApplyLayout();
 		}
-		void ShowOptions(object sender, EventArgs e)
+		void OnCustomSizeMenuClick(object sender, EventArgs e)
 		{
 			ShowCustomSizeDialog();
 		}
-		void ClearModeChecks()
+		void ClearSizeChecks()
 		{
 			SizeOneItem.Checked = false;
 			SizeTwoItem.Checked = false;
@@ -367,161 +367,161 @@ private void ExecutePrint()
 			SizeFiveItem.Checked = false;
 			CustomSizeItem.Checked = false;
 		}
-		void SelectFormat3A(object sender, EventArgs e)
+		void SelectAngle3A(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3ĬȰ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3ĬȰ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3B(object sender, EventArgs e)
+		void SelectAngle3B(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȳ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȳ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3C(object sender, EventArgs e)
+		void SelectAngle3C(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3ĬȲ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3ĬȲ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3D(object sender, EventArgs e)
+		void SelectAngle3D(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȵ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȵ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3E(object sender, EventArgs e)
+		void SelectAngle3E(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȴ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȴ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3F(object sender, EventArgs e)
+		void SelectAngle3F(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȷ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȷ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3G(object sender, EventArgs e)
+		void SelectAngle3G(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȶ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȶ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3H(object sender, EventArgs e)
+		void SelectAngle3H(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȹ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȹ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat3I(object sender, EventArgs e)
+		void SelectAngle3I(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȸ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("3Ĭȸ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat2A(object sender, EventArgs e)
+		void SelectAngle2A(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȱ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȱ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat2B(object sender, EventArgs e)
+		void SelectAngle2B(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("2ĬȲ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("2ĬȲ");
 						
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat2C(object sender, EventArgs e)
+		void SelectAngle2C(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȴ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȴ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat2D(object sender, EventArgs e)
+		void SelectAngle2D(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȶ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("2Ĭȶ");
 						
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat1A(object sender, EventArgs e)
+		void SelectAngle1A(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("1Ĭȱ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("1Ĭȱ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat1B(object sender, EventArgs e)
+		void SelectAngle1B(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("1Ĭȴ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("1Ĭȴ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat0A(object sender, EventArgs e)
+		void SelectAngle0A(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("0Ĭȱ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("0Ĭȱ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat0B(object sender, EventArgs e)
+		void SelectAngle0B(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("0Ĭȴ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("0Ĭȴ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat7A(object sender, EventArgs e)
+		void SelectAngle7A(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("7Ĭȱ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("7Ĭȱ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat7B(object sender, EventArgs e)
+		void SelectAngle7B(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("7Ĭȴ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("7Ĭȴ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat6A(object sender, EventArgs e)
+		void SelectAngle6A(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("6Ĭȱ");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("6Ĭȱ");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormat0C(object sender, EventArgs e)
+		void SelectAngle0C(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("0ĶȬ̱");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("0ĶȬ̱");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void SelectFormatOther(object sender, EventArgs e)
+		void SelectAngleOther(object sender, EventArgs e)
 		{
-			SizeCombo.SelectedItem = StringDecoder.DecodeString("=ĳȬ̱");
+			AngleCombo.SelectedItem = StringDecoder.DecodeString("=ĳȬ̱");
 			
-			ClearFormatChecks();
+			ClearAngleChecks();
 			ApplySelectedSize();
 		}
-		void ClearFormatChecks()
+		void ClearAngleChecks()
 		{
 			formatItem20.Checked = false;
 			formatItem1.Checked = false;
@@ -630,7 +630,7 @@ private void ExecutePrint()
 					
 			ApplySelectedZoom();
 		}
-		void ClearAngleChecks()
+		void ClearZoomChecks()
 		{
 			angleItem1.Checked = false;
 			angleItem2.Checked = false;
@@ -647,94 +647,94 @@ private void ExecutePrint()
 			angleItem13.Checked = false;
 			angleItem14.Checked = false;
 		}
-		void SelectRotation2(object sender, EventArgs e)
+		void SelectMove2(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("2Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotation1(object sender, EventArgs e)
+		void SelectMove1(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("1Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotation0(object sender, EventArgs e)
+		void SelectMove0(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("0Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotation7(object sender, EventArgs e)
+		void SelectMove7(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("7Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotation6(object sender, EventArgs e)
+		void SelectMove6(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("6Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotation5(object sender, EventArgs e)
+		void SelectMove5(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("5Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotation4(object sender, EventArgs e)
+		void SelectMove4(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("4Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotationSemicolon(object sender, EventArgs e)
+		void SelectMoveSemicolon(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString(";Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotationColon(object sender, EventArgs e)
+		void SelectMoveColon(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString(":Œɹ");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotationNone(object sender, EventArgs e)
+		void SelectMoveNone(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("\ue6db\ue6b0");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotationNone2(object sender, EventArgs e)
+		void SelectMoveNone2(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("\ue6dc\ue6b0");
 			
 			ApplySelectedMove();
 		}
-		void SelectRotationNone3(object sender, EventArgs e)
+		void SelectMoveNone3(object sender, EventArgs e)
 		{
 			MoveCombo.SelectedItem = StringDecoder.DecodeString("\ue6da\ue6b0");
 			
 			ApplySelectedMove();
 		}
-		void ClearPrintChecks()
+		void ClearMoveChecks()
 		{
-			firstMenuItem.Checked = false;
-			secondMenuItem.Checked = false;
-			thirdMenuItem.Checked = false;
-			fourthMenuItem.Checked = false;
-			fifthMenuItem.Checked = false;
-			sixthMenuItem.Checked = false;
-			seventhMenuItem.Checked = false;
-			eighthMenuItem.Checked = false;
-			ninthMenuItem.Checked = false;
-			tenthMenuItem.Checked = false;
-			eleventhMenuItem.Checked = false;
-			twelfthMenuItem.Checked = false;
+			MoveItem1.Checked = false;
+			MoveItem2.Checked = false;
+			MoveItem3.Checked = false;
+			MoveItem4.Checked = false;
+			MoveItem5.Checked = false;
+			MoveItem6.Checked = false;
+			MoveItem7.Checked = false;
+			MoveItem8.Checked = false;
+			MoveItem9.Checked = false;
+			MoveItem10.Checked = false;
+			MoveItem11.Checked = false;
+			MoveItem12.Checked = false;
 		}
-		void ClearOptionChecks()
+		void ClearMaskChecks()
 		{
 			optionItem1.Checked = false;		
 			optionItem2.Checked = false;

@@ -13,23 +13,23 @@ namespace App.Dimensions
 		{
 			Components = new Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
-			PlaceholderGroup = new GroupBox();
-			FirstPanel = new Panel();
-			SecondPanel = new Panel();
+			OrientationGroup = new GroupBox();
+			LandscapePanel = new Panel();
+			PortraitPanel = new Panel();
 			SizeButtonTable = new TableLayoutPanel();
 			SizeSevenButton = new Button();
 			SizeSixButton = new Button();
 			CustomSizeButton = new Button();
 			SizeEightButton = new Button();
-			ChooseButton = new Button();
+			SizeFiveButton = new Button();
 			SizeFourButton = new Button();
 			SizeThreeButton = new Button();
 			SizeTwoButton = new Button();
 			StandardSizeButton = new Button();
 			ActionButtonTable = new TableLayoutPanel();
-			resetButton = new Button();
-			fitButton = new Button();
-			RefreshButton = new Button();
+			printButton = new Button();
+			sheetButton = new Button();
+			OpenButton = new Button();
 			saveButton = new Button();
 			ImagePanel = new Panel();
 			SourcePicture = new PictureBox();
@@ -41,20 +41,20 @@ namespace App.Dimensions
 			MainTable = new TableLayoutPanel();
 			SpacerPanel = new Panel();
 			FreeFormButton = new Button();
-			FreeFormGroup = new GroupBox();
-			GuideButton7 = new Button();
-			GuideButton6 = new Button();
-			GuideButton5 = new Button();
-			GuideButton4 = new Button();
+			MaskGroup = new GroupBox();
+			MaskButton7 = new Button();
+			MaskButton6 = new Button();
+			MaskButton5 = new Button();
+			MaskButton4 = new Button();
 			GuideLabel2 = new Label();
-			GuideButton3 = new Button();
+			MaskButton3 = new Button();
 			GuideLabel1 = new Label();
-			GuideButton2 = new Button();
-			GuideButton1 = new Button();
+			MaskButton2 = new Button();
+			MaskButton1 = new Button();
 			CanvasPanel = new Panel();
 			ProgressBar = new ProgressBar();
 			ToolsPanel = new Panel();
-			BottomButton = new Button();
+			zoomOutButton = new Button();
 			zoomInButton = new Button();
 			ZoomTrack = new TrackBar();
 			InfoLabel = new Label();
@@ -65,16 +65,16 @@ namespace App.Dimensions
 			ZoomCombo = new ComboBox();
 			MoveCombo = new ComboBox();
 			SizeGroup = new GroupBox();
-			SizeCombo = new ComboBox();
+			AngleCombo = new ComboBox();
 			RotateRightButton = new Button();
 			RotateLeftButton = new Button();
-			openButton = new Button();
+			panRightButton = new Button();
 			leftButton = new Button();
 			downButton = new Button();
 			upButton = new Button();
 			BrightnessGroup = new GroupBox();
-			contrastMinusButton = new Button();
-			contrastPlusButton = new Button();
+			brightnessMinusButton = new Button();
+			brightnessPlusButton = new Button();
 			ContrastGroup = new GroupBox();
 			ContrastDecreaseButton = new Button();
 			ContrastIncreaseButton = new Button();
@@ -88,7 +88,7 @@ namespace App.Dimensions
 			ImagePrintDocument = new System.Drawing.Printing.PrintDocument();
 			MenuBar = new MenuStrip();
 			FileMenu = new ToolStripMenuItem();
-			NewMenuItem = new ToolStripMenuItem();
+			OpenMenuItem = new ToolStripMenuItem();
 			saveMenuItem = new ToolStripMenuItem();
 			printMenuItem = new ToolStripMenuItem();
 			exportMenuItem = new ToolStripMenuItem();
@@ -108,69 +108,69 @@ namespace App.Dimensions
 			LandscapeItem = new ToolStripMenuItem();
 			MeasuresMenu = new ToolStripMenuItem();
 			MoreMenu = new ToolStripMenuItem();
-			MoreItem1 = new ToolStripMenuItem();
-			MoreItem2 = new ToolStripMenuItem();
-			MoreItem3 = new ToolStripMenuItem();
-			MoreItem4 = new ToolStripMenuItem();
-			MoreItem5 = new ToolStripMenuItem();
-			MoreItem6 = new ToolStripMenuItem();
-			MoreItem7 = new ToolStripMenuItem();
-			MoreItem8 = new ToolStripMenuItem();
-			MoreItem9 = new ToolStripMenuItem();
-			MoreItem10 = new ToolStripMenuItem();
-			MoreItem11 = new ToolStripMenuItem();
-			MoreItem12 = new ToolStripMenuItem();
-			MoreItem13 = new ToolStripMenuItem();
-			MoreItem14 = new ToolStripMenuItem();
+			ZoomItem1 = new ToolStripMenuItem();
+			ZoomItem2 = new ToolStripMenuItem();
+			ZoomItem3 = new ToolStripMenuItem();
+			ZoomItem4 = new ToolStripMenuItem();
+			ZoomItem5 = new ToolStripMenuItem();
+			ZoomItem6 = new ToolStripMenuItem();
+			ZoomItem7 = new ToolStripMenuItem();
+			ZoomItem8 = new ToolStripMenuItem();
+			ZoomItem9 = new ToolStripMenuItem();
+			ZoomItem10 = new ToolStripMenuItem();
+			ZoomItem11 = new ToolStripMenuItem();
+			ZoomItem12 = new ToolStripMenuItem();
+			ZoomItem13 = new ToolStripMenuItem();
+			ZoomItem14 = new ToolStripMenuItem();
 			FormatMenu = new ToolStripMenuItem();
-			FormatItem1 = new ToolStripMenuItem();
-			FormatItem2 = new ToolStripMenuItem();
-			FormatItem3 = new ToolStripMenuItem();
-			FormatItem4 = new ToolStripMenuItem();
-			FormatItem5 = new ToolStripMenuItem();
-			FormatItem6 = new ToolStripMenuItem();
-			FormatItem7 = new ToolStripMenuItem();
-			FormatItem8 = new ToolStripMenuItem();
-			FormatItem9 = new ToolStripMenuItem();
-			FormatItem10 = new ToolStripMenuItem();
-			FormatItem11 = new ToolStripMenuItem();
-			FormatItem12 = new ToolStripMenuItem();
-			FormatItem13 = new ToolStripMenuItem();
-			FormatItem14 = new ToolStripMenuItem();
-			FormatItem15 = new ToolStripMenuItem();
-			FormatItem16 = new ToolStripMenuItem();
-			FormatItem17 = new ToolStripMenuItem();
-			FormatItem18 = new ToolStripMenuItem();
-			FormatItem19 = new ToolStripMenuItem();
-			FormatItem20 = new ToolStripMenuItem();
-			FormatItem21 = new ToolStripMenuItem();
-			FormatItem22 = new ToolStripMenuItem();
+			AngleItem1 = new ToolStripMenuItem();
+			AngleItem2 = new ToolStripMenuItem();
+			AngleItem3 = new ToolStripMenuItem();
+			AngleItem4 = new ToolStripMenuItem();
+			AngleItem5 = new ToolStripMenuItem();
+			AngleItem6 = new ToolStripMenuItem();
+			AngleItem7 = new ToolStripMenuItem();
+			AngleItem8 = new ToolStripMenuItem();
+			AngleItem9 = new ToolStripMenuItem();
+			AngleItem10 = new ToolStripMenuItem();
+			AngleItem11 = new ToolStripMenuItem();
+			AngleItem12 = new ToolStripMenuItem();
+			AngleItem13 = new ToolStripMenuItem();
+			AngleItem14 = new ToolStripMenuItem();
+			AngleItem15 = new ToolStripMenuItem();
+			AngleItem16 = new ToolStripMenuItem();
+			AngleItem17 = new ToolStripMenuItem();
+			AngleItem18 = new ToolStripMenuItem();
+			AngleItem19 = new ToolStripMenuItem();
+			AngleItem20 = new ToolStripMenuItem();
+			AngleItem21 = new ToolStripMenuItem();
+			AngleItem22 = new ToolStripMenuItem();
 			RotationMenu = new ToolStripMenuItem();
-			firstMenuItem = new ToolStripMenuItem();
-			secondMenuItem = new ToolStripMenuItem();
-			thirdMenuItem = new ToolStripMenuItem();
-			fourthMenuItem = new ToolStripMenuItem();
-			fifthMenuItem = new ToolStripMenuItem();
-			sixthMenuItem = new ToolStripMenuItem();
-			seventhMenuItem = new ToolStripMenuItem();
-			eighthMenuItem = new ToolStripMenuItem();
-			ninthMenuItem = new ToolStripMenuItem();
-			tenthMenuItem = new ToolStripMenuItem();
-			eleventhMenuItem = new ToolStripMenuItem();
-			twelfthMenuItem = new ToolStripMenuItem();
+			MoveItem1 = new ToolStripMenuItem();
+			MoveItem2 = new ToolStripMenuItem();
+			MoveItem3 = new ToolStripMenuItem();
+			MoveItem4 = new ToolStripMenuItem();
+			MoveItem5 = new ToolStripMenuItem();
+			MoveItem6 = new ToolStripMenuItem();
+			MoveItem7 = new ToolStripMenuItem();
+			MoveItem8 = new ToolStripMenuItem();
+			MoveItem9 = new ToolStripMenuItem();
+			MoveItem10 = new ToolStripMenuItem();
+			MoveItem11 = new ToolStripMenuItem();
+			MoveItem12 = new ToolStripMenuItem();
 			HelpMenu = new ToolStripMenuItem();
-			HelpItem1 = new ToolStripMenuItem();
-			HelpItem2 = new ToolStripMenuItem();
+			MaskItem1 = new ToolStripMenuItem();
+			MaskItem2 = new ToolStripMenuItem();
 			HelpSeparator1 = new ToolStripSeparator();
-			HelpItem3 = new ToolStripMenuItem();
-			HelpItem4 = new ToolStripMenuItem();
-			HelpItem5 = new ToolStripMenuItem();
-			HelpItem6 = new ToolStripMenuItem();
+			MaskItem3 = new ToolStripMenuItem();
+			MaskItem4 = new ToolStripMenuItem();
+			MaskItem5 = new ToolStripMenuItem();
+			MaskItem6 = new ToolStripMenuItem();
 			HelpSeparator2 = new ToolStripSeparator();
-			HelpItem7 = new ToolStripMenuItem();
+			MaskItem7 = new ToolStripMenuItem();
 			ViewMenu = new ToolStripMenuItem();
 			ViewHelpItem = new ToolStripMenuItem();
-			PlaceholderGroup.SuspendLayout();
+			OrientationGroup.SuspendLayout();
 			SizeButtonTable.SuspendLayout();
 			ActionButtonTable.SuspendLayout();
 			ImagePanel.SuspendLayout();
@@ -181,7 +181,7 @@ namespace App.Dimensions
 			LayoutTable.SuspendLayout();
 			MainTable.SuspendLayout();
 			SpacerPanel.SuspendLayout();
-			FreeFormGroup.SuspendLayout();
+			MaskGroup.SuspendLayout();
 			CanvasPanel.SuspendLayout();
 			ToolsPanel.SuspendLayout();
 			((ISupportInitialize)(ZoomTrack)).BeginInit();
@@ -195,44 +195,44 @@ namespace App.Dimensions
 			MenuBar.SuspendLayout();
 			SuspendLayout();
 			// 
-			// PlaceholderGroup
+			// OrientationGroup
 			// 
-			PlaceholderGroup.Controls.Add(FirstPanel);
-			PlaceholderGroup.Controls.Add(SecondPanel);
-			PlaceholderGroup.ForeColor = Color.White;
-			PlaceholderGroup.Location = new Point(7, 370);
-			PlaceholderGroup.Name = "";
-			PlaceholderGroup.Size = new Size(135, 65);
-			PlaceholderGroup.TabIndex = 14;
-			PlaceholderGroup.TabStop = false;
-			PlaceholderGroup.Text = "";
-			PlaceholderGroup.Visible = false;
+			OrientationGroup.Controls.Add(LandscapePanel);
+			OrientationGroup.Controls.Add(PortraitPanel);
+			OrientationGroup.ForeColor = Color.White;
+			OrientationGroup.Location = new Point(7, 370);
+			OrientationGroup.Name = "";
+			OrientationGroup.Size = new Size(135, 65);
+			OrientationGroup.TabIndex = 14;
+			OrientationGroup.TabStop = false;
+			OrientationGroup.Text = "";
+			OrientationGroup.Visible = false;
 			// 
-			// FirstPanel
+			// LandscapePanel
 			// 
-			FirstPanel.BackColor = Color.White;
-			FirstPanel.Location = new Point(77, 35);
-			FirstPanel.Name = "";
-			FirstPanel.Size = new Size(35, 20);
-			FirstPanel.TabIndex = 6;
-			FirstPanel.MouseLeave += new EventHandler(OnFirstPanelLeave);
-			FirstPanel.Click += new EventHandler(OnPortraitClick);
-			FirstPanel.MouseDown += new MouseEventHandler(OnFirstPanelMouseDown);
-			FirstPanel.MouseUp += new MouseEventHandler(OnFirstPanelMouseUp);
-			FirstPanel.MouseEnter += new EventHandler(OnFirstPanelEnter);
+			LandscapePanel.BackColor = Color.White;
+			LandscapePanel.Location = new Point(77, 35);
+			LandscapePanel.Name = "";
+			LandscapePanel.Size = new Size(35, 20);
+			LandscapePanel.TabIndex = 6;
+			LandscapePanel.MouseLeave += new EventHandler(OnLandscapePanelLeave);
+			LandscapePanel.Click += new EventHandler(OnLandscapePanelClick);
+			LandscapePanel.MouseDown += new MouseEventHandler(OnLandscapePanelMouseDown);
+			LandscapePanel.MouseUp += new MouseEventHandler(OnLandscapePanelMouseUp);
+			LandscapePanel.MouseEnter += new EventHandler(OnLandscapePanelEnter);
 			// 
-			// SecondPanel
+			// PortraitPanel
 			// 
-			SecondPanel.BackColor = Color.White;
-			SecondPanel.Location = new Point(28, 20);
-			SecondPanel.Name = "";
-			SecondPanel.Size = new Size(20, 35);
-			SecondPanel.TabIndex = 5;
-			SecondPanel.MouseLeave += new EventHandler(OnSecondPanelLeave);
-			SecondPanel.Click += new EventHandler(OnPortraitMenuClick);
-			SecondPanel.MouseDown += new MouseEventHandler(OnSecondPanelMouseDown);
-			SecondPanel.MouseUp += new MouseEventHandler(OnSecondPanelMouseUp);
-			SecondPanel.MouseEnter += new EventHandler(OnSecondPanelEnter);
+			PortraitPanel.BackColor = Color.White;
+			PortraitPanel.Location = new Point(28, 20);
+			PortraitPanel.Name = "";
+			PortraitPanel.Size = new Size(20, 35);
+			PortraitPanel.TabIndex = 5;
+			PortraitPanel.MouseLeave += new EventHandler(OnPortraitPanelLeave);
+			PortraitPanel.Click += new EventHandler(OnPortraitPanelClick);
+			PortraitPanel.MouseDown += new MouseEventHandler(OnPortraitPanelMouseDown);
+			PortraitPanel.MouseUp += new MouseEventHandler(OnPortraitPanelMouseUp);
+			PortraitPanel.MouseEnter += new EventHandler(OnPortraitPanelEnter);
 			// 
 			// SizeButtonTable
 			// 
@@ -248,7 +248,7 @@ namespace App.Dimensions
 			SizeButtonTable.Controls.Add(SizeSixButton, 0, 1);
 			SizeButtonTable.Controls.Add(CustomSizeButton, 0, 1);
 			SizeButtonTable.Controls.Add(SizeEightButton, 0, 1);
-			SizeButtonTable.Controls.Add(ChooseButton, 4, 0);
+			SizeButtonTable.Controls.Add(SizeFiveButton, 4, 0);
 			SizeButtonTable.Controls.Add(SizeFourButton, 3, 0);
 			SizeButtonTable.Controls.Add(SizeThreeButton, 2, 0);
 			SizeButtonTable.Controls.Add(SizeTwoButton, 1, 0);
@@ -327,21 +327,21 @@ namespace App.Dimensions
 			SizeEightButton.UseVisualStyleBackColor = true;
 			SizeEightButton.Click += new EventHandler(OnSizeEightClick);
 			// 
-			// ChooseButton
+			// SizeFiveButton
 			// 
-			ChooseButton.AutoSize = true;
-			ChooseButton.Dock = DockStyle.Fill;
-			ChooseButton.FlatAppearance.BorderColor = Color.Black;
-			ChooseButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			ChooseButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			ChooseButton.FlatStyle = FlatStyle.Flat;
-			ChooseButton.Location = new Point(645, 3);
-			ChooseButton.Name = "";
-			ChooseButton.Size = new Size(144, 26);
-			ChooseButton.TabIndex = 4;
-			ChooseButton.Text = "";
-			ChooseButton.UseVisualStyleBackColor = true;
-			ChooseButton.Click += new EventHandler(OnSizeFiveClick);
+			SizeFiveButton.AutoSize = true;
+			SizeFiveButton.Dock = DockStyle.Fill;
+			SizeFiveButton.FlatAppearance.BorderColor = Color.Black;
+			SizeFiveButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			SizeFiveButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			SizeFiveButton.FlatStyle = FlatStyle.Flat;
+			SizeFiveButton.Location = new Point(645, 3);
+			SizeFiveButton.Name = "";
+			SizeFiveButton.Size = new Size(144, 26);
+			SizeFiveButton.TabIndex = 4;
+			SizeFiveButton.Text = "";
+			SizeFiveButton.UseVisualStyleBackColor = true;
+			SizeFiveButton.Click += new EventHandler(OnSizeFiveClick);
 			// 
 			// SizeFourButton
 			// 
@@ -417,9 +417,9 @@ namespace App.Dimensions
 			ActionButtonTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 22F));
 			ActionButtonTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 22F));
 			ActionButtonTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 22F));
-			ActionButtonTable.Controls.Add(resetButton, 0, 0);
-			ActionButtonTable.Controls.Add(fitButton, 0, 0);
-			ActionButtonTable.Controls.Add(RefreshButton, 0, 0);
+			ActionButtonTable.Controls.Add(printButton, 0, 0);
+			ActionButtonTable.Controls.Add(sheetButton, 0, 0);
+			ActionButtonTable.Controls.Add(OpenButton, 0, 0);
 			ActionButtonTable.Controls.Add(saveButton, 0, 0);
 			ActionButtonTable.Dock = DockStyle.Fill;
 			ActionButtonTable.Location = new Point(0, 0);
@@ -430,58 +430,58 @@ namespace App.Dimensions
 			ActionButtonTable.Size = new Size(792, 32);
 			ActionButtonTable.TabIndex = 1;
 			// 
-			// resetButton
+			// printButton
 			// 
-			resetButton.AutoSize = true;
-			resetButton.Dock = DockStyle.Fill;
-			resetButton.Enabled = false;
-			resetButton.FlatAppearance.BorderColor = Color.Black;
-			resetButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			resetButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			resetButton.FlatStyle = FlatStyle.Flat;
-			resetButton.Location = new Point(399, 3);
-			resetButton.MaximumSize = new Size(0, 30);
-			resetButton.Name = "";
-			resetButton.Size = new Size(192, 26);
-			resetButton.TabIndex = 5;
-			resetButton.Text = "";
-			resetButton.UseVisualStyleBackColor = true;
-			resetButton.Click += new EventHandler(OnCheckPositionClick);
+			printButton.AutoSize = true;
+			printButton.Dock = DockStyle.Fill;
+			printButton.Enabled = false;
+			printButton.FlatAppearance.BorderColor = Color.Black;
+			printButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			printButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			printButton.FlatStyle = FlatStyle.Flat;
+			printButton.Location = new Point(399, 3);
+			printButton.MaximumSize = new Size(0, 30);
+			printButton.Name = "";
+			printButton.Size = new Size(192, 26);
+			printButton.TabIndex = 5;
+			printButton.Text = "";
+			printButton.UseVisualStyleBackColor = true;
+			printButton.Click += new EventHandler(OnPrintClick);
 			// 
-			// fitButton
+			// sheetButton
 			// 
-			fitButton.AutoSize = true;
-			fitButton.Dock = DockStyle.Fill;
-			fitButton.Enabled = false;
-			fitButton.FlatAppearance.BorderColor = Color.Black;
-			fitButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			fitButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			fitButton.FlatStyle = FlatStyle.Flat;
-			fitButton.Location = new Point(597, 3);
-			fitButton.MaximumSize = new Size(0, 30);
-			fitButton.Name = "";
-			fitButton.Size = new Size(192, 26);
-			fitButton.TabIndex = 3;
-			fitButton.Text = "";
-			fitButton.UseVisualStyleBackColor = true;
-			fitButton.Click += new EventHandler(OnPrintClick);
+			sheetButton.AutoSize = true;
+			sheetButton.Dock = DockStyle.Fill;
+			sheetButton.Enabled = false;
+			sheetButton.FlatAppearance.BorderColor = Color.Black;
+			sheetButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			sheetButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			sheetButton.FlatStyle = FlatStyle.Flat;
+			sheetButton.Location = new Point(597, 3);
+			sheetButton.MaximumSize = new Size(0, 30);
+			sheetButton.Name = "";
+			sheetButton.Size = new Size(192, 26);
+			sheetButton.TabIndex = 3;
+			sheetButton.Text = "";
+			sheetButton.UseVisualStyleBackColor = true;
+			sheetButton.Click += new EventHandler(OnSheetClick);
 			// 
-			// RefreshButton
+			// OpenButton
 			// 
-			RefreshButton.AutoSize = true;
-			RefreshButton.Dock = DockStyle.Fill;
-			RefreshButton.FlatAppearance.BorderColor = Color.Black;
-			RefreshButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			RefreshButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			RefreshButton.FlatStyle = FlatStyle.Flat;
-			RefreshButton.Location = new Point(3, 3);
-			RefreshButton.MaximumSize = new Size(0, 30);
-			RefreshButton.Name = "";
-			RefreshButton.Size = new Size(192, 26);
-			RefreshButton.TabIndex = 2;
-			RefreshButton.Text = "";
-			RefreshButton.UseVisualStyleBackColor = true;
-			RefreshButton.Click += new EventHandler(OnRefreshClick);
+			OpenButton.AutoSize = true;
+			OpenButton.Dock = DockStyle.Fill;
+			OpenButton.FlatAppearance.BorderColor = Color.Black;
+			OpenButton.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			OpenButton.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			OpenButton.FlatStyle = FlatStyle.Flat;
+			OpenButton.Location = new Point(3, 3);
+			OpenButton.MaximumSize = new Size(0, 30);
+			OpenButton.Name = "";
+			OpenButton.Size = new Size(192, 26);
+			OpenButton.TabIndex = 2;
+			OpenButton.Text = "";
+			OpenButton.UseVisualStyleBackColor = true;
+			OpenButton.Click += new EventHandler(OnOpenClick);
 			// 
 			// saveButton
 			// 
@@ -499,7 +499,7 @@ namespace App.Dimensions
 			saveButton.TabIndex = 1;
 			saveButton.Text = "";
 			saveButton.UseVisualStyleBackColor = true;
-			saveButton.Click += new EventHandler(OnSaveMenuClick);
+			saveButton.Click += new EventHandler(OnSaveButtonClick);
 			// 
 			// ImagePanel
 			// 
@@ -630,7 +630,7 @@ namespace App.Dimensions
 			// 
 			SpacerPanel.BackColor = SystemColors.AppWorkspace;
 			SpacerPanel.Controls.Add(FreeFormButton);
-			SpacerPanel.Controls.Add(FreeFormGroup);
+			SpacerPanel.Controls.Add(MaskGroup);
 			SpacerPanel.Dock = DockStyle.Fill;
 			SpacerPanel.Location = new Point(0, 0);
 			SpacerPanel.Margin = new Padding(0);
@@ -650,88 +650,88 @@ namespace App.Dimensions
 			FreeFormButton.UseVisualStyleBackColor = false;
 			FreeFormButton.Click += new EventHandler(OpenHelpLink);
 			// 
-			// FreeFormGroup
+			// MaskGroup
 			// 
-			FreeFormGroup.Controls.Add(GuideButton7);
-			FreeFormGroup.Controls.Add(GuideButton6);
-			FreeFormGroup.Controls.Add(GuideButton5);
-			FreeFormGroup.Controls.Add(GuideButton4);
-			FreeFormGroup.Controls.Add(GuideLabel2);
-			FreeFormGroup.Controls.Add(GuideButton3);
-			FreeFormGroup.Controls.Add(GuideLabel1);
-			FreeFormGroup.Controls.Add(GuideButton2);
-			FreeFormGroup.Controls.Add(GuideButton1);
-			FreeFormGroup.ForeColor = Color.White;
-			FreeFormGroup.Location = new Point(7, 3);
-			FreeFormGroup.Name = "";
-			FreeFormGroup.Size = new Size(135, 383);
-			FreeFormGroup.TabIndex = 15;
-			FreeFormGroup.TabStop = false;
-			FreeFormGroup.Text = "";
+			MaskGroup.Controls.Add(MaskButton7);
+			MaskGroup.Controls.Add(MaskButton6);
+			MaskGroup.Controls.Add(MaskButton5);
+			MaskGroup.Controls.Add(MaskButton4);
+			MaskGroup.Controls.Add(GuideLabel2);
+			MaskGroup.Controls.Add(MaskButton3);
+			MaskGroup.Controls.Add(GuideLabel1);
+			MaskGroup.Controls.Add(MaskButton2);
+			MaskGroup.Controls.Add(MaskButton1);
+			MaskGroup.ForeColor = Color.White;
+			MaskGroup.Location = new Point(7, 3);
+			MaskGroup.Name = "";
+			MaskGroup.Size = new Size(135, 383);
+			MaskGroup.TabIndex = 15;
+			MaskGroup.TabStop = false;
+			MaskGroup.Text = "";
 			// 
-			// GuideButton7
+			// MaskButton7
 			// 
-			GuideButton7.BackColor = Color.White;
-			GuideButton7.FlatAppearance.BorderColor = Color.Black;
-			GuideButton7.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton7.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton7.FlatStyle = FlatStyle.Flat;
-			GuideButton7.ForeColor = Color.Black;
-			GuideButton7.Location = new Point(5, 340);
-			GuideButton7.Name = "";
-			GuideButton7.Size = new Size(125, 36);
-			GuideButton7.TabIndex = 19;
-			GuideButton7.Text = "";
-			GuideButton7.UseVisualStyleBackColor = false;
-			GuideButton7.Click += new EventHandler(OnGuideButton7Click);
+			MaskButton7.BackColor = Color.White;
+			MaskButton7.FlatAppearance.BorderColor = Color.Black;
+			MaskButton7.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton7.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton7.FlatStyle = FlatStyle.Flat;
+			MaskButton7.ForeColor = Color.Black;
+			MaskButton7.Location = new Point(5, 340);
+			MaskButton7.Name = "";
+			MaskButton7.Size = new Size(125, 36);
+			MaskButton7.TabIndex = 19;
+			MaskButton7.Text = "";
+			MaskButton7.UseVisualStyleBackColor = false;
+			MaskButton7.Click += new EventHandler(OnMaskButton7Click);
 			// 
-			// GuideButton6
+			// MaskButton6
 			// 
-			GuideButton6.BackColor = Color.White;
-			GuideButton6.FlatAppearance.BorderColor = Color.Black;
-			GuideButton6.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton6.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton6.FlatStyle = FlatStyle.Flat;
-			GuideButton6.ForeColor = Color.Black;
-			GuideButton6.Location = new Point(5, 281);
-			GuideButton6.Name = "";
-			GuideButton6.Size = new Size(125, 36);
-			GuideButton6.TabIndex = 18;
-			GuideButton6.Text = "";
-			GuideButton6.UseVisualStyleBackColor = false;
-			GuideButton6.Click += new EventHandler(OnGuideButton6Click);
+			MaskButton6.BackColor = Color.White;
+			MaskButton6.FlatAppearance.BorderColor = Color.Black;
+			MaskButton6.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton6.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton6.FlatStyle = FlatStyle.Flat;
+			MaskButton6.ForeColor = Color.Black;
+			MaskButton6.Location = new Point(5, 281);
+			MaskButton6.Name = "";
+			MaskButton6.Size = new Size(125, 36);
+			MaskButton6.TabIndex = 18;
+			MaskButton6.Text = "";
+			MaskButton6.UseVisualStyleBackColor = false;
+			MaskButton6.Click += new EventHandler(OnMaskButton6Click);
 			// 
-			// GuideButton5
+			// MaskButton5
 			// 
-			GuideButton5.BackColor = Color.White;
-			GuideButton5.FlatAppearance.BorderColor = Color.Black;
-			GuideButton5.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton5.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton5.FlatStyle = FlatStyle.Flat;
-			GuideButton5.ForeColor = Color.Black;
-			GuideButton5.Location = new Point(5, 240);
-			GuideButton5.Name = "";
-			GuideButton5.Size = new Size(125, 36);
-			GuideButton5.TabIndex = 17;
-			GuideButton5.Text = "";
-			GuideButton5.UseVisualStyleBackColor = false;
-			GuideButton5.Click += new EventHandler(OnGuideButton5Click);
+			MaskButton5.BackColor = Color.White;
+			MaskButton5.FlatAppearance.BorderColor = Color.Black;
+			MaskButton5.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton5.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton5.FlatStyle = FlatStyle.Flat;
+			MaskButton5.ForeColor = Color.Black;
+			MaskButton5.Location = new Point(5, 240);
+			MaskButton5.Name = "";
+			MaskButton5.Size = new Size(125, 36);
+			MaskButton5.TabIndex = 17;
+			MaskButton5.Text = "";
+			MaskButton5.UseVisualStyleBackColor = false;
+			MaskButton5.Click += new EventHandler(OnMaskButton5Click);
 			// 
-			// GuideButton4
+			// MaskButton4
 			// 
-			GuideButton4.BackColor = Color.White;
-			GuideButton4.FlatAppearance.BorderColor = Color.Black;
-			GuideButton4.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton4.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton4.FlatStyle = FlatStyle.Flat;
-			GuideButton4.ForeColor = Color.Black;
-			GuideButton4.Location = new Point(5, 199);
-			GuideButton4.Name = "";
-			GuideButton4.Size = new Size(125, 36);
-			GuideButton4.TabIndex = 16;
-			GuideButton4.Text = "";
-			GuideButton4.UseVisualStyleBackColor = false;
-			GuideButton4.Click += new EventHandler(OnGuideButton4Click);
+			MaskButton4.BackColor = Color.White;
+			MaskButton4.FlatAppearance.BorderColor = Color.Black;
+			MaskButton4.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton4.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton4.FlatStyle = FlatStyle.Flat;
+			MaskButton4.ForeColor = Color.Black;
+			MaskButton4.Location = new Point(5, 199);
+			MaskButton4.Name = "";
+			MaskButton4.Size = new Size(125, 36);
+			MaskButton4.TabIndex = 16;
+			MaskButton4.Text = "";
+			MaskButton4.UseVisualStyleBackColor = false;
+			MaskButton4.Click += new EventHandler(OnMaskButton4Click);
 			// 
 			// GuideLabel2
 			// 
@@ -744,21 +744,21 @@ namespace App.Dimensions
 			GuideLabel2.TabIndex = 15;
 			GuideLabel2.Text = "";
 			// 
-			// GuideButton3
+			// MaskButton3
 			// 
-			GuideButton3.BackColor = Color.White;
-			GuideButton3.FlatAppearance.BorderColor = Color.Black;
-			GuideButton3.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton3.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton3.FlatStyle = FlatStyle.Flat;
-			GuideButton3.ForeColor = Color.Black;
-			GuideButton3.Location = new Point(5, 158);
-			GuideButton3.Name = "";
-			GuideButton3.Size = new Size(125, 36);
-			GuideButton3.TabIndex = 13;
-			GuideButton3.Text = "";
-			GuideButton3.UseVisualStyleBackColor = false;
-			GuideButton3.Click += new EventHandler(OnGuideButton3Click);
+			MaskButton3.BackColor = Color.White;
+			MaskButton3.FlatAppearance.BorderColor = Color.Black;
+			MaskButton3.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton3.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton3.FlatStyle = FlatStyle.Flat;
+			MaskButton3.ForeColor = Color.Black;
+			MaskButton3.Location = new Point(5, 158);
+			MaskButton3.Name = "";
+			MaskButton3.Size = new Size(125, 36);
+			MaskButton3.TabIndex = 13;
+			MaskButton3.Text = "";
+			MaskButton3.UseVisualStyleBackColor = false;
+			MaskButton3.Click += new EventHandler(OnMaskButton3Click);
 			// 
 			// GuideLabel1
 			// 
@@ -771,37 +771,37 @@ namespace App.Dimensions
 			GuideLabel1.TabIndex = 12;
 			GuideLabel1.Text = "";
 			// 
-			// GuideButton2
+			// MaskButton2
 			// 
-			GuideButton2.BackColor = Color.White;
-			GuideButton2.FlatAppearance.BorderColor = Color.Black;
-			GuideButton2.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton2.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton2.FlatStyle = FlatStyle.Flat;
-			GuideButton2.ForeColor = Color.Black;
-			GuideButton2.Location = new Point(5, 87);
-			GuideButton2.Name = "";
-			GuideButton2.Size = new Size(125, 36);
-			GuideButton2.TabIndex = 1;
-			GuideButton2.Text = "";
-			GuideButton2.UseVisualStyleBackColor = false;
-			GuideButton2.Click += new EventHandler(OnGuideButton2Click);
+			MaskButton2.BackColor = Color.White;
+			MaskButton2.FlatAppearance.BorderColor = Color.Black;
+			MaskButton2.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton2.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton2.FlatStyle = FlatStyle.Flat;
+			MaskButton2.ForeColor = Color.Black;
+			MaskButton2.Location = new Point(5, 87);
+			MaskButton2.Name = "";
+			MaskButton2.Size = new Size(125, 36);
+			MaskButton2.TabIndex = 1;
+			MaskButton2.Text = "";
+			MaskButton2.UseVisualStyleBackColor = false;
+			MaskButton2.Click += new EventHandler(OnMaskButton2Click);
 			// 
-			// GuideButton1
+			// MaskButton1
 			// 
-			GuideButton1.BackColor = Color.White;
-			GuideButton1.FlatAppearance.BorderColor = Color.Black;
-			GuideButton1.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
-			GuideButton1.FlatAppearance.MouseOverBackColor = Color.LightCyan;
-			GuideButton1.FlatStyle = FlatStyle.Flat;
-			GuideButton1.ForeColor = Color.Black;
-			GuideButton1.Location = new Point(5, 46);
-			GuideButton1.Name = "";
-			GuideButton1.Size = new Size(125, 36);
-			GuideButton1.TabIndex = 0;
-			GuideButton1.Text = "";
-			GuideButton1.UseVisualStyleBackColor = false;
-			GuideButton1.Click += new EventHandler(OnGuideButton1Click);
+			MaskButton1.BackColor = Color.White;
+			MaskButton1.FlatAppearance.BorderColor = Color.Black;
+			MaskButton1.FlatAppearance.MouseDownBackColor = Color.RoyalBlue;
+			MaskButton1.FlatAppearance.MouseOverBackColor = Color.LightCyan;
+			MaskButton1.FlatStyle = FlatStyle.Flat;
+			MaskButton1.ForeColor = Color.Black;
+			MaskButton1.Location = new Point(5, 46);
+			MaskButton1.Name = "";
+			MaskButton1.Size = new Size(125, 36);
+			MaskButton1.TabIndex = 0;
+			MaskButton1.Text = "";
+			MaskButton1.UseVisualStyleBackColor = false;
+			MaskButton1.Click += new EventHandler(OnMaskButton1Click);
 			// 
 			// CanvasPanel
 			// 
@@ -827,7 +827,7 @@ namespace App.Dimensions
 			// ToolsPanel
 			// 
 			ToolsPanel.BackColor = SystemColors.AppWorkspace;
-			ToolsPanel.Controls.Add(BottomButton);
+			ToolsPanel.Controls.Add(zoomOutButton);
 			ToolsPanel.Controls.Add(zoomInButton);
 			ToolsPanel.Controls.Add(ZoomTrack);
 			ToolsPanel.Location = new Point(391, 29);
@@ -835,25 +835,25 @@ namespace App.Dimensions
 			ToolsPanel.Size = new Size(65, 375);
 			ToolsPanel.TabIndex = 12;
 			// 
-			// BottomButton
+			// zoomOutButton
 			// 
-			BottomButton.BackColor = Color.Transparent;
-			BottomButton.BackgroundImage = Resources.LupeMinus;
-			BottomButton.BackgroundImageLayout = ImageLayout.Center;
-			BottomButton.FlatAppearance.BorderSize = 0;
-			BottomButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
-			BottomButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
-			BottomButton.FlatStyle = FlatStyle.Flat;
-			BottomButton.Location = new Point(4, 357);
-			BottomButton.Name = "";
-			BottomButton.Size = new Size(15, 15);
-			BottomButton.TabIndex = 5;
-			BottomButton.TabStop = false;
-			BottomButton.UseVisualStyleBackColor = false;
-			BottomButton.MouseLeave += new EventHandler(ZoomOutButtonMouseLeave);
-			BottomButton.MouseDown += new MouseEventHandler(ZoomOutButtonMouseDown);
-			BottomButton.MouseUp += new MouseEventHandler(ZoomOutButtonMouseUp);
-			BottomButton.MouseEnter += new EventHandler(ZoomOutButtonMouseEnter);
+			zoomOutButton.BackColor = Color.Transparent;
+			zoomOutButton.BackgroundImage = Resources.LupeMinus;
+			zoomOutButton.BackgroundImageLayout = ImageLayout.Center;
+			zoomOutButton.FlatAppearance.BorderSize = 0;
+			zoomOutButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
+			zoomOutButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
+			zoomOutButton.FlatStyle = FlatStyle.Flat;
+			zoomOutButton.Location = new Point(4, 357);
+			zoomOutButton.Name = "";
+			zoomOutButton.Size = new Size(15, 15);
+			zoomOutButton.TabIndex = 5;
+			zoomOutButton.TabStop = false;
+			zoomOutButton.UseVisualStyleBackColor = false;
+			zoomOutButton.MouseLeave += new EventHandler(ZoomOutButtonMouseLeave);
+			zoomOutButton.MouseDown += new MouseEventHandler(ZoomOutButtonMouseDown);
+			zoomOutButton.MouseUp += new MouseEventHandler(ZoomOutButtonMouseUp);
+			zoomOutButton.MouseEnter += new EventHandler(ZoomOutButtonMouseEnter);
 			// 
 			// zoomInButton
 			// 
@@ -909,13 +909,13 @@ namespace App.Dimensions
 			ControlsPanel.Controls.Add(ZoomGroup);
 			ControlsPanel.Controls.Add(MoveCombo);
 			ControlsPanel.Controls.Add(SizeGroup);
-			ControlsPanel.Controls.Add(openButton);
+			ControlsPanel.Controls.Add(panRightButton);
 			ControlsPanel.Controls.Add(leftButton);
 			ControlsPanel.Controls.Add(downButton);
 			ControlsPanel.Controls.Add(upButton);
 			ControlsPanel.Controls.Add(BrightnessGroup);
 			ControlsPanel.Controls.Add(ContrastGroup);
-			ControlsPanel.Controls.Add(PlaceholderGroup);
+			ControlsPanel.Controls.Add(OrientationGroup);
 			ControlsPanel.Dock = DockStyle.Fill;
 			ControlsPanel.Location = new Point(642, 0);
 			ControlsPanel.Margin = new Padding(0);
@@ -1010,7 +1010,7 @@ namespace App.Dimensions
 			// 
 			// SizeGroup
 			// 
-			SizeGroup.Controls.Add(SizeCombo);
+			SizeGroup.Controls.Add(AngleCombo);
 			SizeGroup.Controls.Add(RotateRightButton);
 			SizeGroup.Controls.Add(RotateLeftButton);
 			SizeGroup.ForeColor = Color.White;
@@ -1021,20 +1021,20 @@ namespace App.Dimensions
 			SizeGroup.TabStop = false;
 			SizeGroup.Text = "";
 			// 
-			// SizeCombo
+			// AngleCombo
 			// 
-			SizeCombo.CausesValidation = false;
-			SizeCombo.DropDownHeight = 300;
-			SizeCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-			SizeCombo.FlatStyle = FlatStyle.Flat;
-			SizeCombo.FormattingEnabled = true;
-			SizeCombo.IntegralHeight = false;
-			SizeCombo.Location = new Point(46, 28);
-			SizeCombo.Name = "";
-			SizeCombo.Size = new Size(48, 21);
-			SizeCombo.TabIndex = 37;
-			SizeCombo.TabStop = false;
-			SizeCombo.SelectionChangeCommitted += new EventHandler(OnSizeComboCommitted);
+			AngleCombo.CausesValidation = false;
+			AngleCombo.DropDownHeight = 300;
+			AngleCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+			AngleCombo.FlatStyle = FlatStyle.Flat;
+			AngleCombo.FormattingEnabled = true;
+			AngleCombo.IntegralHeight = false;
+			AngleCombo.Location = new Point(46, 28);
+			AngleCombo.Name = "";
+			AngleCombo.Size = new Size(48, 21);
+			AngleCombo.TabIndex = 37;
+			AngleCombo.TabStop = false;
+			AngleCombo.SelectionChangeCommitted += new EventHandler(OnAngleComboCommitted);
 			// 
 			// RotateRightButton
 			// 
@@ -1054,7 +1054,7 @@ namespace App.Dimensions
 			RotateRightButton.MouseLeave += new EventHandler(RotateRightLeave);
 			RotateRightButton.Click += new EventHandler(OnRotateRightClick);
 			RotateRightButton.MouseDown += new MouseEventHandler(RotateRightMouseDown);
-			RotateRightButton.MouseUp += new MouseEventHandler(RotateRightMouseEnter);
+			RotateRightButton.MouseUp += new MouseEventHandler(RotateRightMouseUp);
 			RotateRightButton.MouseEnter += new EventHandler(RotateRightEnter);
 			// 
 			// RotateLeftButton
@@ -1075,28 +1075,28 @@ namespace App.Dimensions
 			RotateLeftButton.MouseLeave += new EventHandler(RotateLeftLeave);
 			RotateLeftButton.Click += new EventHandler(OnRotateLeftClick);
 			RotateLeftButton.MouseDown += new MouseEventHandler(RotateLeftMouseDown);
-			RotateLeftButton.MouseUp += new MouseEventHandler(RotateLeftMouseEnter);
+			RotateLeftButton.MouseUp += new MouseEventHandler(RotateLeftMouseUp);
 			RotateLeftButton.MouseEnter += new EventHandler(RotateLeftEnter);
 			// 
-			// openButton
+			// panRightButton
 			// 
-			openButton.BackColor = Color.Transparent;
-			openButton.BackgroundImage = Resources.East;
-			openButton.BackgroundImageLayout = ImageLayout.Center;
-			openButton.FlatAppearance.BorderSize = 0;
-			openButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
-			openButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
-			openButton.FlatStyle = FlatStyle.Flat;
-			openButton.Location = new Point(102, 32);
-			openButton.Name = "";
-			openButton.Size = new Size(25, 28);
-			openButton.TabIndex = 11;
-			openButton.TabStop = false;
-			openButton.UseVisualStyleBackColor = false;
-			openButton.MouseLeave += new EventHandler(OpenButtonMouseLeave);
-			openButton.MouseDown += new MouseEventHandler(OpenButtonMouseDown);
-			openButton.MouseUp += new MouseEventHandler(OpenButtonMouseUp);
-			openButton.MouseEnter += new EventHandler(OpenButtonMouseEnter);
+			panRightButton.BackColor = Color.Transparent;
+			panRightButton.BackgroundImage = Resources.East;
+			panRightButton.BackgroundImageLayout = ImageLayout.Center;
+			panRightButton.FlatAppearance.BorderSize = 0;
+			panRightButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
+			panRightButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
+			panRightButton.FlatStyle = FlatStyle.Flat;
+			panRightButton.Location = new Point(102, 32);
+			panRightButton.Name = "";
+			panRightButton.Size = new Size(25, 28);
+			panRightButton.TabIndex = 11;
+			panRightButton.TabStop = false;
+			panRightButton.UseVisualStyleBackColor = false;
+			panRightButton.MouseLeave += new EventHandler(PanRightButtonMouseLeave);
+			panRightButton.MouseDown += new MouseEventHandler(PanRightButtonMouseDown);
+			panRightButton.MouseUp += new MouseEventHandler(PanRightButtonMouseUp);
+			panRightButton.MouseEnter += new EventHandler(PanRightButtonMouseEnter);
 			// 
 			// leftButton
 			// 
@@ -1162,8 +1162,8 @@ namespace App.Dimensions
 			// 
 			// BrightnessGroup
 			// 
-			BrightnessGroup.Controls.Add(contrastMinusButton);
-			BrightnessGroup.Controls.Add(contrastPlusButton);
+			BrightnessGroup.Controls.Add(brightnessMinusButton);
+			BrightnessGroup.Controls.Add(brightnessPlusButton);
 			BrightnessGroup.ForeColor = Color.White;
 			BrightnessGroup.Location = new Point(8, 232);
 			BrightnessGroup.Name = "";
@@ -1172,47 +1172,47 @@ namespace App.Dimensions
 			BrightnessGroup.TabStop = false;
 			BrightnessGroup.Text = "";
 			// 
-			// contrastMinusButton
+			// brightnessMinusButton
 			// 
-			contrastMinusButton.BackColor = Color.Transparent;
-			contrastMinusButton.BackgroundImage = Resources.KontrastMinus;
-			contrastMinusButton.BackgroundImageLayout = ImageLayout.Center;
-			contrastMinusButton.FlatAppearance.BorderSize = 0;
-			contrastMinusButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
-			contrastMinusButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
-			contrastMinusButton.FlatStyle = FlatStyle.Flat;
-			contrastMinusButton.Location = new Point(9, 30);
-			contrastMinusButton.Name = "";
-			contrastMinusButton.Size = new Size(55, 15);
-			contrastMinusButton.TabIndex = 40;
-			contrastMinusButton.TabStop = false;
-			contrastMinusButton.UseVisualStyleBackColor = false;
-			contrastMinusButton.MouseLeave += new EventHandler(OnContrastMinusLeave);
-			contrastMinusButton.Click += new EventHandler(DecreaseBrightness);
-			contrastMinusButton.MouseDown += new MouseEventHandler(OnContrastMinusMouseDown);
-			contrastMinusButton.MouseUp += new MouseEventHandler(OnContrastMinusMouseUp);
-			contrastMinusButton.MouseEnter += new EventHandler(OnContrastMinusEnter);
+			brightnessMinusButton.BackColor = Color.Transparent;
+			brightnessMinusButton.BackgroundImage = Resources.KontrastMinus;
+			brightnessMinusButton.BackgroundImageLayout = ImageLayout.Center;
+			brightnessMinusButton.FlatAppearance.BorderSize = 0;
+			brightnessMinusButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
+			brightnessMinusButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
+			brightnessMinusButton.FlatStyle = FlatStyle.Flat;
+			brightnessMinusButton.Location = new Point(9, 30);
+			brightnessMinusButton.Name = "";
+			brightnessMinusButton.Size = new Size(55, 15);
+			brightnessMinusButton.TabIndex = 40;
+			brightnessMinusButton.TabStop = false;
+			brightnessMinusButton.UseVisualStyleBackColor = false;
+			brightnessMinusButton.MouseLeave += new EventHandler(OnBrightnessMinusLeave);
+			brightnessMinusButton.Click += new EventHandler(DecreaseBrightness);
+			brightnessMinusButton.MouseDown += new MouseEventHandler(OnBrightnessMinusMouseDown);
+			brightnessMinusButton.MouseUp += new MouseEventHandler(OnBrightnessMinusMouseUp);
+			brightnessMinusButton.MouseEnter += new EventHandler(OnBrightnessMinusEnter);
 			// 
-			// contrastPlusButton
+			// brightnessPlusButton
 			// 
-			contrastPlusButton.BackColor = Color.Transparent;
-			contrastPlusButton.BackgroundImage = Resources.KontrastPlus;
-			contrastPlusButton.BackgroundImageLayout = ImageLayout.Center;
-			contrastPlusButton.FlatAppearance.BorderSize = 0;
-			contrastPlusButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
-			contrastPlusButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
-			contrastPlusButton.FlatStyle = FlatStyle.Flat;
-			contrastPlusButton.Location = new Point(70, 30);
-			contrastPlusButton.Name = "";
-			contrastPlusButton.Size = new Size(55, 15);
-			contrastPlusButton.TabIndex = 39;
-			contrastPlusButton.TabStop = false;
-			contrastPlusButton.UseVisualStyleBackColor = false;
-			contrastPlusButton.MouseLeave += new EventHandler(ContrastPlusLeave);
-			contrastPlusButton.Click += new EventHandler(IncreaseBrightness);
-			contrastPlusButton.MouseDown += new MouseEventHandler(OnContrastPlusMouseDown);
-			contrastPlusButton.MouseUp += new MouseEventHandler(ContrastPlusMouseEnter);
-			contrastPlusButton.MouseEnter += new EventHandler(ContrastPlusEnter);
+			brightnessPlusButton.BackColor = Color.Transparent;
+			brightnessPlusButton.BackgroundImage = Resources.KontrastPlus;
+			brightnessPlusButton.BackgroundImageLayout = ImageLayout.Center;
+			brightnessPlusButton.FlatAppearance.BorderSize = 0;
+			brightnessPlusButton.FlatAppearance.MouseDownBackColor = Color.Transparent;
+			brightnessPlusButton.FlatAppearance.MouseOverBackColor = Color.Transparent;
+			brightnessPlusButton.FlatStyle = FlatStyle.Flat;
+			brightnessPlusButton.Location = new Point(70, 30);
+			brightnessPlusButton.Name = "";
+			brightnessPlusButton.Size = new Size(55, 15);
+			brightnessPlusButton.TabIndex = 39;
+			brightnessPlusButton.TabStop = false;
+			brightnessPlusButton.UseVisualStyleBackColor = false;
+			brightnessPlusButton.MouseLeave += new EventHandler(OnBrightnessPlusLeave);
+			brightnessPlusButton.Click += new EventHandler(IncreaseBrightness);
+			brightnessPlusButton.MouseDown += new MouseEventHandler(OnBrightnessPlusMouseDown);
+			brightnessPlusButton.MouseUp += new MouseEventHandler(OnBrightnessPlusMouseUp);
+			brightnessPlusButton.MouseEnter += new EventHandler(OnBrightnessPlusEnter);
 			// 
 			// ContrastGroup
 			// 
@@ -1244,7 +1244,7 @@ namespace App.Dimensions
 			ContrastDecreaseButton.MouseLeave += new EventHandler(ContrastMinusLeave);
 			ContrastDecreaseButton.Click += new EventHandler(ApplyContrastDecrease);
 			ContrastDecreaseButton.MouseDown += new MouseEventHandler(ContrastMinusMouseDown);
-			ContrastDecreaseButton.MouseUp += new MouseEventHandler(ContrastMinusMouseEnter);
+			ContrastDecreaseButton.MouseUp += new MouseEventHandler(ContrastMinusMouseUp);
 			ContrastDecreaseButton.MouseEnter += new EventHandler(ContrastMinusEnter);
 			// 
 			// ContrastIncreaseButton
@@ -1262,11 +1262,11 @@ namespace App.Dimensions
 			ContrastIncreaseButton.TabIndex = 37;
 			ContrastIncreaseButton.TabStop = false;
 			ContrastIncreaseButton.UseVisualStyleBackColor = false;
-			ContrastIncreaseButton.MouseLeave += new EventHandler(ContrastPlus2Leave);
+			ContrastIncreaseButton.MouseLeave += new EventHandler(ContrastPlusLeave);
 			ContrastIncreaseButton.Click += new EventHandler(ApplyContrastIncrease);
-			ContrastIncreaseButton.MouseDown += new MouseEventHandler(ContrastPlus2MouseDown);
-			ContrastIncreaseButton.MouseUp += new MouseEventHandler(ContrastPlus2MouseEnter);
-			ContrastIncreaseButton.MouseEnter += new EventHandler(ContrastPlus2Enter);
+			ContrastIncreaseButton.MouseDown += new MouseEventHandler(ContrastPlusMouseDown);
+			ContrastIncreaseButton.MouseUp += new MouseEventHandler(ContrastPlusMouseUp);
+			ContrastIncreaseButton.MouseEnter += new EventHandler(ContrastPlusEnter);
 			// 
 			// BannerTable
 			// 
@@ -1346,19 +1346,19 @@ namespace App.Dimensions
 			// 
 			// FileMenu
 			// 
-			FileMenu.DropDownItems.AddRange(new ToolStripItem[] { NewMenuItem, saveMenuItem, printMenuItem, exportMenuItem, ExitMenuItem });
+			FileMenu.DropDownItems.AddRange(new ToolStripItem[] { OpenMenuItem, saveMenuItem, printMenuItem, exportMenuItem, ExitMenuItem });
 			FileMenu.Name = "";
 			FileMenu.Size = new Size(44, 20);
 			FileMenu.Text = "";
 			// 
-			// NewMenuItem
+			// OpenMenuItem
 			// 
-			NewMenuItem.Name = "";
-			NewMenuItem.ShortcutKeyDisplayString = "";
-			NewMenuItem.ShortcutKeys = ((Keys.Control | Keys.O));
-			NewMenuItem.Size = new Size(248, 22);
-			NewMenuItem.Text = "";
-			NewMenuItem.Click += new EventHandler(OnResetClick);
+			OpenMenuItem.Name = "";
+			OpenMenuItem.ShortcutKeyDisplayString = "";
+			OpenMenuItem.ShortcutKeys = ((Keys.Control | Keys.O));
+			OpenMenuItem.Size = new Size(248, 22);
+			OpenMenuItem.Text = "";
+			OpenMenuItem.Click += new EventHandler(OnOpenMenuClick);
 			// 
 			// saveMenuItem
 			// 
@@ -1368,7 +1368,7 @@ namespace App.Dimensions
 			saveMenuItem.ShortcutKeys = ((Keys.Control | Keys.S));
 			saveMenuItem.Size = new Size(248, 22);
 			saveMenuItem.Text = "";
-			saveMenuItem.Click += new EventHandler(OnSaveButtonClick);
+			saveMenuItem.Click += new EventHandler(OnSaveMenuClick);
 			// 
 			// printMenuItem
 			// 
@@ -1378,7 +1378,7 @@ namespace App.Dimensions
 			printMenuItem.ShortcutKeys = ((Keys.Control | Keys.P));
 			printMenuItem.Size = new Size(248, 22);
 			printMenuItem.Text = "";
-			printMenuItem.Click += new EventHandler(OnCheckPositionDoubleClick);
+			printMenuItem.Click += new EventHandler(OnPrintMenuClick);
 			// 
 			// exportMenuItem
 			// 
@@ -1387,7 +1387,7 @@ namespace App.Dimensions
 			exportMenuItem.ShortcutKeys = ((Keys.Alt | Keys.P));
 			exportMenuItem.Size = new Size(248, 22);
 			exportMenuItem.Text = "";
-			exportMenuItem.Click += new EventHandler(OnPrintDoubleClick);
+			exportMenuItem.Click += new EventHandler(OnSheetMenuClick);
 			// 
 			// ExitMenuItem
 			// 
@@ -1411,63 +1411,63 @@ namespace App.Dimensions
 			SizeOneItem.Name = "";
 			SizeOneItem.Size = new Size(230, 22);
 			SizeOneItem.Text = "";
-			SizeOneItem.Click += new EventHandler(OnToggleGe);
+			SizeOneItem.Click += new EventHandler(SelectStandardSize);
 			// 
 			// SizeTwoItem
 			// 
 			SizeTwoItem.Name = "";
 			SizeTwoItem.Size = new Size(230, 22);
 			SizeTwoItem.Text = "";
-			SizeTwoItem.Click += new EventHandler(SelectLayout1);
+			SizeTwoItem.Click += new EventHandler(SelectSize1);
 			// 
 			// SizeSixItem
 			// 
 			SizeSixItem.Name = "";
 			SizeSixItem.Size = new Size(230, 22);
 			SizeSixItem.Text = "";
-			SizeSixItem.Click += new EventHandler(SelectLayout5);
+			SizeSixItem.Click += new EventHandler(SelectSize5);
 			// 
 			// SizeThreeItem
 			// 
 			SizeThreeItem.Name = "";
 			SizeThreeItem.Size = new Size(230, 22);
 			SizeThreeItem.Text = "";
-			SizeThreeItem.Click += new EventHandler(SelectLayout2);
+			SizeThreeItem.Click += new EventHandler(SelectSize2);
 			// 
 			// SizeSevenItem
 			// 
 			SizeSevenItem.Name = "";
 			SizeSevenItem.Size = new Size(230, 22);
 			SizeSevenItem.Text = "";
-			SizeSevenItem.Click += new EventHandler(SelectLayout6);
+			SizeSevenItem.Click += new EventHandler(SelectSize6);
 			// 
 			// SizeFourItem
 			// 
 			SizeFourItem.Name = "";
 			SizeFourItem.Size = new Size(230, 22);
 			SizeFourItem.Text = "";
-			SizeFourItem.Click += new EventHandler(SelectLayout3);
+			SizeFourItem.Click += new EventHandler(SelectSize3);
 			// 
 			// SizeEightItem
 			// 
 			SizeEightItem.Name = "";
 			SizeEightItem.Size = new Size(230, 22);
 			SizeEightItem.Text = "";
-			SizeEightItem.Click += new EventHandler(SelectLayout7);
+			SizeEightItem.Click += new EventHandler(SelectSize7);
 			// 
 			// SizeFiveItem
 			// 
 			SizeFiveItem.Name = "";
 			SizeFiveItem.Size = new Size(230, 22);
 			SizeFiveItem.Text = "";
-			SizeFiveItem.Click += new EventHandler(SelectLayout4);
+			SizeFiveItem.Click += new EventHandler(SelectSize4);
 			// 
 			// CustomSizeItem
 			// 
 			CustomSizeItem.Name = "";
 			CustomSizeItem.Size = new Size(230, 22);
 			CustomSizeItem.Text = "";
-			CustomSizeItem.Click += new EventHandler(ShowOptions);
+			CustomSizeItem.Click += new EventHandler(OnCustomSizeMenuClick);
 			// 
 			// SettingsSeparator
 			// 
@@ -1481,7 +1481,7 @@ namespace App.Dimensions
 			PortraitItem.Name = "";
 			PortraitItem.Size = new Size(230, 22);
 			PortraitItem.Text = "";
-			PortraitItem.Click += new EventHandler(OnPortraitButtonClick);
+			PortraitItem.Click += new EventHandler(OnPortraitMenuClick);
 			// 
 			// LandscapeItem
 			// 
@@ -1501,522 +1501,522 @@ namespace App.Dimensions
 			// 
 			// MoreMenu
 			// 
-			MoreMenu.DropDownItems.AddRange(new ToolStripItem[] { MoreItem1, MoreItem2, MoreItem3, MoreItem4, MoreItem5, MoreItem6, MoreItem7, MoreItem8, MoreItem9, MoreItem10, MoreItem11, MoreItem12, MoreItem13, MoreItem14 });
+			MoreMenu.DropDownItems.AddRange(new ToolStripItem[] { ZoomItem1, ZoomItem2, ZoomItem3, ZoomItem4, ZoomItem5, ZoomItem6, ZoomItem7, ZoomItem8, ZoomItem9, ZoomItem10, ZoomItem11, ZoomItem12, ZoomItem13, ZoomItem14 });
 			MoreMenu.Name = "";
 			MoreMenu.Size = new Size(171, 22);
 			MoreMenu.Text = "";
 			// 
-			// MoreItem1
+			// ZoomItem1
 			// 
-			MoreItem1.Checked = true;
-			MoreItem1.CheckState = CheckState.Checked;
-			MoreItem1.Name = "";
-			MoreItem1.Size = new Size(103, 22);
-			MoreItem1.Text = "";
-			MoreItem1.Click += new EventHandler(SelectZoom3);
+			ZoomItem1.Checked = true;
+			ZoomItem1.CheckState = CheckState.Checked;
+			ZoomItem1.Name = "";
+			ZoomItem1.Size = new Size(103, 22);
+			ZoomItem1.Text = "";
+			ZoomItem1.Click += new EventHandler(SelectZoom3);
 			// 
-			// MoreItem2
+			// ZoomItem2
 			// 
-			MoreItem2.Checked = true;
-			MoreItem2.CheckState = CheckState.Checked;
-			MoreItem2.Name = "";
-			MoreItem2.Size = new Size(103, 22);
-			MoreItem2.Text = "";
-			MoreItem2.Click += new EventHandler(SelectZoom0);
+			ZoomItem2.Checked = true;
+			ZoomItem2.CheckState = CheckState.Checked;
+			ZoomItem2.Name = "";
+			ZoomItem2.Size = new Size(103, 22);
+			ZoomItem2.Text = "";
+			ZoomItem2.Click += new EventHandler(SelectZoom0);
 			// 
-			// MoreItem3
+			// ZoomItem3
 			// 
-			MoreItem3.Checked = true;
-			MoreItem3.CheckState = CheckState.Checked;
-			MoreItem3.Name = "";
-			MoreItem3.Size = new Size(103, 22);
-			MoreItem3.Text = "";
-			MoreItem3.Click += new EventHandler(SelectZoom1);
+			ZoomItem3.Checked = true;
+			ZoomItem3.CheckState = CheckState.Checked;
+			ZoomItem3.Name = "";
+			ZoomItem3.Size = new Size(103, 22);
+			ZoomItem3.Text = "";
+			ZoomItem3.Click += new EventHandler(SelectZoom1);
 			// 
-			// MoreItem4
+			// ZoomItem4
 			// 
-			MoreItem4.Checked = true;
-			MoreItem4.CheckState = CheckState.Checked;
-			MoreItem4.Name = "";
-			MoreItem4.Size = new Size(103, 22);
-			MoreItem4.Text = "";
-			MoreItem4.Click += new EventHandler(SelectZoom6);
+			ZoomItem4.Checked = true;
+			ZoomItem4.CheckState = CheckState.Checked;
+			ZoomItem4.Name = "";
+			ZoomItem4.Size = new Size(103, 22);
+			ZoomItem4.Text = "";
+			ZoomItem4.Click += new EventHandler(SelectZoom6);
 			// 
-			// MoreItem5
+			// ZoomItem5
 			// 
-			MoreItem5.Checked = true;
-			MoreItem5.CheckState = CheckState.Checked;
-			MoreItem5.Name = "";
-			MoreItem5.Size = new Size(103, 22);
-			MoreItem5.Text = "";
-			MoreItem5.Click += new EventHandler(SelectZoom7);
+			ZoomItem5.Checked = true;
+			ZoomItem5.CheckState = CheckState.Checked;
+			ZoomItem5.Name = "";
+			ZoomItem5.Size = new Size(103, 22);
+			ZoomItem5.Text = "";
+			ZoomItem5.Click += new EventHandler(SelectZoom7);
 			// 
-			// MoreItem6
+			// ZoomItem6
 			// 
-			MoreItem6.Checked = true;
-			MoreItem6.CheckState = CheckState.Checked;
-			MoreItem6.Name = "";
-			MoreItem6.Size = new Size(103, 22);
-			MoreItem6.Text = "";
-			MoreItem6.Click += new EventHandler(SelectZoom4);
+			ZoomItem6.Checked = true;
+			ZoomItem6.CheckState = CheckState.Checked;
+			ZoomItem6.Name = "";
+			ZoomItem6.Size = new Size(103, 22);
+			ZoomItem6.Text = "";
+			ZoomItem6.Click += new EventHandler(SelectZoom4);
 			// 
-			// MoreItem7
+			// ZoomItem7
 			// 
-			MoreItem7.Checked = true;
-			MoreItem7.CheckState = CheckState.Checked;
-			MoreItem7.Name = "";
-			MoreItem7.Size = new Size(103, 22);
-			MoreItem7.Text = "";
-			MoreItem7.Click += new EventHandler(SelectZoom5);
+			ZoomItem7.Checked = true;
+			ZoomItem7.CheckState = CheckState.Checked;
+			ZoomItem7.Name = "";
+			ZoomItem7.Size = new Size(103, 22);
+			ZoomItem7.Text = "";
+			ZoomItem7.Click += new EventHandler(SelectZoom5);
 			// 
-			// MoreItem8
+			// ZoomItem8
 			// 
-			MoreItem8.Checked = true;
-			MoreItem8.CheckState = CheckState.Checked;
-			MoreItem8.Name = "";
-			MoreItem8.Size = new Size(103, 22);
-			MoreItem8.Text = "";
-			MoreItem8.Click += new EventHandler(SelectZoomColon);
+			ZoomItem8.Checked = true;
+			ZoomItem8.CheckState = CheckState.Checked;
+			ZoomItem8.Name = "";
+			ZoomItem8.Size = new Size(103, 22);
+			ZoomItem8.Text = "";
+			ZoomItem8.Click += new EventHandler(SelectZoomColon);
 			// 
-			// MoreItem9
+			// ZoomItem9
 			// 
-			MoreItem9.Checked = true;
-			MoreItem9.CheckState = CheckState.Checked;
-			MoreItem9.Name = "";
-			MoreItem9.Size = new Size(103, 22);
-			MoreItem9.Text = "";
-			MoreItem9.Click += new EventHandler(SelectZoomSemicolon);
+			ZoomItem9.Checked = true;
+			ZoomItem9.CheckState = CheckState.Checked;
+			ZoomItem9.Name = "";
+			ZoomItem9.Size = new Size(103, 22);
+			ZoomItem9.Text = "";
+			ZoomItem9.Click += new EventHandler(SelectZoomSemicolon);
 			// 
-			// MoreItem10
+			// ZoomItem10
 			// 
-			MoreItem10.Checked = true;
-			MoreItem10.CheckState = CheckState.Checked;
-			MoreItem10.Name = "";
-			MoreItem10.Size = new Size(103, 22);
-			MoreItem10.Text = "";
-			MoreItem10.Click += new EventHandler(SelectZoom2B);
+			ZoomItem10.Checked = true;
+			ZoomItem10.CheckState = CheckState.Checked;
+			ZoomItem10.Name = "";
+			ZoomItem10.Size = new Size(103, 22);
+			ZoomItem10.Text = "";
+			ZoomItem10.Click += new EventHandler(SelectZoom2B);
 			// 
-			// MoreItem11
+			// ZoomItem11
 			// 
-			MoreItem11.Checked = true;
-			MoreItem11.CheckState = CheckState.Checked;
-			MoreItem11.Name = "";
-			MoreItem11.Size = new Size(103, 22);
-			MoreItem11.Text = "";
-			MoreItem11.Click += new EventHandler(SelectZoom1B);
+			ZoomItem11.Checked = true;
+			ZoomItem11.CheckState = CheckState.Checked;
+			ZoomItem11.Name = "";
+			ZoomItem11.Size = new Size(103, 22);
+			ZoomItem11.Text = "";
+			ZoomItem11.Click += new EventHandler(SelectZoom1B);
 			// 
-			// MoreItem12
+			// ZoomItem12
 			// 
-			MoreItem12.Checked = true;
-			MoreItem12.CheckState = CheckState.Checked;
-			MoreItem12.Name = "";
-			MoreItem12.Size = new Size(103, 22);
-			MoreItem12.Text = "";
-			MoreItem12.Click += new EventHandler(SelectZoom0B);
+			ZoomItem12.Checked = true;
+			ZoomItem12.CheckState = CheckState.Checked;
+			ZoomItem12.Name = "";
+			ZoomItem12.Size = new Size(103, 22);
+			ZoomItem12.Text = "";
+			ZoomItem12.Click += new EventHandler(SelectZoom0B);
 			// 
-			// MoreItem13
+			// ZoomItem13
 			// 
-			MoreItem13.Checked = true;
-			MoreItem13.CheckState = CheckState.Checked;
-			MoreItem13.Name = "";
-			MoreItem13.Size = new Size(103, 22);
-			MoreItem13.Text = "";
-			MoreItem13.Click += new EventHandler(SelectZoom7B);
+			ZoomItem13.Checked = true;
+			ZoomItem13.CheckState = CheckState.Checked;
+			ZoomItem13.Name = "";
+			ZoomItem13.Size = new Size(103, 22);
+			ZoomItem13.Text = "";
+			ZoomItem13.Click += new EventHandler(SelectZoom7B);
 			// 
-			// MoreItem14
+			// ZoomItem14
 			// 
-			MoreItem14.Checked = true;
-			MoreItem14.CheckState = CheckState.Checked;
-			MoreItem14.Name = "";
-			MoreItem14.Size = new Size(103, 22);
-			MoreItem14.Text = "";
-			MoreItem14.Click += new EventHandler(SelectZoom6B);
+			ZoomItem14.Checked = true;
+			ZoomItem14.CheckState = CheckState.Checked;
+			ZoomItem14.Name = "";
+			ZoomItem14.Size = new Size(103, 22);
+			ZoomItem14.Text = "";
+			ZoomItem14.Click += new EventHandler(SelectZoom6B);
 			// 
 			// FormatMenu
 			// 
-			FormatMenu.DropDownItems.AddRange(new ToolStripItem[] { FormatItem1, FormatItem2, FormatItem3, FormatItem4, FormatItem5, FormatItem6, FormatItem7, FormatItem8, FormatItem9, FormatItem10, FormatItem11, FormatItem12, FormatItem13, FormatItem14, FormatItem15, FormatItem16, FormatItem17, FormatItem18, FormatItem19, FormatItem20, FormatItem21, FormatItem22 });
+			FormatMenu.DropDownItems.AddRange(new ToolStripItem[] { AngleItem1, AngleItem2, AngleItem3, AngleItem4, AngleItem5, AngleItem6, AngleItem7, AngleItem8, AngleItem9, AngleItem10, AngleItem11, AngleItem12, AngleItem13, AngleItem14, AngleItem15, AngleItem16, AngleItem17, AngleItem18, AngleItem19, AngleItem20, AngleItem21, AngleItem22 });
 			FormatMenu.Name = "";
 			FormatMenu.Size = new Size(171, 22);
 			FormatMenu.Text = "";
 			// 
-			// FormatItem1
+			// AngleItem1
 			// 
-			FormatItem1.Checked = true;
-			FormatItem1.CheckState = CheckState.Checked;
-			FormatItem1.Name = "";
-			FormatItem1.Size = new Size(107, 22);
-			FormatItem1.Text = "";
-			FormatItem1.Click += new EventHandler(SelectFormat3A);
+			AngleItem1.Checked = true;
+			AngleItem1.CheckState = CheckState.Checked;
+			AngleItem1.Name = "";
+			AngleItem1.Size = new Size(107, 22);
+			AngleItem1.Text = "";
+			AngleItem1.Click += new EventHandler(SelectAngle3A);
 			// 
-			// FormatItem2
+			// AngleItem2
 			// 
-			FormatItem2.Checked = true;
-			FormatItem2.CheckState = CheckState.Checked;
-			FormatItem2.Name = "";
-			FormatItem2.Size = new Size(107, 22);
-			FormatItem2.Text = "";
-			FormatItem2.Click += new EventHandler(SelectFormat3B);
+			AngleItem2.Checked = true;
+			AngleItem2.CheckState = CheckState.Checked;
+			AngleItem2.Name = "";
+			AngleItem2.Size = new Size(107, 22);
+			AngleItem2.Text = "";
+			AngleItem2.Click += new EventHandler(SelectAngle3B);
 			// 
-			// FormatItem3
+			// AngleItem3
 			// 
-			FormatItem3.Checked = true;
-			FormatItem3.CheckState = CheckState.Checked;
-			FormatItem3.Name = "";
-			FormatItem3.Size = new Size(107, 22);
-			FormatItem3.Text = "";
-			FormatItem3.Click += new EventHandler(SelectFormat3C);
+			AngleItem3.Checked = true;
+			AngleItem3.CheckState = CheckState.Checked;
+			AngleItem3.Name = "";
+			AngleItem3.Size = new Size(107, 22);
+			AngleItem3.Text = "";
+			AngleItem3.Click += new EventHandler(SelectAngle3C);
 			// 
-			// FormatItem4
+			// AngleItem4
 			// 
-			FormatItem4.Checked = true;
-			FormatItem4.CheckState = CheckState.Checked;
-			FormatItem4.Name = "";
-			FormatItem4.Size = new Size(107, 22);
-			FormatItem4.Text = "";
-			FormatItem4.Click += new EventHandler(SelectFormat3D);
+			AngleItem4.Checked = true;
+			AngleItem4.CheckState = CheckState.Checked;
+			AngleItem4.Name = "";
+			AngleItem4.Size = new Size(107, 22);
+			AngleItem4.Text = "";
+			AngleItem4.Click += new EventHandler(SelectAngle3D);
 			// 
-			// FormatItem5
+			// AngleItem5
 			// 
-			FormatItem5.Checked = true;
-			FormatItem5.CheckState = CheckState.Checked;
-			FormatItem5.Name = "";
-			FormatItem5.Size = new Size(107, 22);
-			FormatItem5.Text = "";
-			FormatItem5.Click += new EventHandler(SelectFormat3E);
+			AngleItem5.Checked = true;
+			AngleItem5.CheckState = CheckState.Checked;
+			AngleItem5.Name = "";
+			AngleItem5.Size = new Size(107, 22);
+			AngleItem5.Text = "";
+			AngleItem5.Click += new EventHandler(SelectAngle3E);
 			// 
-			// FormatItem6
+			// AngleItem6
 			// 
-			FormatItem6.Checked = true;
-			FormatItem6.CheckState = CheckState.Checked;
-			FormatItem6.Name = "";
-			FormatItem6.Size = new Size(107, 22);
-			FormatItem6.Text = "";
-			FormatItem6.Click += new EventHandler(SelectFormat3F);
+			AngleItem6.Checked = true;
+			AngleItem6.CheckState = CheckState.Checked;
+			AngleItem6.Name = "";
+			AngleItem6.Size = new Size(107, 22);
+			AngleItem6.Text = "";
+			AngleItem6.Click += new EventHandler(SelectAngle3F);
 			// 
-			// FormatItem7
+			// AngleItem7
 			// 
-			FormatItem7.Checked = true;
-			FormatItem7.CheckState = CheckState.Checked;
-			FormatItem7.Name = "";
-			FormatItem7.Size = new Size(107, 22);
-			FormatItem7.Text = "";
-			FormatItem7.Click += new EventHandler(SelectFormat3G);
+			AngleItem7.Checked = true;
+			AngleItem7.CheckState = CheckState.Checked;
+			AngleItem7.Name = "";
+			AngleItem7.Size = new Size(107, 22);
+			AngleItem7.Text = "";
+			AngleItem7.Click += new EventHandler(SelectAngle3G);
 			// 
-			// FormatItem8
+			// AngleItem8
 			// 
-			FormatItem8.Checked = true;
-			FormatItem8.CheckState = CheckState.Checked;
-			FormatItem8.Name = "";
-			FormatItem8.Size = new Size(107, 22);
-			FormatItem8.Text = "";
-			FormatItem8.Click += new EventHandler(SelectFormat3H);
+			AngleItem8.Checked = true;
+			AngleItem8.CheckState = CheckState.Checked;
+			AngleItem8.Name = "";
+			AngleItem8.Size = new Size(107, 22);
+			AngleItem8.Text = "";
+			AngleItem8.Click += new EventHandler(SelectAngle3H);
 			// 
-			// FormatItem9
+			// AngleItem9
 			// 
-			FormatItem9.Checked = true;
-			FormatItem9.CheckState = CheckState.Checked;
-			FormatItem9.Name = "";
-			FormatItem9.Size = new Size(107, 22);
-			FormatItem9.Text = "";
-			FormatItem9.Click += new EventHandler(SelectFormat3I);
+			AngleItem9.Checked = true;
+			AngleItem9.CheckState = CheckState.Checked;
+			AngleItem9.Name = "";
+			AngleItem9.Size = new Size(107, 22);
+			AngleItem9.Text = "";
+			AngleItem9.Click += new EventHandler(SelectAngle3I);
 			// 
-			// FormatItem10
+			// AngleItem10
 			// 
-			FormatItem10.Checked = true;
-			FormatItem10.CheckState = CheckState.Checked;
-			FormatItem10.Name = "";
-			FormatItem10.Size = new Size(107, 22);
-			FormatItem10.Text = "";
-			FormatItem10.Click += new EventHandler(SelectFormat2A);
+			AngleItem10.Checked = true;
+			AngleItem10.CheckState = CheckState.Checked;
+			AngleItem10.Name = "";
+			AngleItem10.Size = new Size(107, 22);
+			AngleItem10.Text = "";
+			AngleItem10.Click += new EventHandler(SelectAngle2A);
 			// 
-			// FormatItem11
+			// AngleItem11
 			// 
-			FormatItem11.Checked = true;
-			FormatItem11.CheckState = CheckState.Checked;
-			FormatItem11.Name = "";
-			FormatItem11.Size = new Size(107, 22);
-			FormatItem11.Text = "";
-			FormatItem11.Click += new EventHandler(SelectFormat2B);
+			AngleItem11.Checked = true;
+			AngleItem11.CheckState = CheckState.Checked;
+			AngleItem11.Name = "";
+			AngleItem11.Size = new Size(107, 22);
+			AngleItem11.Text = "";
+			AngleItem11.Click += new EventHandler(SelectAngle2B);
 			// 
-			// FormatItem12
+			// AngleItem12
 			// 
-			FormatItem12.Checked = true;
-			FormatItem12.CheckState = CheckState.Checked;
-			FormatItem12.Name = "";
-			FormatItem12.Size = new Size(107, 22);
-			FormatItem12.Text = "";
-			FormatItem12.Click += new EventHandler(SelectFormat2C);
+			AngleItem12.Checked = true;
+			AngleItem12.CheckState = CheckState.Checked;
+			AngleItem12.Name = "";
+			AngleItem12.Size = new Size(107, 22);
+			AngleItem12.Text = "";
+			AngleItem12.Click += new EventHandler(SelectAngle2C);
 			// 
-			// FormatItem13
+			// AngleItem13
 			// 
-			FormatItem13.Checked = true;
-			FormatItem13.CheckState = CheckState.Checked;
-			FormatItem13.Name = "";
-			FormatItem13.Size = new Size(107, 22);
-			FormatItem13.Text = "";
-			FormatItem13.Click += new EventHandler(SelectFormat2D);
+			AngleItem13.Checked = true;
+			AngleItem13.CheckState = CheckState.Checked;
+			AngleItem13.Name = "";
+			AngleItem13.Size = new Size(107, 22);
+			AngleItem13.Text = "";
+			AngleItem13.Click += new EventHandler(SelectAngle2D);
 			// 
-			// FormatItem14
+			// AngleItem14
 			// 
-			FormatItem14.Checked = true;
-			FormatItem14.CheckState = CheckState.Checked;
-			FormatItem14.Name = "";
-			FormatItem14.Size = new Size(107, 22);
-			FormatItem14.Text = "";
-			FormatItem14.Click += new EventHandler(SelectFormat1A);
+			AngleItem14.Checked = true;
+			AngleItem14.CheckState = CheckState.Checked;
+			AngleItem14.Name = "";
+			AngleItem14.Size = new Size(107, 22);
+			AngleItem14.Text = "";
+			AngleItem14.Click += new EventHandler(SelectAngle1A);
 			// 
-			// FormatItem15
+			// AngleItem15
 			// 
-			FormatItem15.Checked = true;
-			FormatItem15.CheckState = CheckState.Checked;
-			FormatItem15.Name = "";
-			FormatItem15.Size = new Size(107, 22);
-			FormatItem15.Text = "";
-			FormatItem15.Click += new EventHandler(SelectFormat1B);
+			AngleItem15.Checked = true;
+			AngleItem15.CheckState = CheckState.Checked;
+			AngleItem15.Name = "";
+			AngleItem15.Size = new Size(107, 22);
+			AngleItem15.Text = "";
+			AngleItem15.Click += new EventHandler(SelectAngle1B);
 			// 
-			// FormatItem16
+			// AngleItem16
 			// 
-			FormatItem16.Checked = true;
-			FormatItem16.CheckState = CheckState.Checked;
-			FormatItem16.Name = "";
-			FormatItem16.Size = new Size(107, 22);
-			FormatItem16.Text = "";
-			FormatItem16.Click += new EventHandler(SelectFormat0A);
+			AngleItem16.Checked = true;
+			AngleItem16.CheckState = CheckState.Checked;
+			AngleItem16.Name = "";
+			AngleItem16.Size = new Size(107, 22);
+			AngleItem16.Text = "";
+			AngleItem16.Click += new EventHandler(SelectAngle0A);
 			// 
-			// FormatItem17
+			// AngleItem17
 			// 
-			FormatItem17.Checked = true;
-			FormatItem17.CheckState = CheckState.Checked;
-			FormatItem17.Name = "";
-			FormatItem17.Size = new Size(107, 22);
-			FormatItem17.Text = "";
-			FormatItem17.Click += new EventHandler(SelectFormat0B);
+			AngleItem17.Checked = true;
+			AngleItem17.CheckState = CheckState.Checked;
+			AngleItem17.Name = "";
+			AngleItem17.Size = new Size(107, 22);
+			AngleItem17.Text = "";
+			AngleItem17.Click += new EventHandler(SelectAngle0B);
 			// 
-			// FormatItem18
+			// AngleItem18
 			// 
-			FormatItem18.Checked = true;
-			FormatItem18.CheckState = CheckState.Checked;
-			FormatItem18.Name = "";
-			FormatItem18.Size = new Size(107, 22);
-			FormatItem18.Text = "";
-			FormatItem18.Click += new EventHandler(SelectFormat7A);
+			AngleItem18.Checked = true;
+			AngleItem18.CheckState = CheckState.Checked;
+			AngleItem18.Name = "";
+			AngleItem18.Size = new Size(107, 22);
+			AngleItem18.Text = "";
+			AngleItem18.Click += new EventHandler(SelectAngle7A);
 			// 
-			// FormatItem19
+			// AngleItem19
 			// 
-			FormatItem19.Checked = true;
-			FormatItem19.CheckState = CheckState.Checked;
-			FormatItem19.Name = "";
-			FormatItem19.Size = new Size(107, 22);
-			FormatItem19.Text = "";
-			FormatItem19.Click += new EventHandler(SelectFormat7B);
+			AngleItem19.Checked = true;
+			AngleItem19.CheckState = CheckState.Checked;
+			AngleItem19.Name = "";
+			AngleItem19.Size = new Size(107, 22);
+			AngleItem19.Text = "";
+			AngleItem19.Click += new EventHandler(SelectAngle7B);
 			// 
-			// FormatItem20
+			// AngleItem20
 			// 
-			FormatItem20.Checked = true;
-			FormatItem20.CheckState = CheckState.Checked;
-			FormatItem20.Name = "";
-			FormatItem20.Size = new Size(107, 22);
-			FormatItem20.Text = "";
-			FormatItem20.Click += new EventHandler(SelectFormat6A);
+			AngleItem20.Checked = true;
+			AngleItem20.CheckState = CheckState.Checked;
+			AngleItem20.Name = "";
+			AngleItem20.Size = new Size(107, 22);
+			AngleItem20.Text = "";
+			AngleItem20.Click += new EventHandler(SelectAngle6A);
 			// 
-			// FormatItem21
+			// AngleItem21
 			// 
-			FormatItem21.Checked = true;
-			FormatItem21.CheckState = CheckState.Checked;
-			FormatItem21.Name = "";
-			FormatItem21.Size = new Size(107, 22);
-			FormatItem21.Text = "";
-			FormatItem21.Click += new EventHandler(SelectFormat0C);
+			AngleItem21.Checked = true;
+			AngleItem21.CheckState = CheckState.Checked;
+			AngleItem21.Name = "";
+			AngleItem21.Size = new Size(107, 22);
+			AngleItem21.Text = "";
+			AngleItem21.Click += new EventHandler(SelectAngle0C);
 			// 
-			// FormatItem22
+			// AngleItem22
 			// 
-			FormatItem22.Checked = true;
-			FormatItem22.CheckState = CheckState.Checked;
-			FormatItem22.Name = "";
-			FormatItem22.Size = new Size(107, 22);
-			FormatItem22.Text = "";
-			FormatItem22.Click += new EventHandler(SelectFormatOther);
+			AngleItem22.Checked = true;
+			AngleItem22.CheckState = CheckState.Checked;
+			AngleItem22.Name = "";
+			AngleItem22.Size = new Size(107, 22);
+			AngleItem22.Text = "";
+			AngleItem22.Click += new EventHandler(SelectAngleOther);
 			// 
 			// RotationMenu
 			// 
-			RotationMenu.DropDownItems.AddRange(new ToolStripItem[] { firstMenuItem, secondMenuItem, thirdMenuItem, fourthMenuItem, fifthMenuItem, sixthMenuItem, seventhMenuItem, eighthMenuItem, ninthMenuItem, tenthMenuItem, eleventhMenuItem, twelfthMenuItem });
+			RotationMenu.DropDownItems.AddRange(new ToolStripItem[] { MoveItem1, MoveItem2, MoveItem3, MoveItem4, MoveItem5, MoveItem6, MoveItem7, MoveItem8, MoveItem9, MoveItem10, MoveItem11, MoveItem12 });
 			RotationMenu.Name = "";
 			RotationMenu.Size = new Size(171, 22);
 			RotationMenu.Text = "";
 			// 
-			// firstMenuItem
+			// MoveItem1
 			// 
-			firstMenuItem.Checked = true;
-			firstMenuItem.CheckState = CheckState.Checked;
-			firstMenuItem.Name = "";
-			firstMenuItem.Size = new Size(109, 22);
-			firstMenuItem.Text = "";
-			firstMenuItem.Click += new EventHandler(SelectRotation2);
+			MoveItem1.Checked = true;
+			MoveItem1.CheckState = CheckState.Checked;
+			MoveItem1.Name = "";
+			MoveItem1.Size = new Size(109, 22);
+			MoveItem1.Text = "";
+			MoveItem1.Click += new EventHandler(SelectMove2);
 			// 
-			// secondMenuItem
+			// MoveItem2
 			// 
-			secondMenuItem.Checked = true;
-			secondMenuItem.CheckState = CheckState.Checked;
-			secondMenuItem.Name = "";
-			secondMenuItem.Size = new Size(109, 22);
-			secondMenuItem.Text = "";
-			secondMenuItem.Click += new EventHandler(SelectRotation1);
+			MoveItem2.Checked = true;
+			MoveItem2.CheckState = CheckState.Checked;
+			MoveItem2.Name = "";
+			MoveItem2.Size = new Size(109, 22);
+			MoveItem2.Text = "";
+			MoveItem2.Click += new EventHandler(SelectMove1);
 			// 
-			// thirdMenuItem
+			// MoveItem3
 			// 
-			thirdMenuItem.Checked = true;
-			thirdMenuItem.CheckState = CheckState.Checked;
-			thirdMenuItem.Name = "";
-			thirdMenuItem.Size = new Size(109, 22);
-			thirdMenuItem.Text = "";
-			thirdMenuItem.Click += new EventHandler(SelectRotation0);
+			MoveItem3.Checked = true;
+			MoveItem3.CheckState = CheckState.Checked;
+			MoveItem3.Name = "";
+			MoveItem3.Size = new Size(109, 22);
+			MoveItem3.Text = "";
+			MoveItem3.Click += new EventHandler(SelectMove0);
 			// 
-			// fourthMenuItem
+			// MoveItem4
 			// 
-			fourthMenuItem.Checked = true;
-			fourthMenuItem.CheckState = CheckState.Checked;
-			fourthMenuItem.Name = "";
-			fourthMenuItem.Size = new Size(109, 22);
-			fourthMenuItem.Text = "";
-			fourthMenuItem.Click += new EventHandler(SelectRotation7);
+			MoveItem4.Checked = true;
+			MoveItem4.CheckState = CheckState.Checked;
+			MoveItem4.Name = "";
+			MoveItem4.Size = new Size(109, 22);
+			MoveItem4.Text = "";
+			MoveItem4.Click += new EventHandler(SelectMove7);
 			// 
-			// fifthMenuItem
+			// MoveItem5
 			// 
-			fifthMenuItem.Checked = true;
-			fifthMenuItem.CheckState = CheckState.Checked;
-			fifthMenuItem.Name = "";
-			fifthMenuItem.Size = new Size(109, 22);
-			fifthMenuItem.Text = "";
-			fifthMenuItem.Click += new EventHandler(SelectRotation6);
+			MoveItem5.Checked = true;
+			MoveItem5.CheckState = CheckState.Checked;
+			MoveItem5.Name = "";
+			MoveItem5.Size = new Size(109, 22);
+			MoveItem5.Text = "";
+			MoveItem5.Click += new EventHandler(SelectMove6);
 			// 
-			// sixthMenuItem
+			// MoveItem6
 			// 
-			sixthMenuItem.Checked = true;
-			sixthMenuItem.CheckState = CheckState.Checked;
-			sixthMenuItem.Name = "";
-			sixthMenuItem.Size = new Size(109, 22);
-			sixthMenuItem.Text = "";
-			sixthMenuItem.Click += new EventHandler(SelectRotation5);
+			MoveItem6.Checked = true;
+			MoveItem6.CheckState = CheckState.Checked;
+			MoveItem6.Name = "";
+			MoveItem6.Size = new Size(109, 22);
+			MoveItem6.Text = "";
+			MoveItem6.Click += new EventHandler(SelectMove5);
 			// 
-			// seventhMenuItem
+			// MoveItem7
 			// 
-			seventhMenuItem.Checked = true;
-			seventhMenuItem.CheckState = CheckState.Checked;
-			seventhMenuItem.Name = "";
-			seventhMenuItem.Size = new Size(109, 22);
-			seventhMenuItem.Text = "";
-			seventhMenuItem.Click += new EventHandler(SelectRotation4);
+			MoveItem7.Checked = true;
+			MoveItem7.CheckState = CheckState.Checked;
+			MoveItem7.Name = "";
+			MoveItem7.Size = new Size(109, 22);
+			MoveItem7.Text = "";
+			MoveItem7.Click += new EventHandler(SelectMove4);
 			// 
-			// eighthMenuItem
+			// MoveItem8
 			// 
-			eighthMenuItem.Checked = true;
-			eighthMenuItem.CheckState = CheckState.Checked;
-			eighthMenuItem.Name = "";
-			eighthMenuItem.Size = new Size(109, 22);
-			eighthMenuItem.Text = "";
-			eighthMenuItem.Click += new EventHandler(SelectRotationSemicolon);
+			MoveItem8.Checked = true;
+			MoveItem8.CheckState = CheckState.Checked;
+			MoveItem8.Name = "";
+			MoveItem8.Size = new Size(109, 22);
+			MoveItem8.Text = "";
+			MoveItem8.Click += new EventHandler(SelectMoveSemicolon);
 			// 
-			// ninthMenuItem
+			// MoveItem9
 			// 
-			ninthMenuItem.Checked = true;
-			ninthMenuItem.CheckState = CheckState.Checked;
-			ninthMenuItem.Name = "";
-			ninthMenuItem.Size = new Size(109, 22);
-			ninthMenuItem.Text = "";
-			ninthMenuItem.Click += new EventHandler(SelectRotationColon);
+			MoveItem9.Checked = true;
+			MoveItem9.CheckState = CheckState.Checked;
+			MoveItem9.Name = "";
+			MoveItem9.Size = new Size(109, 22);
+			MoveItem9.Text = "";
+			MoveItem9.Click += new EventHandler(SelectMoveColon);
 			// 
-			// tenthMenuItem
+			// MoveItem10
 			// 
-			tenthMenuItem.Checked = true;
-			tenthMenuItem.CheckState = CheckState.Checked;
-			tenthMenuItem.Name = "";
-			tenthMenuItem.Size = new Size(109, 22);
-			tenthMenuItem.Text = "";
-			tenthMenuItem.Click += new EventHandler(SelectRotationNone);
+			MoveItem10.Checked = true;
+			MoveItem10.CheckState = CheckState.Checked;
+			MoveItem10.Name = "";
+			MoveItem10.Size = new Size(109, 22);
+			MoveItem10.Text = "";
+			MoveItem10.Click += new EventHandler(SelectMoveNone);
 			// 
-			// eleventhMenuItem
+			// MoveItem11
 			// 
-			eleventhMenuItem.Checked = true;
-			eleventhMenuItem.CheckState = CheckState.Checked;
-			eleventhMenuItem.Name = "";
-			eleventhMenuItem.Size = new Size(109, 22);
-			eleventhMenuItem.Text = "";
-			eleventhMenuItem.Click += new EventHandler(SelectRotationNone2);
+			MoveItem11.Checked = true;
+			MoveItem11.CheckState = CheckState.Checked;
+			MoveItem11.Name = "";
+			MoveItem11.Size = new Size(109, 22);
+			MoveItem11.Text = "";
+			MoveItem11.Click += new EventHandler(SelectMoveNone2);
 			// 
-			// twelfthMenuItem
+			// MoveItem12
 			// 
-			twelfthMenuItem.Checked = true;
-			twelfthMenuItem.CheckState = CheckState.Checked;
-			twelfthMenuItem.Name = "";
-			twelfthMenuItem.Size = new Size(109, 22);
-			twelfthMenuItem.Text = "";
-			twelfthMenuItem.Click += new EventHandler(SelectRotationNone3);
+			MoveItem12.Checked = true;
+			MoveItem12.CheckState = CheckState.Checked;
+			MoveItem12.Name = "";
+			MoveItem12.Size = new Size(109, 22);
+			MoveItem12.Text = "";
+			MoveItem12.Click += new EventHandler(SelectMoveNone3);
 			// 
 			// HelpMenu
 			// 
-			HelpMenu.DropDownItems.AddRange(new ToolStripItem[] { HelpItem1, HelpItem2, HelpSeparator1, HelpItem3, HelpItem4, HelpItem5, HelpItem6, HelpSeparator2, HelpItem7 });
+			HelpMenu.DropDownItems.AddRange(new ToolStripItem[] { MaskItem1, MaskItem2, HelpSeparator1, MaskItem3, MaskItem4, MaskItem5, MaskItem6, HelpSeparator2, MaskItem7 });
 			HelpMenu.Name = "";
 			HelpMenu.Size = new Size(171, 22);
 			HelpMenu.Text = "";
 			// 
-			// HelpItem1
+			// MaskItem1
 			// 
-			HelpItem1.Name = "";
-			HelpItem1.Size = new Size(361, 22);
-			HelpItem1.Text = "";
-			HelpItem1.Click += new EventHandler(OnGuideMenu1Click);
+			MaskItem1.Name = "";
+			MaskItem1.Size = new Size(361, 22);
+			MaskItem1.Text = "";
+			MaskItem1.Click += new EventHandler(OnMaskMenu1Click);
 			// 
-			// HelpItem2
+			// MaskItem2
 			// 
-			HelpItem2.Name = "";
-			HelpItem2.Size = new Size(361, 22);
-			HelpItem2.Text = "";
-			HelpItem2.Click += new EventHandler(OnGuideMenu2Click);
+			MaskItem2.Name = "";
+			MaskItem2.Size = new Size(361, 22);
+			MaskItem2.Text = "";
+			MaskItem2.Click += new EventHandler(OnMaskMenu2Click);
 			// 
 			// HelpSeparator1
 			// 
 			HelpSeparator1.Name = "";
 			HelpSeparator1.Size = new Size(358, 6);
 			// 
-			// HelpItem3
+			// MaskItem3
 			// 
-			HelpItem3.Name = "";
-			HelpItem3.Size = new Size(361, 22);
-			HelpItem3.Text = "";
-			HelpItem3.Click += new EventHandler(OnGuideMenu3Click);
+			MaskItem3.Name = "";
+			MaskItem3.Size = new Size(361, 22);
+			MaskItem3.Text = "";
+			MaskItem3.Click += new EventHandler(OnMaskMenu3Click);
 			// 
-			// HelpItem4
+			// MaskItem4
 			// 
-			HelpItem4.Name = "";
-			HelpItem4.Size = new Size(361, 22);
-			HelpItem4.Text = "";
-			HelpItem4.Click += new EventHandler(OnGuideMenu4Click);
+			MaskItem4.Name = "";
+			MaskItem4.Size = new Size(361, 22);
+			MaskItem4.Text = "";
+			MaskItem4.Click += new EventHandler(OnMaskMenu4Click);
 			// 
-			// HelpItem5
+			// MaskItem5
 			// 
-			HelpItem5.Name = "";
-			HelpItem5.Size = new Size(361, 22);
-			HelpItem5.Text = "";
-			HelpItem5.Click += new EventHandler(OnGuideMenu5Click);
+			MaskItem5.Name = "";
+			MaskItem5.Size = new Size(361, 22);
+			MaskItem5.Text = "";
+			MaskItem5.Click += new EventHandler(OnMaskMenu5Click);
 			// 
-			// HelpItem6
+			// MaskItem6
 			// 
-			HelpItem6.Name = "";
-			HelpItem6.Size = new Size(361, 22);
-			HelpItem6.Text = "";
-			HelpItem6.Click += new EventHandler(OnGuideMenu6Click);
+			MaskItem6.Name = "";
+			MaskItem6.Size = new Size(361, 22);
+			MaskItem6.Text = "";
+			MaskItem6.Click += new EventHandler(OnMaskMenu6Click);
 			// 
 			// HelpSeparator2
 			// 
 			HelpSeparator2.Name = "";
 			HelpSeparator2.Size = new Size(358, 6);
 			// 
-			// HelpItem7
+			// MaskItem7
 			// 
-			HelpItem7.Name = "";
-			HelpItem7.Size = new Size(361, 22);
-			HelpItem7.Text = "";
-			HelpItem7.Click += new EventHandler(OnGuideMenu7Click);
+			MaskItem7.Name = "";
+			MaskItem7.Size = new Size(361, 22);
+			MaskItem7.Text = "";
+			MaskItem7.Click += new EventHandler(OnMaskMenu7Click);
 			// 
 			// ViewMenu
 			// 
@@ -2031,7 +2031,7 @@ namespace App.Dimensions
 			ViewHelpItem.ShortcutKeys = Keys.F1;
 			ViewHelpItem.Size = new Size(211, 22);
 			ViewHelpItem.Text = "";
-			ViewHelpItem.Click += new EventHandler(OnOpenSettingsDoubleClick);
+			ViewHelpItem.Click += new EventHandler(OnAboutMenuClick);
 			// 
 			// MainForm
 			// 
@@ -2058,7 +2058,7 @@ namespace App.Dimensions
 			Resize += new EventHandler(OnPlaceholderClick);
 			KeyDown += new KeyEventHandler(FormKeyDown);
 
-			PlaceholderGroup.ResumeLayout(false);
+			OrientationGroup.ResumeLayout(false);
 			SizeButtonTable.ResumeLayout(false);
 			SizeButtonTable.PerformLayout();
 			ActionButtonTable.ResumeLayout(false);
@@ -2073,8 +2073,8 @@ namespace App.Dimensions
 			LayoutTable.PerformLayout();
 			MainTable.ResumeLayout(false);
 			SpacerPanel.ResumeLayout(false);
-			FreeFormGroup.ResumeLayout(false);
-			FreeFormGroup.PerformLayout();
+			MaskGroup.ResumeLayout(false);
+			MaskGroup.PerformLayout();
 			CanvasPanel.ResumeLayout(false);
 			CanvasPanel.PerformLayout();
 			ToolsPanel.ResumeLayout(false);

@@ -5,7 +5,7 @@ namespace App.Dimensions{
  using System.Drawing.Drawing2D;
 public partial class MainForm:System.Windows.Forms.Form{
  /// <summary>
- /// This shows the template for DefaultMode, 1 to 7. Every button is reset to white first, so only
+ /// This shows the template for DefaultMask, 1 to 7. Every button is reset to white first, so only
  /// the active template is highlighted. A value outside 1..7 leaves all buttons white, the preview
  /// image unchanged and the menu ticks untouched.
  /// </summary>
@@ -17,48 +17,48 @@ public partial class MainForm:System.Windows.Forms.Form{
  bj.BackColor=System.Drawing.Color.White;
  bo.BackColor=System.Drawing.Color.White;
  bp.BackColor=System.Drawing.Color.White;
- if(DefaultMode==1){
+ if(DefaultMask==1){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_gross;
  bh.BackColor=System.Drawing.Color.LightCyan;
  // Ticks are cleared before one is set, so exactly one template entry stays ticked.
- ClearOptionChecks();
+ ClearMaskChecks();
  fm.Checked=true;
  }
- if(DefaultMode==2){
+ if(DefaultMask==2){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_gross_ohne;
  bi.BackColor=System.Drawing.Color.LightCyan;
- ClearOptionChecks();
+ ClearMaskChecks();
  fn.Checked=true;
  }
- if(DefaultMode==3){
+ if(DefaultMask==3){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_1;
  bm.BackColor=System.Drawing.Color.LightCyan;
- ClearOptionChecks();
+ ClearMaskChecks();
  fp.Checked=true;
  }
- if(DefaultMode==4){
+ if(DefaultMask==4){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_1_ohne;
  bk.BackColor=System.Drawing.Color.LightCyan;
- ClearOptionChecks();
+ ClearMaskChecks();
  fq.Checked=true;
  }
- if(DefaultMode==5){
+ if(DefaultMask==5){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_2;
  bj.BackColor=System.Drawing.Color.LightCyan;
- ClearOptionChecks();
+ ClearMaskChecks();
  fr.Checked=true;
  }
- if(DefaultMode==6){
+ if(DefaultMask==6){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_2_ohne;
  bo.BackColor=System.Drawing.Color.LightCyan;
- ClearOptionChecks();
+ ClearMaskChecks();
  fs.Checked=true;
  }
- if(DefaultMode==7){
+ if(DefaultMask==7){
  // Mode 7 shows no template at all; the photo is seen without a mask.
  PreviewPicture.Image=(System.Drawing.Image)null;
  bp.BackColor=System.Drawing.Color.LightCyan;
- ClearOptionChecks();
+ ClearMaskChecks();
  fu.Checked=true;
  }
  // Focus goes back to the image panel so keyboard input keeps reaching it after a menu or button
@@ -88,7 +88,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("1",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("1",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskLargeAlt_Click(object sender,System.EventArgs e){
@@ -99,7 +99,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("1",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("1",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskLargePlain_Click(object sender,System.EventArgs e){
@@ -110,7 +110,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskLargePlainAlt_Click(object sender,System.EventArgs e){
@@ -121,7 +121,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskNone_Click(object sender,System.EventArgs e){
@@ -132,7 +132,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("7",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("7",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskNoneAlt_Click(object sender,System.EventArgs e){
@@ -143,7 +143,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("7",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("7",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallOne_Click(object sender,System.EventArgs e){
@@ -154,7 +154,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("3",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("3",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallOneAlt_Click(object sender,System.EventArgs e){
@@ -165,7 +165,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("3",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("3",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallOnePlain_Click(object sender,System.EventArgs e){
@@ -176,7 +176,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("4",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("4",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallOnePlainAlt_Click(object sender,System.EventArgs e){
@@ -187,7 +187,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("4",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("4",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallTwo_Click(object sender,System.EventArgs e){
@@ -198,7 +198,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallTwoAlt_Click(object sender,System.EventArgs e){
@@ -209,7 +209,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallTwoPlain_Click(object sender,System.EventArgs e){
@@ -220,7 +220,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("6",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("6",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  private void MaskSmallTwoPlainAlt_Click(object sender,System.EventArgs e){
@@ -231,7 +231,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- DefaultMode=Convert.ToInt32("6",System.Globalization.CultureInfo.InvariantCulture);
+ DefaultMask=Convert.ToInt32("6",System.Globalization.CultureInfo.InvariantCulture);
  UpdateMask();
  }
  /// <summary>
@@ -245,12 +245,12 @@ public partial class MainForm:System.Windows.Forms.Form{
  ProgressBar.Value=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
  this.Cursor=Cursors.WaitCursor;
  ProgressBar.Value=Convert.ToInt32("10",System.Globalization.CultureInfo.InvariantCulture);
- // The angle is reduced by the chosen step, BlendRatio.
- BlendAmount=BlendAmount-BlendRatio;
+ // The angle is reduced by the chosen step, RotationStep.
+ RotationAngle=RotationAngle-RotationStep;
  ProgressBar.Value=Convert.ToInt32("15",System.Globalization.CultureInfo.InvariantCulture);
  // Any angle at or below 360 gets 360 added.
- if(BlendAmount<=Convert.ToInt32("360",System.Globalization.CultureInfo.InvariantCulture)){
- BlendAmount=BlendAmount+Convert.ToSingle("360",System.Globalization.CultureInfo.InvariantCulture);
+ if(RotationAngle<=Convert.ToInt32("360",System.Globalization.CultureInfo.InvariantCulture)){
+ RotationAngle=RotationAngle+Convert.ToSingle("360",System.Globalization.CultureInfo.InvariantCulture);
  }
  RenderRotation();
  this.Cursor=Cursors.Default;
@@ -263,12 +263,12 @@ public partial class MainForm:System.Windows.Forms.Form{
  ProgressBar.Value=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
  this.Cursor=Cursors.WaitCursor;
  ProgressBar.Value=Convert.ToInt32("10",System.Globalization.CultureInfo.InvariantCulture);
- // The angle is increased by the chosen step, BlendRatio.
- BlendAmount=BlendAmount+BlendRatio;
+ // The angle is increased by the chosen step, RotationStep.
+ RotationAngle=RotationAngle+RotationStep;
  ProgressBar.Value=Convert.ToInt32("15",System.Globalization.CultureInfo.InvariantCulture);
  // Any angle at or below 360 gets 360 added, as in RotateLeft_Click.
- if(BlendAmount<=Convert.ToInt32("360",System.Globalization.CultureInfo.InvariantCulture)){
- BlendAmount=BlendAmount+Convert.ToSingle("360",System.Globalization.CultureInfo.InvariantCulture);
+ if(RotationAngle<=Convert.ToInt32("360",System.Globalization.CultureInfo.InvariantCulture)){
+ RotationAngle=RotationAngle+Convert.ToSingle("360",System.Globalization.CultureInfo.InvariantCulture);
  }
  RenderRotation();
  this.Cursor=Cursors.Default;
@@ -288,9 +288,9 @@ public partial class MainForm:System.Windows.Forms.Form{
  System.Drawing.Graphics g=System.Drawing.Graphics.FromImage(bild);
  ProgressBar.Value=Convert.ToInt32("55",System.Globalization.CultureInfo.InvariantCulture);
  System.Drawing.Drawing2D.Matrix m=new System.Drawing.Drawing2D.Matrix();
- // BlendAmount is the angle in degrees, measured from the unrotated original each time, so steps
+ // RotationAngle is the angle in degrees, measured from the unrotated original each time, so steps
  // never add up rounding from earlier rotated copies.
- m.RotateAt(BlendAmount,new System.Drawing.Point(originalImage.Width,originalImage.Height));
+ m.RotateAt(RotationAngle,new System.Drawing.Point(originalImage.Width,originalImage.Height));
  ProgressBar.Value=Convert.ToInt32("65",System.Globalization.CultureInfo.InvariantCulture);
  g.Transform=m;
  ProgressBar.Value=Convert.ToInt32("75",System.Globalization.CultureInfo.InvariantCulture);
@@ -315,11 +315,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  /// setting absolute values.
  /// </summary>
  public void RenderInitialRotation(){
- // IsDragging acts as a first-call flag. Only the first call resets the angle to 0; later calls
+ // RotationStarted acts as a first-call flag. Only the first call resets the angle to 0; later calls
  // keep the current angle.
- if(IsDragging==false){
- BlendAmount=Convert.ToSingle("0",System.Globalization.CultureInfo.InvariantCulture);
- IsDragging=true;
+ if(RotationStarted==false){
+ RotationAngle=Convert.ToSingle("0",System.Globalization.CultureInfo.InvariantCulture);
+ RotationStarted=true;
  }
  AdvanceProgress();
  System.Drawing.Bitmap bild=new System.Drawing.Bitmap(originalImage.Width*2,originalImage.Height*2);
@@ -328,7 +328,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  System.Drawing.Graphics g=System.Drawing.Graphics.FromImage(bild);
  System.Drawing.Drawing2D.Matrix m=new System.Drawing.Drawing2D.Matrix();
  AdvanceProgress();
- m.RotateAt(BlendAmount,new System.Drawing.Point(originalImage.Width,originalImage.Height));
+ m.RotateAt(RotationAngle,new System.Drawing.Point(originalImage.Width,originalImage.Height));
  g.Transform=m;
  AdvanceProgress();
  g.DrawImageUnscaled(originalImage,new System.Drawing.Point(originalImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),originalImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
@@ -398,7 +398,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  ApplyZoomSelection();
  }
  /// <summary>
- /// The selected combo entry is mapped to StepSize, stored in settings, and mirrored by a ticked
+ /// The selected combo entry is mapped to ZoomStep, stored in settings, and mirrored by a ticked
  /// menu entry. Entries are compared as exact strings, so an item that matches none changes nothing
  /// but is still followed by a save.
  /// </summary>
@@ -406,7 +406,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  ZoomCombo.Enabled=false;
  ZoomCombo.Enabled=true;
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("3Ź")){
- StepSize=Convert.ToInt32("1",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("1",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("3Ź");
@@ -414,11 +414,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  em.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("0Ź")){
- StepSize=Convert.ToInt32("3",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("3",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("0Ź");
@@ -427,11 +427,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  }
  // Ticks are cleared before one is set, so exactly one step entry stays ticked.
- ClearAngleChecks();
+ ClearZoomChecks();
  en.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("1Ź")){
- StepSize=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("1Ź");
@@ -439,11 +439,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  eo.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("6Ź")){
- StepSize=Convert.ToInt32("10",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("10",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("6Ź");
@@ -451,11 +451,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  ep.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("7Ź")){
- StepSize=Convert.ToInt32("15",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("15",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("7Ź");
@@ -463,11 +463,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  eq.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("4Ź")){
- StepSize=Convert.ToInt32("20",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("20",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("4Ź");
@@ -475,11 +475,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  er.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("5Ź")){
- StepSize=Convert.ToInt32("25",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("25",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("5Ź");
@@ -487,11 +487,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  es.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString(":Ź")){
- StepSize=Convert.ToInt32("30",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("30",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString(":Ź");
@@ -499,11 +499,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  et.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString(";Ź")){
- StepSize=Convert.ToInt32("35",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("35",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString(";Ź");
@@ -511,11 +511,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  eu.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("2Ĳɹ")){
- StepSize=Convert.ToInt32("40",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("40",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("2Ĳɹ");
@@ -523,11 +523,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  ev.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("1Ĳɹ")){
- StepSize=Convert.ToInt32("60",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("60",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("1Ĳɹ");
@@ -535,11 +535,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  ew.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("0Ĳɹ")){
- StepSize=Convert.ToInt32("150",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("150",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("0Ĳɹ");
@@ -547,11 +547,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  ex.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("7Ĳɹ")){
- StepSize=Convert.ToInt32("250",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("250",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("7Ĳɹ");
@@ -559,11 +559,11 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  ey.Checked=true;
  }
  if((string)ZoomCombo.SelectedItem==StringDecoder.DecodeString("6Ĳɹ")){
- StepSize=Convert.ToInt32("350",System.Globalization.CultureInfo.InvariantCulture);
+ ZoomStep=Convert.ToInt32("350",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Zoom=StringDecoder.DecodeString("6Ĳɹ");
@@ -571,7 +571,7 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- ClearAngleChecks();
+ ClearZoomChecks();
  ez.Checked=true;
  }
  // All branches only write the value. The save happens once here, and is skipped after any earlier
@@ -586,19 +586,19 @@ public partial class MainForm:System.Windows.Forms.Form{
  canPersistSettings=false;
  }
  }
- private void SizeCombo_Changed(object sender,System.EventArgs e){
+ private void AngleCombo_Changed(object sender,System.EventArgs e){
  ApplyAngleSelection();
  }
  /// <summary>
- /// The selected combo entry is mapped to BlendRatio, the angle step in degrees used by the rotate
+ /// The selected combo entry is mapped to RotationStep, the angle step in degrees used by the rotate
  /// buttons, from 0.1 up to 90. The ticks are cleared first, so only the chosen entry is ticked.
  /// </summary>
  private void ApplyAngleSelection(){
- SizeCombo.Enabled=false;
- SizeCombo.Enabled=true;
- ClearFormatChecks();
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3ĬȰ")){
- BlendRatio=Convert.ToSingle("0.1",System.Globalization.CultureInfo.InvariantCulture);
+ AngleCombo.Enabled=false;
+ AngleCombo.Enabled=true;
+ ClearAngleChecks();
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3ĬȰ")){
+ RotationStep=Convert.ToSingle("0.1",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3ĬȰ");
@@ -608,8 +608,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  eg.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȳ")){
- BlendRatio=Convert.ToSingle("0.2",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȳ")){
+ RotationStep=Convert.ToSingle("0.2",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȳ");
@@ -619,8 +619,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dm.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3ĬȲ")){
- BlendRatio=Convert.ToSingle("0.3",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3ĬȲ")){
+ RotationStep=Convert.ToSingle("0.3",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3ĬȲ");
@@ -630,8 +630,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dn.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȵ")){
- BlendRatio=Convert.ToSingle("0.4",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȵ")){
+ RotationStep=Convert.ToSingle("0.4",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȵ");
@@ -641,8 +641,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dp.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȴ")){
- BlendRatio=Convert.ToSingle("0.5",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȴ")){
+ RotationStep=Convert.ToSingle("0.5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȴ");
@@ -652,8 +652,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dq.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȷ")){
- BlendRatio=Convert.ToSingle("0.6",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȷ")){
+ RotationStep=Convert.ToSingle("0.6",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȷ");
@@ -663,8 +663,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dr.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȶ")){
- BlendRatio=Convert.ToSingle("0.7",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȶ")){
+ RotationStep=Convert.ToSingle("0.7",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȶ");
@@ -674,8 +674,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  ds.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȹ")){
- BlendRatio=Convert.ToSingle("0.8",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȹ")){
+ RotationStep=Convert.ToSingle("0.8",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȹ");
@@ -685,8 +685,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dt.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȸ")){
- BlendRatio=Convert.ToSingle("0.9",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("3Ĭȸ")){
+ RotationStep=Convert.ToSingle("0.9",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("3Ĭȸ");
@@ -696,8 +696,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  du.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("2Ĭȱ")){
- BlendRatio=Convert.ToSingle("1",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("2Ĭȱ")){
+ RotationStep=Convert.ToSingle("1",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("2Ĭȱ");
@@ -707,8 +707,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dv.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("2ĬȲ")){
- BlendRatio=Convert.ToSingle("1.3",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("2ĬȲ")){
+ RotationStep=Convert.ToSingle("1.3",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("2ĬȲ");
@@ -718,8 +718,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dw.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("2Ĭȴ")){
- BlendRatio=Convert.ToSingle("1.5",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("2Ĭȴ")){
+ RotationStep=Convert.ToSingle("1.5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("2Ĭȴ");
@@ -729,8 +729,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dx.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("2Ĭȶ")){
- BlendRatio=Convert.ToSingle("1.7",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("2Ĭȶ")){
+ RotationStep=Convert.ToSingle("1.7",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("2Ĭȶ");
@@ -740,8 +740,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dy.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("1Ĭȱ")){
- BlendRatio=Convert.ToSingle("2",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("1Ĭȱ")){
+ RotationStep=Convert.ToSingle("2",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("1Ĭȱ");
@@ -751,8 +751,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  dz.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("1Ĭȴ")){
- BlendRatio=Convert.ToSingle("2.5",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("1Ĭȴ")){
+ RotationStep=Convert.ToSingle("2.5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("1Ĭȴ");
@@ -762,8 +762,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  ea.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("0Ĭȱ")){
- BlendRatio=Convert.ToSingle("3",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("0Ĭȱ")){
+ RotationStep=Convert.ToSingle("3",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("0Ĭȱ");
@@ -773,8 +773,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  eb.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("0Ĭȴ")){
- BlendRatio=Convert.ToSingle("3.5",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("0Ĭȴ")){
+ RotationStep=Convert.ToSingle("3.5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("0Ĭȴ");
@@ -784,8 +784,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  ec.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("7Ĭȱ")){
- BlendRatio=Convert.ToSingle("4",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("7Ĭȱ")){
+ RotationStep=Convert.ToSingle("4",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("7Ĭȱ");
@@ -795,8 +795,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  ed.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("7Ĭȴ")){
- BlendRatio=Convert.ToSingle("4.5",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("7Ĭȴ")){
+ RotationStep=Convert.ToSingle("4.5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("7Ĭȴ");
@@ -806,8 +806,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  ee.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("6Ĭȱ")){
- BlendRatio=Convert.ToSingle("5",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("6Ĭȱ")){
+ RotationStep=Convert.ToSingle("5",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("6Ĭȱ");
@@ -817,8 +817,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  ef.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("0ĶȬ̱")){
- BlendRatio=Convert.ToSingle("45",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("0ĶȬ̱")){
+ RotationStep=Convert.ToSingle("45",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("0ĶȬ̱");
@@ -828,8 +828,8 @@ public partial class MainForm:System.Windows.Forms.Form{
  }
  eh.Checked=true;
  }
- if((string)SizeCombo.SelectedItem==StringDecoder.DecodeString("=ĳȬ̱")){
- BlendRatio=Convert.ToSingle("90",System.Globalization.CultureInfo.InvariantCulture);
+ if((string)AngleCombo.SelectedItem==StringDecoder.DecodeString("=ĳȬ̱")){
+ RotationStep=Convert.ToSingle("90",System.Globalization.CultureInfo.InvariantCulture);
  if(canPersistSettings){
  try{
  PassbildGenerator.Properties.Settings.Default.Winkel=StringDecoder.DecodeString("=ĳȬ̱");

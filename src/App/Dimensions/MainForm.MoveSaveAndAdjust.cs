@@ -17,7 +17,7 @@ public partial class MainForm : Form
         bool check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("2Œɹ");
         if (check == false)
         {
-            GridSpacing = 1;
+            MoveStep = 1;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -30,13 +30,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            firstMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem1.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("1Œɹ");
         if (check == false)
         {
-            GridSpacing = 2;
+            MoveStep = 2;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -49,13 +49,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            secondMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem2.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("0Œɹ");
         if (check == false)
         {
-            GridSpacing = 3;
+            MoveStep = 3;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -68,13 +68,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            thirdMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem3.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("7Œɹ");
         if (check == false)
         {
-            GridSpacing = 4;
+            MoveStep = 4;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -87,13 +87,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            fourthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem4.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("6Œɹ");
         if (check == false)
         {
-            GridSpacing = 5;
+            MoveStep = 5;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -106,13 +106,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            fifthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem5.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("5Œɹ");
         if (check == false)
         {
-            GridSpacing = 6;
+            MoveStep = 6;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -125,13 +125,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            sixthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem6.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("4Œɹ");
         if (check == false)
         {
-            GridSpacing = 7;
+            MoveStep = 7;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -144,13 +144,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            seventhMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem7.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString(";Œɹ");
         if (check == false)
         {
-            GridSpacing = 8;
+            MoveStep = 8;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -163,13 +163,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            eighthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem8.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString(":Œɹ");
         if (check == false)
         {
-            GridSpacing = 9;
+            MoveStep = 9;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -182,13 +182,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            ninthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem9.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("");
         if (check == false)
         {
-            GridSpacing = 10;
+            MoveStep = 10;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -201,13 +201,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            tenthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem10.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("");
         if (check == false)
         {
-            GridSpacing = 20;
+            MoveStep = 20;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -220,13 +220,13 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            eleventhMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem11.Checked = true;
         }
         check = (string) MoveCombo.SelectedItem != StringDecoder.DecodeString("");
         if (check == false)
         {
-            GridSpacing = 30;
+            MoveStep = 30;
             check = !canPersistSettings;
             if (check == false)
             {
@@ -239,8 +239,8 @@ public partial class MainForm : Form
                     canPersistSettings = false;
                 }
             }
-            ClearPrintChecks();
-            twelfthMenuItem.Checked = true;
+            ClearMoveChecks();
+            MoveItem12.Checked = true;
         }
         check = !canPersistSettings;
         if (check == false)
@@ -257,12 +257,12 @@ public partial class MainForm : Form
         ImagePanel.Focus();
     }
 
-    private void OnSaveMenuClick(object sender, EventArgs e)
+    private void OnSaveButtonClick(object sender, EventArgs e)
     {
         SaveImageToFile();
     }
 
-    private void OnSaveButtonClick(object sender, EventArgs e)
+    private void OnSaveMenuClick(object sender, EventArgs e)
     {
         SaveImageToFile();
     }
@@ -324,13 +324,13 @@ public partial class MainForm : Form
                         bool landscape = (cropped.Width > cropped.Height);
                         if (landscape == true)
                         {
-                            cropped.SetResolution((float)Math.Round(cropped.Width/(this.AspectRatio/2.54), 0),
-                                (float)Math.Round(cropped.Width/(this.AspectRatio/2.54), 0));
+                            cropped.SetResolution((float)Math.Round(cropped.Width/(this.PhotoLongSideCm/2.54), 0),
+                                (float)Math.Round(cropped.Width/(this.PhotoLongSideCm/2.54), 0));
                         }
                         if (landscape == false)
                         {
-                            cropped.SetResolution((float)Math.Round(cropped.Height/(this.AspectRatio/2.54), 0),
-                                (float)Math.Round(cropped.Height/(this.AspectRatio/2.54), 0));
+                            cropped.SetResolution((float)Math.Round(cropped.Height/(this.PhotoLongSideCm/2.54), 0),
+                                (float)Math.Round(cropped.Height/(this.PhotoLongSideCm/2.54), 0));
                         }
                         int filterIndex = this.SaveDialog.FilterIndex;
                         if (filterIndex == 1 || filterIndex == 2)
@@ -349,7 +349,7 @@ public partial class MainForm : Form
                         {
                             cropped.Save(this.SaveDialog.FileName, ImageFormat.Tiff);
                         }
-                        this.IsReady = true;
+                        this.IsSaved = true;
                         AppProperties.Settings.Default.iFilterIndex = this.SaveDialog.FilterIndex;
                         AppProperties.Settings.Default.SpeicherPfad =
                             System.IO.Path.GetDirectoryName(SaveDialog.FileName);
@@ -368,68 +368,68 @@ public partial class MainForm : Form
 
     private void ComputeAspectRatios()
     {
-        LastRatio = 0;
-        InitialScale = 0;
-        MinScale = 0;
-        MaxScale = 0;
-        OffsetValue = 0;
-        DeltaValue = 0;
-        ToleranceValue = 0;
-        InitialScale = (double) displayImage.Width/(double) displayImage.Height;
-        LastRatio = (double) displayImage.Height/(double) displayImage.Width;
-        MinScale = (double) SourcePicture.Width/(double) SourcePicture.Height;
+        ImageHeightToWidth = 0;
+        ImageWidthToHeight = 0;
+        BoxWidthToHeight = 0;
+        FittedImageWidth = 0;
+        FittedImageHeight = 0;
+        VerticalMargin = 0;
+        HorizontalMargin = 0;
+        ImageWidthToHeight = (double) displayImage.Width/(double) displayImage.Height;
+        ImageHeightToWidth = (double) displayImage.Height/(double) displayImage.Width;
+        BoxWidthToHeight = (double) SourcePicture.Width/(double) SourcePicture.Height;
 
-        bool check = InitialScale > MinScale;
+        bool check = ImageWidthToHeight > BoxWidthToHeight;
         if (check == true)
         {
-            MaxScale = SourcePicture.Height*InitialScale;
-            DeltaValue = (MaxScale - SourcePicture.Width)/InitialScale/2;
+            FittedImageWidth = SourcePicture.Height*ImageWidthToHeight;
+            VerticalMargin = (FittedImageWidth - SourcePicture.Width)/ImageWidthToHeight/2;
         }
         if (check == false)
         {
-            OffsetValue = SourcePicture.Width*LastRatio;
-            ToleranceValue = (OffsetValue - SourcePicture.Height)/LastRatio/2;
+            FittedImageHeight = SourcePicture.Width*ImageHeightToWidth;
+            HorizontalMargin = (FittedImageHeight - SourcePicture.Height)/ImageHeightToWidth/2;
         }
     }
 
     // Steuerung: Vorschaubild zuschneiden
     private void ComputeCropPercentages()
     {
-        FactorValue = 0;
-        StepValue = 0;
-        LimitValue = 0;
-        BaseValue = 0;
-        SampleValue = 0;
-        WeightValue = 0;
+        ViewWidthPercent = 0;
+        ViewHeightPercent = 0;
+        ViewLeftPercent = 0;
+        ViewRightPercent = 0;
+        ViewTopPercent = 0;
+        ViewBottomPercent = 0;
         double
             left = (double)(SourcePicture.Location.X*-1),
             right = left + ImagePanel.Width,
             top = (double)(SourcePicture.Location.Y*-1),
             bottom = top + ImagePanel.Height;
-        FactorValue = (ImagePanel.Width*100.0)/(SourcePicture.Width - ToleranceValue*2);
-        StepValue = (ImagePanel.Height*100.0)/(SourcePicture.Height - DeltaValue*2);
-        LimitValue = ((left - ToleranceValue)*100)/(SourcePicture.Width - 2*ToleranceValue);
-        BaseValue = ((right - ToleranceValue)*100)/(SourcePicture.Width - 2*ToleranceValue);
-        SampleValue = ((top - DeltaValue)*100)/(SourcePicture.Height - 2*DeltaValue);
-        WeightValue = ((bottom - DeltaValue)*100)/(SourcePicture.Height - 2*DeltaValue);
+        ViewWidthPercent = (ImagePanel.Width*100.0)/(SourcePicture.Width - HorizontalMargin*2);
+        ViewHeightPercent = (ImagePanel.Height*100.0)/(SourcePicture.Height - VerticalMargin*2);
+        ViewLeftPercent = ((left - HorizontalMargin)*100)/(SourcePicture.Width - 2*HorizontalMargin);
+        ViewRightPercent = ((right - HorizontalMargin)*100)/(SourcePicture.Width - 2*HorizontalMargin);
+        ViewTopPercent = ((top - VerticalMargin)*100)/(SourcePicture.Height - 2*VerticalMargin);
+        ViewBottomPercent = ((bottom - VerticalMargin)*100)/(SourcePicture.Height - 2*VerticalMargin);
     }
     // Steuerung Ende
 
     // Vorbereitung zur bergabe an SpeicherDialog
     private void ComputeCropPixels()
     {
-        RatioValue = 0;
-        ScaleValue = 0;
-        ShiftValue = 0;
-        SpanValue = 0;
-        LevelValue = 0;
-        TotalValue = 0;
-        RatioValue = (double) SourcePicture.Image.Width*FactorValue/100;
-        ScaleValue = (double) SourcePicture.Image.Height*StepValue/100;
-        ShiftValue = (double) SourcePicture.Image.Width*LimitValue/100;
-        SpanValue = (double) SourcePicture.Image.Width*BaseValue/100;
-        LevelValue = (double) SourcePicture.Image.Height*SampleValue/100;
-        TotalValue = (double) SourcePicture.Image.Height*WeightValue/100;
+        CropWidth = 0;
+        CropHeight = 0;
+        CropLeft = 0;
+        CropRight = 0;
+        CropTop = 0;
+        CropBottom = 0;
+        CropWidth = (double) SourcePicture.Image.Width*ViewWidthPercent/100;
+        CropHeight = (double) SourcePicture.Image.Height*ViewHeightPercent/100;
+        CropLeft = (double) SourcePicture.Image.Width*ViewLeftPercent/100;
+        CropRight = (double) SourcePicture.Image.Width*ViewRightPercent/100;
+        CropTop = (double) SourcePicture.Image.Height*ViewTopPercent/100;
+        CropBottom = (double) SourcePicture.Image.Height*ViewBottomPercent/100;
     }
     // Vorbereitung Ende
 
@@ -437,18 +437,18 @@ public partial class MainForm : Form
     public Bitmap CreateCroppedBitmap()
     {
         Bitmap source = (Bitmap) SourcePicture.Image;
-        Bitmap cropped = new Bitmap((int) RatioValue, (int) ScaleValue);
+        Bitmap cropped = new Bitmap((int) CropWidth, (int) CropHeight);
         Graphics graphics = Graphics.FromImage(cropped);
         Color fillColor = new Color();
         fillColor = Color.Black;
         SolidBrush brush = new SolidBrush(fillColor);
         int x = 0;
         int y = 0;
-        int width = (int) RatioValue;
-        int height = (int) ScaleValue;
+        int width = (int) CropWidth;
+        int height = (int) CropHeight;
         graphics.FillRectangle(brush, x, y, width, height);
-        graphics.DrawImage(source, new Rectangle(0, 0, (int) RatioValue, (int) ScaleValue),
-            new Rectangle((int) ShiftValue, (int) LevelValue, (int) RatioValue, (int) ScaleValue), GraphicsUnit.Pixel);
+        graphics.DrawImage(source, new Rectangle(0, 0, (int) CropWidth, (int) CropHeight),
+            new Rectangle((int) CropLeft, (int) CropTop, (int) CropWidth, (int) CropHeight), GraphicsUnit.Pixel);
         brush.Dispose();
         graphics.Dispose();
         resultImage = cropped;
@@ -487,9 +487,9 @@ public partial class MainForm : Form
                             blue = *pixel,
                             green = *(pixel + 1),
                             red = *(pixel + 2);
-                        *pixel = (byte) BrightnessLookup[blue];
-                        *(pixel + 1) = (byte) BrightnessLookup[green];
-                        *(pixel + 2) = (byte) BrightnessLookup[red];
+                        *pixel = (byte) ContrastUpLookup[blue];
+                        *(pixel + 1) = (byte) ContrastUpLookup[green];
+                        *(pixel + 2) = (byte) ContrastUpLookup[red];
                     }
                     progress = progress + progressStep;
                 }
@@ -540,9 +540,9 @@ public partial class MainForm : Form
                             blue = *pixel,
                             green = *(pixel + 1),
                             red = *(pixel + 2);
-                        *pixel = (byte) this.ContrastLookup[blue];
-                        *(pixel + 1) = (byte) this.ContrastLookup[green];
-                        *(pixel + 2) = (byte) this.ContrastLookup[red];
+                        *pixel = (byte) this.ContrastDownLookup[blue];
+                        *(pixel + 1) = (byte) this.ContrastDownLookup[green];
+                        *(pixel + 2) = (byte) this.ContrastDownLookup[red];
                     }
                     progress = progress + progressStep;
                 }
@@ -817,33 +817,33 @@ public partial class MainForm : Form
     // Fortschrittsbalken Ende
 
     // Wechsel des Buttonicons auf Minus_Zeiger
-    private void OnContrastMinusMouseDown(object sender, MouseEventArgs e)
+    private void OnBrightnessMinusMouseDown(object sender, MouseEventArgs e)
     {
-        contrastMinusButton.BackgroundImage = AppResources.KontrastMinus_down;
+        brightnessMinusButton.BackgroundImage = AppResources.KontrastMinus_down;
     }
 
     // Wechsel des Buttonicons auf Minus_bernahme
-    private void OnContrastMinusEnter(object sender, EventArgs e)
+    private void OnBrightnessMinusEnter(object sender, EventArgs e)
     {
-        contrastMinusButton.BackgroundImage = AppResources.KontrastMinus_enter;
+        brightnessMinusButton.BackgroundImage = AppResources.KontrastMinus_enter;
     }
 
     // Wechsel des Buttonicons auf Minus
-    private void OnContrastMinusLeave(object sender, EventArgs e)
+    private void OnBrightnessMinusLeave(object sender, EventArgs e)
     {
-        contrastMinusButton.BackgroundImage = AppResources.KontrastMinus;
+        brightnessMinusButton.BackgroundImage = AppResources.KontrastMinus;
     }
 
     // Wechsel des Buttonicons auf Minus_bernahme
-    private void OnContrastMinusMouseUp(object sender, MouseEventArgs e)
+    private void OnBrightnessMinusMouseUp(object sender, MouseEventArgs e)
     {
-        contrastMinusButton.BackgroundImage = AppResources.KontrastMinus_enter;
+        brightnessMinusButton.BackgroundImage = AppResources.KontrastMinus_enter;
     }
 
     // Wechsel des Buttonicons auf Plus_Zeiger
-    private void OnContrastPlusMouseDown(object sender, MouseEventArgs e)
+    private void OnBrightnessPlusMouseDown(object sender, MouseEventArgs e)
     {
-        contrastPlusButton.BackgroundImage = AppResources.KontrastPlus_down;
+        brightnessPlusButton.BackgroundImage = AppResources.KontrastPlus_down;
     }
 }
 // EOF

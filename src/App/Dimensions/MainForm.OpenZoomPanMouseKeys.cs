@@ -28,7 +28,7 @@ namespace App.Dimensions
                     ImagePanel.Focus();
                     return;
                 }
-                md();
+                AdvanceProgress();
                 this.Cursor = Cursors.WaitCursor;
                 SourcePicture.Visible = false;
                 SourcePicture.Location = new Point(0, 0);
@@ -59,28 +59,28 @@ namespace App.Dimensions
                     image = (Bitmap)scaled.Clone();
                     scaled.Dispose();
                 }
-                md();
+                AdvanceProgress();
                 displayImage = (Bitmap)image.Clone();
                 originalImage = (Bitmap)image.Clone();
                 image.Dispose();
-                md();
+                AdvanceProgress();
                 SourcePicture.BackColor = Color.Black;
                 ImagePanel.BackColor = Color.Black;
                 SourcePicture.Image = displayImage;
                 SourcePicture.Width = ImageWidth;
-                md();
+                AdvanceProgress();
                 SourcePicture.Height = ImageHeight;
-                md();
+                AdvanceProgress();
                 PreviewPicture.Width = ImageWidth;
-                md();
+                AdvanceProgress();
                 PreviewPicture.Height = ImageHeight;
-                md();
+                AdvanceProgress();
                 saveMenuItem.Enabled = true;
                 printMenuItem.Enabled = true;
                 exportMenuItem.Enabled = true;
                 saveButton.Enabled = true;
-                resetButton.Enabled = true;
-                fitButton.Enabled = true;
+                printButton.Enabled = true;
+                sheetButton.Enabled = true;
                 if (canPersistSettings)
                 {
                     try
@@ -109,11 +109,11 @@ namespace App.Dimensions
                 ProgressBar.Refresh();
                 return;
             }
-            BlendAmount = 0f;
-            IsDragging = false;
-            md();
+            RotationAngle = 0f;
+            RotationStarted = false;
+            AdvanceProgress();
             SourcePicture.Location = new Point(SourcePicture.Location.X - SourcePicture.Width / 2, SourcePicture.Location.Y - SourcePicture.Height / 2);
-            md();
+            AdvanceProgress();
             int doubledWidth = SourcePicture.Width * 2;
             SourcePicture.Width = doubledWidth;
             int doubledHeight = SourcePicture.Height * 2;
@@ -121,7 +121,7 @@ namespace App.Dimensions
             SourcePicture.Size = new Size(doubledWidth, doubledHeight);
             try
             {
-                mc();
+                RenderInitialRotation();
             }
             catch (Exception)
             {
@@ -139,18 +139,18 @@ namespace App.Dimensions
                 SourcePicture.Visible = false;
                 return;
             }
-            md();
+            AdvanceProgress();
             PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
-            md();
+            AdvanceProgress();
             ToolsPanel.Height = ImagePanel.Height;
-            BottomButton.Location = new Point(BottomButton.Location.X, ToolsPanel.Height - BottomButton.Height);
-            md();
-            ZoomTrack.Height = ToolsPanel.Height - ZoomTrack.Location.Y - BottomButton.Height / 2 - 1;
-            md();
+            zoomOutButton.Location = new Point(zoomOutButton.Location.X, ToolsPanel.Height - zoomOutButton.Height);
+            AdvanceProgress();
+            ZoomTrack.Height = ToolsPanel.Height - ZoomTrack.Location.Y - zoomOutButton.Height / 2 - 1;
+            AdvanceProgress();
             ZoomTrack.Maximum = ZoomMaximum;
-            md();
+            AdvanceProgress();
             ZoomTrack.Minimum = ZoomMinimum;
-            md();
+            AdvanceProgress();
             if (!(SourcePicture.Height <= ZoomTrack.Minimum || SourcePicture.Height >= ZoomTrack.Maximum))
             {
                 try
@@ -161,13 +161,13 @@ namespace App.Dimensions
                 {
                 }
             }
-            md();
+            AdvanceProgress();
             SourcePicture.Refresh();
-            md();
+            AdvanceProgress();
             SourcePicture.Visible = true;
             ProgressBar.Value = 0;
             this.Cursor = Cursors.Default;
-            IsReady = false;
+            IsSaved = false;
             ImagePanel.Focus();
         }
         private void UpButtonMouseEnter(object sender, EventArgs e)
@@ -181,7 +181,7 @@ namespace App.Dimensions
         private void UpButtonMouseDown(object sender, MouseEventArgs e)
         {
             upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.N_down;
-            PendingOffset = 3;
+            RepeatAction = 3;
             StartRepeat();
         }
         private void UpButtonMouseUp(object sender, MouseEventArgs e)
@@ -200,7 +200,7 @@ namespace App.Dimensions
         private void LeftButtonMouseDown(object sender, MouseEventArgs e)
         {
             leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_down;
-            PendingOffset = 5;
+            RepeatAction = 5;
             StartRepeat();
         }
         private void LeftButtonMouseUp(object sender, MouseEventArgs e)
@@ -208,23 +208,23 @@ namespace App.Dimensions
             leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_enter;
             StopRepeat();
         }
-        private void OpenButtonMouseEnter(object sender, EventArgs e)
+        private void PanRightButtonMouseEnter(object sender, EventArgs e)
         {
-            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_enter;
+            panRightButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_enter;
         }
-        private void OpenButtonMouseLeave(object sender, EventArgs e)
+        private void PanRightButtonMouseLeave(object sender, EventArgs e)
         {
-            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.East;
+            panRightButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.East;
         }
-        private void OpenButtonMouseDown(object sender, MouseEventArgs e)
+        private void PanRightButtonMouseDown(object sender, MouseEventArgs e)
         {
-            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_down;
-            PendingOffset = 6;
+            panRightButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_down;
+            RepeatAction = 6;
             StartRepeat();
         }
-        private void OpenButtonMouseUp(object sender, MouseEventArgs e)
+        private void PanRightButtonMouseUp(object sender, MouseEventArgs e)
         {
-            openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_enter;
+            panRightButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_enter;
             StopRepeat();
         }
         private void DownButtonMouseEnter(object sender, EventArgs e)
@@ -238,7 +238,7 @@ namespace App.Dimensions
         private void DownButtonMouseDown(object sender, MouseEventArgs e)
         {
             downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.S_down;
-            PendingOffset = 4;
+            RepeatAction = 4;
             StartRepeat();
         }
         private void DownButtonMouseUp(object sender, MouseEventArgs e)
@@ -248,21 +248,21 @@ namespace App.Dimensions
         }
         private void ZoomOutButtonMouseEnter(object sender, EventArgs e)
         {
-            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
+            zoomOutButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
         }
         private void ZoomOutButtonMouseLeave(object sender, EventArgs e)
         {
-            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
+            zoomOutButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
         }
         private void ZoomOutButtonMouseDown(object sender, MouseEventArgs e)
         {
-            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
-            PendingOffset = 2;
+            zoomOutButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
+            RepeatAction = 2;
             StartRepeat();
         }
         private void ZoomOutButtonMouseUp(object sender, MouseEventArgs e)
         {
-            BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
+            zoomOutButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_enter;
             StopRepeat();
         }
         private void ZoomInButtonMouseEnter(object sender, EventArgs e)
@@ -276,7 +276,7 @@ namespace App.Dimensions
         private void ZoomInButtonMouseDown(object sender, MouseEventArgs e)
         {
             zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_down;
-            PendingOffset = 1;
+            RepeatAction = 1;
             StartRepeat();
         }
         private void ZoomInButtonMouseUp(object sender, MouseEventArgs e)
@@ -287,7 +287,7 @@ namespace App.Dimensions
         private void ZoomOutOverlayMouseDown(object sender, MouseEventArgs e)
         {
             zoomOutOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
-            PendingOffset = 2;
+            RepeatAction = 2;
             StartRepeat();
         }
         private void ZoomOutOverlayMouseEnter(object sender, EventArgs e)
@@ -306,7 +306,7 @@ namespace App.Dimensions
         private void ZoomInOverlayMouseDown(object sender, MouseEventArgs e)
         {
             zoomInOverlayButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_down;
-            PendingOffset = 1;
+            RepeatAction = 1;
             StartRepeat();
         }
         private void ZoomInOverlayMouseEnter(object sender, EventArgs e)
@@ -329,7 +329,7 @@ namespace App.Dimensions
         private void StopRepeat()
         {
             repeatTimer.Enabled = false;
-            PendingOffset = 0;
+            RepeatAction = 0;
         }
         private void RepeatTimerTick(object sender, EventArgs e)
         {
@@ -338,7 +338,7 @@ namespace App.Dimensions
                 return;
             }
             SourcePicture.SuspendLayout();
-            switch (PendingOffset)
+            switch (RepeatAction)
             {
                 case 1:
                     ZoomIn();
@@ -380,9 +380,9 @@ namespace App.Dimensions
                 }
                 return;
             }
-            SourcePicture.Width = SourcePicture.Width + StepSize;
-            SourcePicture.Height = SourcePicture.Height + StepSize;
-            SourcePicture.Location = new Point(SourcePicture.Location.X - StepSize / 2, SourcePicture.Location.Y - StepSize / 2);
+            SourcePicture.Width = SourcePicture.Width + ZoomStep;
+            SourcePicture.Height = SourcePicture.Height + ZoomStep;
+            SourcePicture.Location = new Point(SourcePicture.Location.X - ZoomStep / 2, SourcePicture.Location.Y - ZoomStep / 2);
             if (!(SourcePicture.Height <= ZoomTrack.Minimum || SourcePicture.Height >= ZoomTrack.Maximum))
             {
                 try
@@ -404,25 +404,25 @@ namespace App.Dimensions
             {
                 return;
             }
-            if (SourcePicture.Location.Y <= (SourcePicture.Height - MinMargin) * -1)
+            if (SourcePicture.Location.Y <= (SourcePicture.Height - EdgeMargin) * -1)
             {
                 return;
             }
-            if (SourcePicture.Location.Y >= ImagePanel.Height - MinMargin)
+            if (SourcePicture.Location.Y >= ImagePanel.Height - EdgeMargin)
             {
                 return;
             }
-            if (SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1)
+            if (SourcePicture.Location.X <= (SourcePicture.Width - EdgeMargin) * -1)
             {
                 return;
             }
-            if (SourcePicture.Location.X >= ImagePanel.Width - MinMargin)
+            if (SourcePicture.Location.X >= ImagePanel.Width - EdgeMargin)
             {
                 return;
             }
-            SourcePicture.Width = SourcePicture.Width - StepSize;
-            SourcePicture.Height = SourcePicture.Height - StepSize;
-            SourcePicture.Location = new Point(SourcePicture.Location.X + StepSize / 2, SourcePicture.Location.Y + StepSize / 2);
+            SourcePicture.Width = SourcePicture.Width - ZoomStep;
+            SourcePicture.Height = SourcePicture.Height - ZoomStep;
+            SourcePicture.Location = new Point(SourcePicture.Location.X + ZoomStep / 2, SourcePicture.Location.Y + ZoomStep / 2);
             if (!(SourcePicture.Height <= ZoomTrack.Minimum || SourcePicture.Height >= ZoomTrack.Maximum))
             {
                 try
@@ -437,84 +437,84 @@ namespace App.Dimensions
         private void PanUp()
         {
             Point location = SourcePicture.Location;
-            if (location.Y <= (SourcePicture.Height - MinMargin) * -1)
+            if (location.Y <= (SourcePicture.Height - EdgeMargin) * -1)
             {
                 return;
             }
-            SourcePicture.Location = new Point(location.X, location.Y - GridSpacing);
+            SourcePicture.Location = new Point(location.X, location.Y - MoveStep);
         }
         private void PanDown()
         {
             Point location = SourcePicture.Location;
-            if (location.Y >= ImagePanel.Height - MinMargin)
+            if (location.Y >= ImagePanel.Height - EdgeMargin)
             {
                 return;
             }
-            SourcePicture.Location = new Point(location.X, location.Y + GridSpacing);
+            SourcePicture.Location = new Point(location.X, location.Y + MoveStep);
         }
         private void PanLeft()
         {
             Point location = SourcePicture.Location;
-            if (location.X <= (SourcePicture.Width - MinMargin) * -1)
+            if (location.X <= (SourcePicture.Width - EdgeMargin) * -1)
             {
                 return;
             }
-            SourcePicture.Location = new Point(location.X - GridSpacing, location.Y);
+            SourcePicture.Location = new Point(location.X - MoveStep, location.Y);
         }
         private void PanRight()
         {
             Point location = SourcePicture.Location;
-            if (location.X >= ImagePanel.Width - MinMargin)
+            if (location.X >= ImagePanel.Width - EdgeMargin)
             {
                 return;
             }
-            SourcePicture.Location = new Point(location.X + GridSpacing, location.Y);
+            SourcePicture.Location = new Point(location.X + MoveStep, location.Y);
         }
         private void ImageMouseDown(object sender, MouseEventArgs e)
         {
-            IsBusy = true;
-            IsDirty = false;
+            isDragging = true;
+            dragStarted = false;
             PreviewPicture.Cursor = Cursors.NoMove2D;
         }
         private void ImageMouseMove(object sender, MouseEventArgs e)
         {
-            if (!IsBusy)
+            if (!isDragging)
             {
                 return;
             }
-            if (!IsDirty)
+            if (!dragStarted)
             {
                 StartX = e.X;
                 StartY = e.Y;
-                IsDirty = true;
+                dragStarted = true;
                 return;
             }
             PreviewPicture.Visible = false;
             EndX = StartX - e.X;
             EndY = StartY - e.Y;
-            bool outside = SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1
-                || SourcePicture.Location.X >= ImagePanel.Width - MinMargin
-                || SourcePicture.Location.Y >= ImagePanel.Height - MinMargin
-                || SourcePicture.Location.Y <= (SourcePicture.Height - MinMargin) * -1;
+            bool outside = SourcePicture.Location.X <= (SourcePicture.Width - EdgeMargin) * -1
+                || SourcePicture.Location.X >= ImagePanel.Width - EdgeMargin
+                || SourcePicture.Location.Y >= ImagePanel.Height - EdgeMargin
+                || SourcePicture.Location.Y <= (SourcePicture.Height - EdgeMargin) * -1;
             if (!outside)
             {
                 SourcePicture.Location = new Point(SourcePicture.Location.X - EndX, SourcePicture.Location.Y - EndY);
             }
-            bool inside = !(SourcePicture.Location.X <= (SourcePicture.Width - MinMargin) * -1)
-                && !(SourcePicture.Location.X >= ImagePanel.Width - MinMargin)
-                && !(SourcePicture.Location.Y >= ImagePanel.Height - MinMargin)
-                && SourcePicture.Location.Y > (SourcePicture.Height - MinMargin) * -1;
+            bool inside = !(SourcePicture.Location.X <= (SourcePicture.Width - EdgeMargin) * -1)
+                && !(SourcePicture.Location.X >= ImagePanel.Width - EdgeMargin)
+                && !(SourcePicture.Location.Y >= ImagePanel.Height - EdgeMargin)
+                && SourcePicture.Location.Y > (SourcePicture.Height - EdgeMargin) * -1;
             if (!outside && !inside)
             {
                 SourcePicture.Location = new Point(SourcePicture.Location.X + EndX, SourcePicture.Location.Y + EndY);
             }
             PreviewPicture.Visible = true;
-            IsDirty = false;
+            dragStarted = false;
             PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
         }
         private void ImageMouseUp(object sender, MouseEventArgs e)
         {
-            IsBusy = false;
+            isDragging = false;
             PreviewPicture.Cursor = Cursors.Hand;
         }
         private void ImageMouseWheel(object sender, MouseEventArgs e)
@@ -523,8 +523,8 @@ namespace App.Dimensions
             {
                 return;
             }
-            int savedStep = StepSize;
-            StepSize = StepSize + 30;
+            int savedStep = ZoomStep;
+            ZoomStep = ZoomStep + 30;
             SourcePicture.SuspendLayout();
             if (e.Delta > 0)
             {
@@ -537,7 +537,7 @@ namespace App.Dimensions
             SourcePicture.ResumeLayout();
             PreviewPicture.Location = new Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
             SourcePicture.Invalidate();
-            StepSize = savedStep;
+            ZoomStep = savedStep;
         }
         protected void FormPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
@@ -559,38 +559,38 @@ namespace App.Dimensions
             }
             if (e.KeyCode == Keys.Right)
             {
-                openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_down;
-                PendingOffset = 6;
+                panRightButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.O_down;
+                RepeatAction = 6;
                 StartRepeat();
             }
             if (e.KeyCode == Keys.Left)
             {
                 leftButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.W_down;
-                PendingOffset = 5;
+                RepeatAction = 5;
                 StartRepeat();
             }
             if (e.KeyCode == Keys.Up)
             {
                 upButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.N_down;
-                PendingOffset = 3;
+                RepeatAction = 3;
                 StartRepeat();
             }
             if (e.KeyCode == Keys.Down)
             {
                 downButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.S_down;
-                PendingOffset = 4;
+                RepeatAction = 4;
                 StartRepeat();
             }
             if (e.KeyCode == Keys.Add)
             {
                 zoomInButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupePlus_down;
-                PendingOffset = 1;
+                RepeatAction = 1;
                 StartRepeat();
             }
             if (e.KeyCode == Keys.Subtract)
             {
-                BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
-                PendingOffset = 2;
+                zoomOutButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus_down;
+                RepeatAction = 2;
                 StartRepeat();
             }
         }
@@ -602,7 +602,7 @@ namespace App.Dimensions
             }
             if (e.KeyCode == Keys.Right)
             {
-                openButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.East;
+                panRightButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.East;
                 StopRepeat();
             }
             if (e.KeyCode == Keys.Left)
@@ -627,7 +627,7 @@ namespace App.Dimensions
             }
             if (e.KeyCode == Keys.Subtract)
             {
-                BottomButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
+                zoomOutButton.BackgroundImage = (Image)PassbildGenerator.Properties.Resources.LupeMinus;
                 StopRepeat();
             }
         }

@@ -17,57 +17,57 @@ namespace App.Dimensions // Formulardarstellung und Logik
 		/// </summary>
 		private System.ComponentModel.IContainer Components = null;
 
-		private bool IsReady = false;
+		private bool IsSaved = false;
 		private int ImageWidth = 0; // Breite, px
 		private int ImageHeight = 0; // Höhe, px
-		private int BorderMargin = 45; // Höhe unter dem Layout
+		private int CanvasHeightMargin = 45; // Höhe unter dem Layout
 		private int DisplayMode = 0; // 0=Passbild H4,5 / 1=Passbild H 0,5 / 2=Passbild S / 3=Reisepass / 4=BAMF / 5=Diplom / 6=Paß / 7=Reispass US / 8=Frei / 9=Passbild 2001
 		private bool IsPortrait = true; // Hochformat?
-		private int LastPanelWidth = 0; // Letzte Breite, px
+		private int LastPreviewWidth = 0; // Letzte Breite, px
 		private double CustomWidth = 0; // Freie Bewerbung Breite, cm
 		private double CustomHeight = 0; // Freie Bewerbung Höhe, cm
 
-		private int PendingOffset = 0;
-		private int MinMargin = 30;
+		private int RepeatAction = 0;
+		private int EdgeMargin = 30;
 		private int ZoomMinimum = 200; // min Vergrößerungszoom
 		private int ZoomMaximum = 8000; // max Vergrößerungszoom
-		private int StepSize = 25;
+		private int ZoomStep = 25;
 
-		private int GridSpacing = 8;
-		private bool IsBusy = false;
-		private bool IsDirty = false;
+		private int MoveStep = 8;
+		private bool isDragging = false;
+		private bool dragStarted = false;
 		private int StartX = 0;
 		private int StartY = 0;
 
 		private int EndX = 0;
 		private int EndY = 0;
-		private bool IsDragging = false;
-		private float BlendAmount = 0f;
-		private float BlendRatio = 0.5f;
+		private bool RotationStarted = false;
+		private float RotationAngle = 0f;
+		private float RotationStep = 0.5f;
 
-		private double AspectRatio = 0;
-		private double LastRatio = 0;
-		private double InitialScale = 0;
-		private double MinScale = 0;
-		private double MaxScale = 0;
-		private double OffsetValue = 0;
-		private double DeltaValue = 0;
-		private double ToleranceValue = 0;
-		private double FactorValue = 0;
-		private double StepValue = 0;
-		private double LimitValue = 0;
-		private double BaseValue = 0;
-		private double SampleValue = 0;
-		private double WeightValue = 0;
-		private double RatioValue = 0;
-		private double ScaleValue = 0;
-		private double ShiftValue = 0;
-		private double SpanValue = 0;
-		private double LevelValue = 0;
-		private double TotalValue = 0;
+		private double PhotoLongSideCm = 0;
+		private double ImageHeightToWidth = 0;
+		private double ImageWidthToHeight = 0;
+		private double BoxWidthToHeight = 0;
+		private double FittedImageWidth = 0;
+		private double FittedImageHeight = 0;
+		private double VerticalMargin = 0;
+		private double HorizontalMargin = 0;
+		private double ViewWidthPercent = 0;
+		private double ViewHeightPercent = 0;
+		private double ViewLeftPercent = 0;
+		private double ViewRightPercent = 0;
+		private double ViewTopPercent = 0;
+		private double ViewBottomPercent = 0;
+		private double CropWidth = 0;
+		private double CropHeight = 0;
+		private double CropLeft = 0;
+		private double CropRight = 0;
+		private double CropTop = 0;
+		private double CropBottom = 0;
 
-		private int[] BrightnessLookup = new int[256]; // Lookup-Array
-		private int[] ContrastLookup = new int[256]; // Lookup-Array
+		private int[] ContrastUpLookup = new int[256]; // Lookup-Array
+		private int[] ContrastDownLookup = new int[256]; // Lookup-Array
 
 		private double ContrastUp = 1.05;
 		private double ContrastDown = 0.95;
@@ -79,11 +79,11 @@ namespace App.Dimensions // Formulardarstellung und Logik
 
 		// Verweise auf Klassen
 		private SizeDialog sizeInputDialog = new SizeDialog();
-		private PhotoPrintForm imageProcessor = new PhotoPrintForm();
-		private AboutForm stateTracker = new AboutForm();
+		private PhotoPrintForm photoPrintForm = new PhotoPrintForm();
+		private AboutForm aboutForm = new AboutForm();
 
 		private bool canPersistSettings = true;
-		private int DefaultMode = 1;
+		private int DefaultMask = 1;
 		#endregion
 
 	#region Programmstart
@@ -110,7 +110,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 					IsPortrait = PassbildGenerator.Properties.Settings.Default.HochFormat;//3.0.0 
 					CustomWidth = PassbildGenerator.Properties.Settings.Default.dFreieBewerbungBreite;
 					CustomHeight = PassbildGenerator.Properties.Settings.Default.dFreieBewerbungHoehe;
-					DefaultMode = PassbildGenerator.Properties.Settings.Default.Maske;//3.0.4
+					DefaultMask = PassbildGenerator.Properties.Settings.Default.Maske;//3.0.4
 					ApplyMask();
 				}
 				catch(Exception) // 3.0.4
@@ -119,7 +119,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 				}
 			}
 
-			ClearFormatChecks();
+			ClearAngleChecks();
 
 			int i = 1;
 			do
@@ -151,29 +151,29 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			i = 1;
 			do
 			{
-				SizeCombo.Items.Add(StringDecoder.DecodeString("2į") + i);
+				AngleCombo.Items.Add(StringDecoder.DecodeString("2į") + i);
 				i = i + 1;
 			}
 			while(i <= 9);
-			SizeCombo.Items.Add(StringDecoder.DecodeString("2Ĭȱ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("2ĬȲ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("2Ĭȴ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("2Ĭȶ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("1Ĭȱ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("1Ĭȴ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("0Ĭȱ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("0Ĭȴ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("7Ĭȱ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("7Ĭȴ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("6Ĭȱ"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("0ĶȬ̱"));
-			SizeCombo.Items.Add(StringDecoder.DecodeString("=ĳȬ̱"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("2Ĭȱ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("2ĬȲ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("2Ĭȴ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("2Ĭȶ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("1Ĭȱ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("1Ĭȴ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("0Ĭȱ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("0Ĭȴ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("7Ĭȱ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("7Ĭȴ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("6Ĭȱ"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("0ĶȬ̱"));
+			AngleCombo.Items.Add(StringDecoder.DecodeString("=ĳȬ̱"));
 
 			if(canPersistSettings == true)
 			{
 				try
 				{
-					SizeCombo.SelectedItem = PassbildGenerator.Properties.Settings.Default.Winkel;
+					AngleCombo.SelectedItem = PassbildGenerator.Properties.Settings.Default.Winkel;
 				}
 				catch(Exception) // 3.0.4
 				{
@@ -182,7 +182,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			}
 
 			ApplySelectedAngle();
-			ClearPrintChecks();
+			ClearMoveChecks();
 
 			i = 1;
 			do
@@ -248,8 +248,8 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			do
 			{
 				value = (int)System.Math.Round((i - 128) * ContrastUp + 128);
-				if(value > 255) {BrightnessLookup[i] = 255;} else
-				if(value < 0) {BrightnessLookup[i] = 0;} else {BrightnessLookup[i] = value;}
+				if(value > 255) {ContrastUpLookup[i] = 255;} else
+				if(value < 0) {ContrastUpLookup[i] = 0;} else {ContrastUpLookup[i] = value;}
 				i = i + 1;
 			}
 			while(i <= 255);
@@ -257,8 +257,8 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			do
 			{
 				value = (int)System.Math.Round((i - 128) * ContrastDown + 128);
-				if(value > 255) {ContrastLookup[i] = 255;} else
-				if(value < 0) {ContrastLookup[i] = 0;} else {ContrastLookup[i] = value;}
+				if(value > 255) {ContrastDownLookup[i] = 255;} else
+				if(value < 0) {ContrastDownLookup[i] = 0;} else {ContrastDownLookup[i] = value;}
 				i = i + 1;
 			}
 
@@ -273,7 +273,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 				control.PreviewKeyDown += FormPreviewKeyDown;
 			}
 
-			ClearOptionChecks();
+			ClearMaskChecks();
 		}
 
 	#endregion
@@ -308,150 +308,150 @@ namespace App.Dimensions // Formulardarstellung und Logik
 				// Seite neu einstellen
 				case 0: // Passbild H4,5cm
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight / 1.285714286);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 4.58;
+					PhotoLongSideCm = 4.58;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeOneItem.Checked = true;
 					break;
 				// Seite neu einstellen
 				case 1: // Passbild H 0,5cm
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * 4.5 / 6);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 6.08; 
+					PhotoLongSideCm = 6.08; 
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeTwoItem.Checked = true;
 					break;
 				// Seite neu einstellen
 				case 2: // Passbild S
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * 6d / 8d);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 8.08;
+					PhotoLongSideCm = 8.08;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeThreeItem.Checked = true;
 					break;
 
 				case 3: // Reisepass
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round((ImageHeight * 5d) / 7d);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 7.08;
+					PhotoLongSideCm = 7.08;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeFourItem.Checked = true;
 					break;
 
 				case 4: // BAMF
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * 5d / 8d);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 8.08;
+					PhotoLongSideCm = 8.08;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeFiveItem.Checked = true;
 					break;
 
 				case 5: // Diplom
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * 4.5 / 6.5);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 6.58;
+					PhotoLongSideCm = 6.58;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeSixItem.Checked = true;
 					break;
 
 				case 6: // Paß
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * 3.5 / 5);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 5.08;
+					PhotoLongSideCm = 5.08;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeSevenItem.Checked = true;
 					break;
 
 				case 7: // US-Reisepass-Passfoto
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * 4d / 5d);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 5.08;
+					PhotoLongSideCm = 5.08;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeEightItem.Checked = true;
 					break;
 
 				case 8: // Frei
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight * CustomWidth / CustomHeight);
 
 					// Rand
-					if(CustomWidth > CustomHeight) {AspectRatio = (double)CustomWidth;} else {AspectRatio = (double)CustomHeight;}
+					if(CustomWidth > CustomHeight) {PhotoLongSideCm = (double)CustomWidth;} else {PhotoLongSideCm = (double)CustomHeight;}
 					InfoLabel.Text = StringDecoder.DecodeString("(") + CustomHeight + StringDecoder.DecodeString("#źȡ") + CustomWidth + StringDecoder.DecodeString("cm)");
 					SaveDialog.FileName = StringDecoder.DecodeString("(") + CustomHeight + StringDecoder.DecodeString("y") + CustomWidth + StringDecoder.DecodeString("cm)");
 
-					ClearModeChecks();
+					ClearSizeChecks();
 					
 					CustomSizeItem.Checked = true;
 					break;
 
 				case 9: // Passbild 2001
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)(ImageHeight / 1.285714286);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 4.58;
+					PhotoLongSideCm = 4.58;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeOneItem.Checked = true;
 					break;
@@ -459,15 +459,15 @@ namespace App.Dimensions // Formulardarstellung und Logik
 				default:
 					// Seite neu einstellen
 					// Bildgröße
-					ImageHeight = CanvasPanel.Height - BorderMargin;
+					ImageHeight = CanvasPanel.Height - CanvasHeightMargin;
 					ImageWidth = (int)System.Math.Round(ImageHeight / 1.285714286);
 
 					// Rand
 					InfoLabel.Text = StringDecoder.DecodeString("");
 					SaveDialog.FileName = StringDecoder.DecodeString("");
-					AspectRatio = 4.58;
+					PhotoLongSideCm = 4.58;
 
-					ClearModeChecks();
+					ClearSizeChecks();
 
 					SizeOneItem.Checked = true;
 					break;
@@ -524,13 +524,13 @@ namespace App.Dimensions // Formulardarstellung und Logik
 
 			// Anzeigelayout 3.0.5
 			if(!(DisplayMode == 0 | DisplayMode == 9))
-			{PlaceholderGroup.Visible = true;FreeFormGroup.Visible = false;PreviewPicture.Image = null;PortraitItem.Enabled = true;LandscapeItem.Enabled = true;} else
-			{PlaceholderGroup.Visible = false;FreeFormGroup.Visible = true;PortraitItem.Enabled = false;LandscapeItem.Enabled = false;ApplyMask();}
+			{OrientationGroup.Visible = true;MaskGroup.Visible = false;PreviewPicture.Image = null;PortraitItem.Enabled = true;LandscapeItem.Enabled = true;} else
+			{OrientationGroup.Visible = false;MaskGroup.Visible = true;PortraitItem.Enabled = false;LandscapeItem.Enabled = false;ApplyMask();}
 			ToolsPanel.Height = ImagePanel.Height;
 
 			// Schiebereglersteuerung horizontal 3.0.4
-			BottomButton.Location = new System.Drawing.Point(BottomButton.Location.X,ToolsPanel.Height - BottomButton.Height);
-			ZoomTrack.Height = ToolsPanel.Height - ZoomTrack.Location.Y - (BottomButton.Height / 2) - 1;
+			zoomOutButton.Location = new System.Drawing.Point(zoomOutButton.Location.X,ToolsPanel.Height - zoomOutButton.Height);
+			ZoomTrack.Height = ToolsPanel.Height - ZoomTrack.Location.Y - (zoomOutButton.Height / 2) - 1;
 
 			// Skalatrackbar einstellen
 			ZoomTrack.Maximum = ZoomMaximum;
@@ -556,7 +556,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			{
 				// Differenz zwischen dem alten Formatraster und dem neuen errechnen
 				int widthDifference, oldHeight;
-				widthDifference = LastPanelWidth - ImagePanel.Width;
+				widthDifference = LastPreviewWidth - ImagePanel.Width;
 				oldHeight = SourcePicture.Height;
 
 				if(widthDifference < 0)
@@ -577,20 +577,20 @@ namespace App.Dimensions // Formulardarstellung und Logik
 				}
 			}
 
-			if(FreeFormGroup.Visible == true)
+			if(MaskGroup.Visible == true)
 			{
-				FreeFormButton.Location = new System.Drawing.Point(FreeFormButton.Location.X, FreeFormGroup.Height + 10);
+				FreeFormButton.Location = new System.Drawing.Point(FreeFormButton.Location.X, MaskGroup.Height + 10);
 			}
 			else
 			{
-				FreeFormButton.Location = new System.Drawing.Point(FreeFormButton.Location.X, FreeFormGroup.Location.Y + 10);
+				FreeFormButton.Location = new System.Drawing.Point(FreeFormButton.Location.X, MaskGroup.Location.Y + 10);
 			}
 
 			PreviewPicture.Refresh(); // 1.3.0
 			SourcePicture.ResumeLayout(); // 1.3.0
 			PreviewPicture.Visible = true;
 
-			LastPanelWidth = ImagePanel.Width;
+			LastPreviewWidth = ImagePanel.Width;
 			PreviewPicture.Location = new System.Drawing.Point(SourcePicture.Location.X * -1, SourcePicture.Location.Y * -1);
 			ImagePanel.Focus();
 		}
@@ -748,7 +748,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			}
 		}
 
-		private void OnPortraitClick(object sender,System.EventArgs e) // 3.0.2 Drehung Bild
+		private void OnLandscapePanelClick(object sender,System.EventArgs e) // 3.0.2 Drehung Bild
 		{
 			//Querformat Drehung Seite
 			if(DisplayMode != 0) // Passbild H4,5
@@ -770,7 +770,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			}
 		}
 
-		private void OnPortraitMenuClick(object sender,System.EventArgs e) // 3.0.2 Drehung Bild
+		private void OnPortraitPanelClick(object sender,System.EventArgs e) // 3.0.2 Drehung Bild
 		{
 			//Hochformat Drehung Seite
 			if(IsPortrait == false) // Falls das Format abgewählt wird
@@ -781,7 +781,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			}
 		}
 	
-		private void OnPortraitButtonClick(object sender,System.EventArgs e) // 3.0.2 Drehung Bild
+		private void OnPortraitMenuClick(object sender,System.EventArgs e) // 3.0.2 Drehung Bild
 		{
 			//Hochformat Drehung Seite
 			if(IsPortrait == false) // Falls das Format abgewählt wird
@@ -794,48 +794,48 @@ namespace App.Dimensions // Formulardarstellung und Logik
 	#endregion
 
 	#region Seitenfeld
-		private void OnSecondPanelEnter(object sender, System.EventArgs e) // Seite, Fokus
+		private void OnPortraitPanelEnter(object sender, System.EventArgs e) // Seite, Fokus
 		{
-			SecondPanel.BackColor = Color.LightCyan;
-			SecondPanel.BorderStyle = BorderStyle.FixedSingle;
+			PortraitPanel.BackColor = Color.LightCyan;
+			PortraitPanel.BorderStyle = BorderStyle.FixedSingle;
 		}
 
-		private void OnSecondPanelLeave(object sender, System.EventArgs e) // Seite, kein Fokus
+		private void OnPortraitPanelLeave(object sender, System.EventArgs e) // Seite, kein Fokus
 		{
-			SecondPanel.BackColor = Color.White;
-			SecondPanel.BorderStyle = BorderStyle.None;
+			PortraitPanel.BackColor = Color.White;
+			PortraitPanel.BorderStyle = BorderStyle.None;
 		}
 
-		private void OnFirstPanelEnter(object sender, System.EventArgs e) // Rand, Fokus
+		private void OnLandscapePanelEnter(object sender, System.EventArgs e) // Rand, Fokus
 		{
-			FirstPanel.BackColor = Color.LightCyan;
-			FirstPanel.BorderStyle = BorderStyle.FixedSingle;
+			LandscapePanel.BackColor = Color.LightCyan;
+			LandscapePanel.BorderStyle = BorderStyle.FixedSingle;
 		}
 
-		private void OnFirstPanelLeave(object sender,System.EventArgs e) // Rand, kein Fokus
+		private void OnLandscapePanelLeave(object sender,System.EventArgs e) // Rand, kein Fokus
 		{
-			FirstPanel.BackColor = Color.White;
-			FirstPanel.BorderStyle = BorderStyle.None;
+			LandscapePanel.BackColor = Color.White;
+			LandscapePanel.BorderStyle = BorderStyle.None;
 		}
 
-		private void OnFirstPanelMouseDown(object sender,MouseEventArgs e) // Mausinteraktion: Rand
+		private void OnLandscapePanelMouseDown(object sender,MouseEventArgs e) // Mausinteraktion: Rand
 		{
-			FirstPanel.BackColor = Color.RoyalBlue; // Blau
+			LandscapePanel.BackColor = Color.RoyalBlue; // Blau
 		}
 
-		private void OnFirstPanelMouseUp(object sender,MouseEventArgs e) // Mausinteraktion: Rand
+		private void OnLandscapePanelMouseUp(object sender,MouseEventArgs e) // Mausinteraktion: Rand
 		{
-			FirstPanel.BackColor = Color.LightCyan;
+			LandscapePanel.BackColor = Color.LightCyan;
 		}
 
-		private void OnSecondPanelMouseDown(object sender,MouseEventArgs e) // Mausinteraktion: Seite
+		private void OnPortraitPanelMouseDown(object sender,MouseEventArgs e) // Mausinteraktion: Seite
 		{
-			SecondPanel.BackColor = Color.RoyalBlue; // Blau
+			PortraitPanel.BackColor = Color.RoyalBlue; // Blau
 		}
 		
-		private void OnSecondPanelMouseUp(object sender,MouseEventArgs e) // Mausinteraktion: Seite
+		private void OnPortraitPanelMouseUp(object sender,MouseEventArgs e) // Mausinteraktion: Seite
 		{
-			SecondPanel.BackColor = Color.LightCyan;
+			PortraitPanel.BackColor = Color.LightCyan;
 		}
 	#endregion
 
@@ -860,7 +860,7 @@ namespace App.Dimensions // Formulardarstellung und Logik
 			}
 		}
 
-		private void OnRefreshClick(object sender,System.EventArgs e)
+		private void OnOpenClick(object sender,System.EventArgs e)
 		{
 			LoadImage();
 		}
