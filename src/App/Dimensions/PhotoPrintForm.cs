@@ -275,10 +275,10 @@ namespace App.Dimensions
             return old;
         }
 
-        public void ResizeWindow(int wdith, int height, FormWindowState fws)
+        public void ResizeWindow(int width, int height, FormWindowState fws)
         {
             WindowState = fws;
-            Size = new Size(wdith, height);
+            Size = new Size(width, height);
         }
 
         private void OnShown(object sender, EventArgs e)

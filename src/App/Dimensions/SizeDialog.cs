@@ -8,10 +8,10 @@ namespace App.Dimensions;
 public class SizeDialog : Form
 {
     private IContainer components = null;
-    private Label horizontalLabel;
+    private Label widthLabel;
     private TextBox widthTextBox;
     private TextBox heightTextBox;
-    private Label verticalLabel;
+    private Label heightLabel;
     private Button okButton;
     private Button cancelButton;
 
@@ -57,37 +57,37 @@ public class SizeDialog : Form
 
     private void InitializeComponent()
     {
-        horizontalLabel = new Label();
+        widthLabel = new Label();
         widthTextBox = new TextBox();
         heightTextBox = new TextBox();
-        verticalLabel = new Label();
+        heightLabel = new Label();
         okButton = new Button();
         cancelButton = new Button();
         SuspendLayout();
-        horizontalLabel.AutoSize = true;
-        horizontalLabel.Location = new Point(16, 13);
-        horizontalLabel.Name = "HorzMaß (mm) :";
-        horizontalLabel.Size = new Size(148, 13);
-        horizontalLabel.TabIndex = 0;
-        horizontalLabel.Text = "Horizontales Maß (mm) :";
+        widthLabel.AutoSize = true;
+        widthLabel.Location = new Point(16, 13);
+        widthLabel.Name = "HorzMaß (mm) :";
+        widthLabel.Size = new Size(148, 13);
+        widthLabel.TabIndex = 0;
+        widthLabel.Text = "Horizontales Maß (mm) :";
         widthTextBox.Location = new Point(181, 10);
         widthTextBox.MaxLength = 4;
         widthTextBox.Name = "TextBox1";
         widthTextBox.Size = new Size(82, 20);
         widthTextBox.TabIndex = 1;
-        widthTextBox.KeyPress += TextBox1_KeyPress;
+        widthTextBox.KeyPress += WidthTextBox_KeyPress;
         heightTextBox.Location = new Point(181, 43);
         heightTextBox.MaxLength = 4;
         heightTextBox.Name = "TextBox2";
         heightTextBox.Size = new Size(82, 20);
         heightTextBox.TabIndex = 3;
-        heightTextBox.KeyPress += TextBox2_KeyPress;
-        verticalLabel.AutoSize = true;
-        verticalLabel.Location = new Point(16, 46);
-        verticalLabel.Name = "VertMaß (mm) :";
-        verticalLabel.Size = new Size(156, 13);
-        verticalLabel.TabIndex = 2;
-        verticalLabel.Text = "Vertikales Maß (mm) :";
+        heightTextBox.KeyPress += HeightTextBox_KeyPress;
+        heightLabel.AutoSize = true;
+        heightLabel.Location = new Point(16, 46);
+        heightLabel.Name = "VertMaß (mm) :";
+        heightLabel.Size = new Size(156, 13);
+        heightLabel.TabIndex = 2;
+        heightLabel.Text = "Vertikales Maß (mm) :";
         okButton.DialogResult = DialogResult.OK;
         okButton.Location = new Point(19, 85);
         okButton.Name = "OKButton";
@@ -111,9 +111,9 @@ public class SizeDialog : Form
         Controls.Add(cancelButton);
         Controls.Add(okButton);
         Controls.Add(heightTextBox);
-        Controls.Add(verticalLabel);
+        Controls.Add(heightLabel);
         Controls.Add(widthTextBox);
-        Controls.Add(horizontalLabel);
+        Controls.Add(widthLabel);
         FormBorderStyle = FormBorderStyle.FixedSingle;
         KeyPreview = true;
         MaximizeBox = false;
@@ -123,7 +123,7 @@ public class SizeDialog : Form
         ShowInTaskbar = false;
         StartPosition = FormStartPosition.CenterParent;
         Text = "Deffsize";
-        Shown += DeffSize_Shown;
+        Shown += SizeDialog_Shown;
         ResumeLayout(false);
         PerformLayout();
     }
@@ -136,11 +136,10 @@ public class SizeDialog : Form
 
     private static bool IsAllowedChar(char keyChar)
     {
-        int code = keyChar;
-        return (code >= 48 && code <= 57) || code == 46 || code == 8 || code == 44;
+        return (keyChar >= '0' && keyChar <= '9') || keyChar == '.' || keyChar == '\b' || keyChar == ',';
     }
 
-    private void TextBox1_KeyPress(object sender, KeyPressEventArgs e)
+    private void WidthTextBox_KeyPress(object sender, KeyPressEventArgs e)
     {
         if (!IsAllowedChar(e.KeyChar))
         {
@@ -172,7 +171,7 @@ public class SizeDialog : Form
         }
     }
 
-    private void TextBox2_KeyPress(object sender, KeyPressEventArgs e)
+    private void HeightTextBox_KeyPress(object sender, KeyPressEventArgs e)
     {
         if (!IsAllowedChar(e.KeyChar))
         {
@@ -204,7 +203,7 @@ public class SizeDialog : Form
         }
     }
 
-    private void DeffSize_Shown(object sender, EventArgs e)
+    private void SizeDialog_Shown(object sender, EventArgs e)
     {
         widthTextBox.Text = string.Empty;
         heightTextBox.Text = string.Empty;
