@@ -1,11 +1,7 @@
 using System;
 using System.Diagnostics;
-using System.Resources;
 using System.Windows.Forms;
-using System.Windows.Forms.VisualStyles;
-using PhotoEditor; 
 using System.Drawing;
-using System.IO.Ports;
 using System.Drawing.Imaging;
 using PassbildGenerator.Properties;
 using System.Drawing.Printing;
@@ -56,8 +52,8 @@ namespace PhotoEditor
              dies bereitet die weitere Verarbeitung schon vor. */
             Bitmap bm = (Bitmap)this.WorkingImage;
             int heightInPixels = bm.Height;
-            int widthInBytes = bm.Width;
-            BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, widthInBytes, heightInPixels), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
+            int widthInPixels = bm.Width;
+            BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, widthInPixels, heightInPixels), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
             int stride = bitmapData.Stride;
             IntPtr Scan0 = bitmapData.Scan0;
 
@@ -75,7 +71,7 @@ namespace PhotoEditor
                     {
                         //Mit der Schreibweise verabschieden wir uns von der OOP-Programmierung und kehren zu Pointern zurück
                         this.SetProgress(i);
-                        for (int x = 0; x < widthInBytes; ++x)
+                        for (int x = 0; x < widthInPixels; ++x)
                         {
                             //Farbinformationen des Pixels
                             byte* data = (byte*)(void*)Scan0 + (x * 3) + (y * stride);
@@ -127,8 +123,8 @@ namespace PhotoEditor
              dies bereitet die weitere Verarbeitung schon vor. */
             Bitmap bm = (Bitmap)this.WorkingImage;
             int heightInPixels = bm.Height;
-            int widthInBytes = bm.Width;
-            BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, widthInBytes, heightInPixels), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
+            int widthInPixels = bm.Width;
+            BitmapData bitmapData = bm.LockBits(new Rectangle(0, 0, widthInPixels, heightInPixels), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             int stride = bitmapData.Stride;
             IntPtr Scan0 = bitmapData.Scan0;
@@ -150,7 +146,7 @@ namespace PhotoEditor
                     {
                         //Mit der Schreibweise verabschieden wir uns von der OOP-Programmierung und kehren zu Pointern zurück
                         this.SetProgress(i);
-                        for (int x = 0; x < widthInBytes; ++x)
+                        for (int x = 0; x < widthInPixels; ++x)
                         {
                             //Farbinformationen des Pixels
                             byte* data = (byte*)(void*)Scan0 + (x * 3) + (y * stride);

@@ -59,7 +59,7 @@ namespace PhotoEditor
         {
             // One wheel notch steps 30 further than ZoomStep. The field is restored at the
             // end, and every exception is swallowed, so the restore always runs.
-            int num = ZoomStep;
+            int savedZoomStep = ZoomStep;
             ZoomStep += 30;
             try
             {
@@ -105,7 +105,7 @@ namespace PhotoEditor
             catch
             {
             }
-            ZoomStep = num;
+            ZoomStep = savedZoomStep;
         }
 
         protected void HandleArrowPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)

@@ -883,25 +883,25 @@ namespace PhotoEditor
         this.PanelPreview.Focus();
         return;
         }
-        int num = 0;
+        int offsetX = 0;
         if (this.photoBox.Location.X < 0)
         {
-        num = this.photoBox.Location.X * -1;
+        offsetX = this.photoBox.Location.X * -1;
         }
         else
         {
-        num = this.photoBox.Location.X;
+        offsetX = this.photoBox.Location.X;
         }
-        int num2 = 0;
+        int offsetY = 0;
         if (this.photoBox.Location.Y < 0)
         {
-        num2 = this.photoBox.Location.Y * -1;
+        offsetY = this.photoBox.Location.Y * -1;
         }
         else
         {
-        num2 = this.photoBox.Location.Y;
+        offsetY = this.photoBox.Location.Y;
         }
-        if ((this.photoBox.Location.X > 0) || (this.photoBox.Location.Y > 0) || ((this.PanelPreview.Width + num) > this.photoBox.Width) || ((this.PanelPreview.Height + num2) > this.photoBox.Height))
+        if ((this.photoBox.Location.X > 0) || (this.photoBox.Location.Y > 0) || ((this.PanelPreview.Width + offsetX) > this.photoBox.Width) || ((this.PanelPreview.Height + offsetY) > this.photoBox.Height))
         {
         MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
@@ -910,37 +910,37 @@ namespace PhotoEditor
             this.ComputeScaleRatios();
             this.ComputeViewportPercents();
             this.ComputeImageCrop();
-            Bitmap pictureObject1 = this.RenderCroppedImage();
+            Bitmap croppedImage = this.RenderCroppedImage();
             try
             {
                 this.SaveFileDialogMain.InitialDirectory = PassbildGenerator.Properties.Settings.Default.SpeicherPfad;
                 string fileName = this.SaveFileDialogMain.FileName;
                 if (this.SaveFileDialogMain.ShowDialog() == DialogResult.OK)
             {
-                if (pictureObject1.Width > pictureObject1.Height)
+                if (croppedImage.Width > croppedImage.Height)
                 {
-                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Width / (this.PhotoLongSideCm / 2.54), 0), (float)Math.Round(pictureObject1.Width / (this.PhotoLongSideCm / 2.54), 0));
+                    croppedImage.SetResolution((float)Math.Round(croppedImage.Width / (this.PhotoLongSideCm / 2.54), 0), (float)Math.Round(croppedImage.Width / (this.PhotoLongSideCm / 2.54), 0));
                 }
                 else
                 {
-                    pictureObject1.SetResolution((float)Math.Round(pictureObject1.Height / (this.PhotoLongSideCm / 2.54), 0), (float)Math.Round(pictureObject1.Height / (this.PhotoLongSideCm / 2.54), 0));
+                    croppedImage.SetResolution((float)Math.Round(croppedImage.Height / (this.PhotoLongSideCm / 2.54), 0), (float)Math.Round(croppedImage.Height / (this.PhotoLongSideCm / 2.54), 0));
                 }
                 // Ohne Filter (der verschlüsselte Filtertext ist ungültig) meldet der Dialog unter Mono den Index 0: dann JPEG
                 if (this.SaveFileDialogMain.FilterIndex <= 2)
                 {
-                    pictureObject1.Save(this.SaveFileDialogMain.FileName, this.ImageEncoders[1], this.JpegEncoderParameters);
+                    croppedImage.Save(this.SaveFileDialogMain.FileName, this.ImageEncoders[1], this.JpegEncoderParameters);
                 }
                 else if (this.SaveFileDialogMain.FilterIndex == 3)
                 {
-                    pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Bmp);
+                    croppedImage.Save(this.SaveFileDialogMain.FileName, ImageFormat.Bmp);
                 }
                 else if (this.SaveFileDialogMain.FilterIndex == 4)
                 {
-                    pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Png);
+                    croppedImage.Save(this.SaveFileDialogMain.FileName, ImageFormat.Png);
                 }
                 else if (this.SaveFileDialogMain.FilterIndex == 5)
                 {
-                    pictureObject1.Save(this.SaveFileDialogMain.FileName, ImageFormat.Tiff);
+                    croppedImage.Save(this.SaveFileDialogMain.FileName, ImageFormat.Tiff);
                 }
                 this.IsSaved = true;
                 PassbildGenerator.Properties.Settings.Default.iFilterIndex = this.SaveFileDialogMain.FilterIndex;
@@ -951,7 +951,7 @@ namespace PhotoEditor
             }
             finally
             {
-                pictureObject1.Dispose();
+                croppedImage.Dispose();
             }
         }
         this.PanelPreview.Focus();
@@ -983,24 +983,24 @@ namespace PhotoEditor
 
     private void ComputeViewportPercents()
     {
-        double num = (this.photoBox.Location.X * -1.0);
-        double num2 = 0.0;
-        double num3 = (this.photoBox.Location.Y * -1.0);
-        double num4 = 0.0;
+        double viewLeft = (this.photoBox.Location.X * -1.0);
+        double viewRight = 0.0;
+        double viewTop = (this.photoBox.Location.Y * -1.0);
+        double viewBottom = 0.0;
         this.ViewWidthPercent = 0.0;
         this.ViewHeightPercent = 0.0;
         this.ViewLeftPercent = 0.0;
         this.ViewRightPercent = 0.0;
         this.ViewTopPercent = 0.0;
         this.ViewBottomPercent = 0.0;
-        num2 = num + this.PanelPreview.Width;
-        num4 = num3 + this.PanelPreview.Height;
+        viewRight = viewLeft + this.PanelPreview.Width;
+        viewBottom = viewTop + this.PanelPreview.Height;
         this.ViewWidthPercent = (this.PanelPreview.Width * 100.0) / (this.photoBox.Width - (this.HorizontalMargin * 2.0));
         this.ViewHeightPercent = (this.PanelPreview.Height * 100.0) / (this.photoBox.Height - (this.VerticalMargin * 2.0));
-        this.ViewLeftPercent = ((num - this.HorizontalMargin) * 100.0) / (this.photoBox.Width - (2.0 * this.HorizontalMargin));
-        this.ViewRightPercent = ((num2 - this.HorizontalMargin) * 100.0) / (this.photoBox.Width - (2.0 * this.HorizontalMargin));
-        this.ViewTopPercent = ((num3 - this.VerticalMargin) * 100.0) / (this.photoBox.Height - (2.0 * this.VerticalMargin));
-        this.ViewBottomPercent = ((num4 - this.VerticalMargin) * 100.0) / (this.photoBox.Height - (2.0 * this.VerticalMargin));
+        this.ViewLeftPercent = ((viewLeft - this.HorizontalMargin) * 100.0) / (this.photoBox.Width - (2.0 * this.HorizontalMargin));
+        this.ViewRightPercent = ((viewRight - this.HorizontalMargin) * 100.0) / (this.photoBox.Width - (2.0 * this.HorizontalMargin));
+        this.ViewTopPercent = ((viewTop - this.VerticalMargin) * 100.0) / (this.photoBox.Height - (2.0 * this.VerticalMargin));
+        this.ViewBottomPercent = ((viewBottom - this.VerticalMargin) * 100.0) / (this.photoBox.Height - (2.0 * this.VerticalMargin));
     }
 
     private void ComputeImageCrop()

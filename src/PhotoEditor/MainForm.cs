@@ -499,7 +499,7 @@ namespace PhotoEditor
 
         void ApplyFormatLayout()
         {
-            int difference = 0;
+            int widthDifference = 0;
             photoBox.SuspendLayout();
             PictureBoxMask.Visible = false;
             switch (FormatIndex)
@@ -583,9 +583,9 @@ namespace PhotoEditor
 
             if (IsPortrait == false)
             {
-                int integer = PreviewWidth;
+                int swap = PreviewWidth;
                 PreviewWidth = PreviewHeight;
-                PreviewHeight = integer;
+                PreviewHeight = swap;
                 MenuPortrait.Checked = false;
                 MenuLandscape.Checked = true;
             }
@@ -595,35 +595,35 @@ namespace PhotoEditor
                 MenuLandscape.Checked = false;
             }
 
-            difference = PanelPreview.Width;
-            int dif2 = PanelPreview.Height;
+            widthDifference = PanelPreview.Width;
+            int heightDifference = PanelPreview.Height;
             PanelPreview.Width = PreviewWidth;
             PanelPreview.Height = PreviewHeight;
-            difference = difference - PanelPreview.Width;
-            dif2 = dif2 - PanelPreview.Height;
+            widthDifference = widthDifference - PanelPreview.Width;
+            heightDifference = heightDifference - PanelPreview.Height;
 
-            int loc = (LayoutRoot.Width - PanelPreview.Width) / 2 - PanelSpacerLeft.Width;
-            int loc2 = (PanelCanvas.Height - PanelPreview.Height) / 2;
-            PanelPreview.Location = new Point(loc, loc2);
-            LabelSizeInfo.Location = new Point(loc - 4, loc2 - 17);
-            PanelZoom.Location = new Point(loc + PanelPreview.Width + 2, loc2);
+            int left = (LayoutRoot.Width - PanelPreview.Width) / 2 - PanelSpacerLeft.Width;
+            int top = (PanelCanvas.Height - PanelPreview.Height) / 2;
+            PanelPreview.Location = new Point(left, top);
+            LabelSizeInfo.Location = new Point(left - 4, top - 17);
+            PanelZoom.Location = new Point(left + PanelPreview.Width + 2, top);
 
             if (PanelPreview.Visible)
             {
-                if (difference > 0)
+                if (widthDifference > 0)
                 {
-                    photoBox.Width = photoBox.Width - (difference);
-                    photoBox.Height = photoBox.Height - (dif2);
-                    photoBox.Location = new Point(photoBox.Location.X + (difference / 2), photoBox.Location.Y + (dif2 / 2));
+                    photoBox.Width = photoBox.Width - (widthDifference);
+                    photoBox.Height = photoBox.Height - (heightDifference);
+                    photoBox.Location = new Point(photoBox.Location.X + (widthDifference / 2), photoBox.Location.Y + (heightDifference / 2));
                     PictureBoxMask.Width = PreviewWidth; PictureBoxMask.Height = PreviewHeight;
                 }
                 else
                 {
-                    difference = difference * -1;
-                    dif2 = dif2 * -1;
-                    photoBox.Width = photoBox.Width + difference;
-                    photoBox.Height = photoBox.Height + dif2;
-                    photoBox.Location = new Point(photoBox.Location.X - (difference / 2), photoBox.Location.Y - (dif2 / 2));
+                    widthDifference = widthDifference * -1;
+                    heightDifference = heightDifference * -1;
+                    photoBox.Width = photoBox.Width + widthDifference;
+                    photoBox.Height = photoBox.Height + heightDifference;
+                    photoBox.Location = new Point(photoBox.Location.X - (widthDifference / 2), photoBox.Location.Y - (heightDifference / 2));
                     PictureBoxMask.Width = PreviewWidth; PictureBoxMask.Height = PreviewHeight;
                 }
                 PictureBoxMask.Location = new Point((photoBox.Location.X) * -1, (photoBox.Location.Y) * -1);
