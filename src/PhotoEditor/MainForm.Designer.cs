@@ -81,7 +81,7 @@ namespace PhotoEditor
             this.GroupBoxContrast = new System.Windows.Forms.GroupBox();
             this.ButtonContrastDown = new System.Windows.Forms.Button();
             this.ButtonContrastUp = new System.Windows.Forms.Button();
-            this.LayoutPreviewHost = new System.Windows.Forms.TableLayoutPanel();
+            this.LayoutFooter = new System.Windows.Forms.TableLayoutPanel();
             this.PanelStatusBar = new System.Windows.Forms.Panel();
             this.LabelStatusLeft = new System.Windows.Forms.Label();
             this.LabelStatusRight = new System.Windows.Forms.Label();
@@ -112,7 +112,7 @@ namespace PhotoEditor
             this.MenuSize50x40 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSize80x50 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSizeCustom = new System.Windows.Forms.ToolStripMenuItem();
-            this.SeparatorAfterAdjustments = new System.Windows.Forms.ToolStripSeparator();
+            this.SeparatorBeforeOrientation = new System.Windows.Forms.ToolStripSeparator();
             this.MenuPortrait = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuLandscape = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuOptions = new System.Windows.Forms.ToolStripMenuItem();
@@ -170,12 +170,12 @@ namespace PhotoEditor
             this.MenuMask = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMask1 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMask2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.SeparatorBeforeExit = new System.Windows.Forms.ToolStripSeparator();
+            this.SeparatorAfterMask2 = new System.Windows.Forms.ToolStripSeparator();
             this.MenuMask3 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMask4 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMask5 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMask6 = new System.Windows.Forms.ToolStripMenuItem();
-            this.SeparatorAfterClear = new System.Windows.Forms.ToolStripSeparator();
+            this.SeparatorBeforeMask7 = new System.Windows.Forms.ToolStripSeparator();
             this.MenuMask7 = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuAbout = new System.Windows.Forms.ToolStripMenuItem();
@@ -202,7 +202,7 @@ namespace PhotoEditor
             this.GroupBoxAngle.SuspendLayout();
             this.GroupBoxBrightness.SuspendLayout();
             this.GroupBoxContrast.SuspendLayout();
-            this.LayoutPreviewHost.SuspendLayout();
+            this.LayoutFooter.SuspendLayout();
             this.PanelStatusBar.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxFaceGuide)).BeginInit();
             this.PanelFooter.SuspendLayout();
@@ -607,7 +607,7 @@ namespace PhotoEditor
             this.LayoutRoot.Controls.Add(this.ActionButtonLayout, 0, 0);
             this.LayoutRoot.Controls.Add(this.SizeButtonLayout, 0, 2);
             this.LayoutRoot.Controls.Add(this.LayoutTools, 0, 1);
-            this.LayoutRoot.Controls.Add(this.LayoutPreviewHost, 0, 3);
+            this.LayoutRoot.Controls.Add(this.LayoutFooter, 0, 3);
             this.LayoutRoot.Dock = System.Windows.Forms.DockStyle.Fill;
             this.LayoutRoot.Location = new System.Drawing.Point(0, 24);
             this.LayoutRoot.Margin = new System.Windows.Forms.Padding(0);
@@ -1295,24 +1295,24 @@ namespace PhotoEditor
             this.ButtonContrastUp.MouseLeave += new System.EventHandler(this.OnContrastPlusNormal);
             this.ButtonContrastUp.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnContrastPlusUp);
             // 
-            // LayoutPreviewHost
+            // LayoutFooter
             // 
-            this.LayoutPreviewHost.BackColor = System.Drawing.Color.Gray;
-            this.LayoutPreviewHost.ColumnCount = 3;
-            this.LayoutPreviewHost.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.LayoutPreviewHost.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 600F));
-            this.LayoutPreviewHost.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.LayoutPreviewHost.Controls.Add(this.PanelStatusBar, 2, 0);
-            this.LayoutPreviewHost.Controls.Add(this.PanelFooter, 0, 0);
-            this.LayoutPreviewHost.Controls.Add(this.PictureBoxBanner, 1, 0);
-            this.LayoutPreviewHost.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.LayoutPreviewHost.Location = new System.Drawing.Point(0, 565);
-            this.LayoutPreviewHost.Margin = new System.Windows.Forms.Padding(0);
-            this.LayoutPreviewHost.Name = StringDecoder.DecodeString("");
-            this.LayoutPreviewHost.RowCount = 1;
-            this.LayoutPreviewHost.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.LayoutPreviewHost.Size = new System.Drawing.Size(1032, 80);
-            this.LayoutPreviewHost.TabIndex = 5;
+            this.LayoutFooter.BackColor = System.Drawing.Color.Gray;
+            this.LayoutFooter.ColumnCount = 3;
+            this.LayoutFooter.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.LayoutFooter.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 600F));
+            this.LayoutFooter.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.LayoutFooter.Controls.Add(this.PanelStatusBar, 2, 0);
+            this.LayoutFooter.Controls.Add(this.PanelFooter, 0, 0);
+            this.LayoutFooter.Controls.Add(this.PictureBoxBanner, 1, 0);
+            this.LayoutFooter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.LayoutFooter.Location = new System.Drawing.Point(0, 565);
+            this.LayoutFooter.Margin = new System.Windows.Forms.Padding(0);
+            this.LayoutFooter.Name = StringDecoder.DecodeString("");
+            this.LayoutFooter.RowCount = 1;
+            this.LayoutFooter.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.LayoutFooter.Size = new System.Drawing.Size(1032, 80);
+            this.LayoutFooter.TabIndex = 5;
             // 
             // PanelStatusBar
             // 
@@ -1458,8 +1458,8 @@ namespace PhotoEditor
             // 
             // toolStripSeparator14
             // 
-            this.SeparatorAfterAdjustments.Name = "toolStripSeparator14";
-            this.SeparatorAfterAdjustments.Size = new System.Drawing.Size(229, 6);
+            this.SeparatorBeforeOrientation.Name = "toolStripSeparator14";
+            this.SeparatorBeforeOrientation.Size = new System.Drawing.Size(229, 6);
             // 
             // kFToolStripMenuItem
             // 
@@ -1992,12 +1992,12 @@ namespace PhotoEditor
             this.MenuMask.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MenuMask1,
             this.MenuMask2,
-            this.SeparatorBeforeExit,
+            this.SeparatorAfterMask2,
             this.MenuMask3,
             this.MenuMask4,
             this.MenuMask5,
             this.MenuMask6,
-            this.SeparatorAfterClear,
+            this.SeparatorBeforeMask7,
             this.MenuMask7});
             this.MenuMask.Name = "bildEinrichtenToolStripMenuItem";
             this.MenuMask.Size = new System.Drawing.Size(171, 22);
@@ -2019,8 +2019,8 @@ namespace PhotoEditor
             // 
             // toolStripSeparator42
             // 
-            this.SeparatorBeforeExit.Name = "toolStripSeparator42";
-            this.SeparatorBeforeExit.Size = new System.Drawing.Size(373, 6);
+            this.SeparatorAfterMask2.Name = "toolStripSeparator42";
+            this.SeparatorAfterMask2.Size = new System.Drawing.Size(373, 6);
             // 
             // fürDruckenToolStripMenuItem1
             // 
@@ -2052,8 +2052,8 @@ namespace PhotoEditor
             // 
             // toolStripSeparator41
             // 
-            this.SeparatorAfterClear.Name = "toolStripSeparator41";
-            this.SeparatorAfterClear.Size = new System.Drawing.Size(373, 6);
+            this.SeparatorBeforeMask7.Name = "toolStripSeparator41";
+            this.SeparatorBeforeMask7.Size = new System.Drawing.Size(373, 6);
             // 
             // automatischLadenToolStripMenuItem
             // 
@@ -2157,7 +2157,7 @@ namespace PhotoEditor
             this.MenuSize50x40,
             this.MenuSize80x50,
             this.MenuSizeCustom,
-            this.SeparatorAfterAdjustments,
+            this.SeparatorBeforeOrientation,
             this.MenuPortrait,
             this.MenuLandscape});
             this.MenuSize.Name = "das_BildAusXFileEinrichtenToolStripMenuItem";
@@ -2289,7 +2289,7 @@ namespace PhotoEditor
             this.GroupBoxAngle.ResumeLayout(false);
             this.GroupBoxBrightness.ResumeLayout(false);
             this.GroupBoxContrast.ResumeLayout(false);
-            this.LayoutPreviewHost.ResumeLayout(false);
+            this.LayoutFooter.ResumeLayout(false);
             this.PanelStatusBar.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PictureBoxFaceGuide)).EndInit();
             this.PanelFooter.ResumeLayout(false);

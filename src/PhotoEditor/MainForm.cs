@@ -136,7 +136,7 @@ namespace PhotoEditor
         ToolStripMenuItem MenuAngle01;
         ToolStripMenuItem MenuAngle21;
         ToolStripMenuItem MenuAngle22;
-        ToolStripSeparator SeparatorAfterAdjustments;
+        ToolStripSeparator SeparatorBeforeOrientation;
         ToolStripMenuItem MenuPortrait;
         ToolStripMenuItem MenuLandscape;
         ToolStripMenuItem MenuZoom01;
@@ -167,15 +167,15 @@ namespace PhotoEditor
         ToolStripMenuItem MenuMove12;
         ToolStripMenuItem MenuMask1;
         ToolStripMenuItem MenuMask2;
-        ToolStripSeparator SeparatorBeforeExit;
+        ToolStripSeparator SeparatorAfterMask2;
         ToolStripMenuItem MenuMask3;
         ToolStripMenuItem MenuMask4;
         ToolStripMenuItem MenuMask5;
         ToolStripMenuItem MenuMask6;
-        ToolStripSeparator SeparatorAfterClear;
+        ToolStripSeparator SeparatorBeforeMask7;
         ToolStripMenuItem MenuMask7;
 
-        TableLayoutPanel LayoutPreviewHost;
+        TableLayoutPanel LayoutFooter;
         PictureBox PictureBoxBanner;
         Panel PanelFooter;
         Label LabelFooterText;
