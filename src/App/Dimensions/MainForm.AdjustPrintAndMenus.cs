@@ -54,36 +54,36 @@ public partial class MainForm : System.Windows.Forms.Form
 
 		void RotateRightMouseDown(object sender, MouseEventArgs e)
 		{
-			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_down;
+			RotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_down;
 		}
 		void RotateRightEnter(object sender, EventArgs e)
 		{
-			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
+			RotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
 		}
 		void RotateRightLeave(object sender, EventArgs e)
 		{
-			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts;
+			RotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts;
 		}
 		void RotateRightMouseUp(object sender, MouseEventArgs e)
 		{
-			rotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
+			RotateRightButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Rechts_enter;
 		}
 
 		void RotateLeftMouseDown(object sender, MouseEventArgs e)
 		{
-			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_down;
+			RotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_down;
 		}
 		void RotateLeftEnter(object sender, EventArgs e)
 		{
-			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
+			RotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
 		}
 		void RotateLeftLeave(object sender, EventArgs e)
 		{
-			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links;
+			RotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links;
 		}
 		void RotateLeftMouseUp(object sender, MouseEventArgs e)
 		{
-			rotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
+			RotateLeftButton.BackgroundImage = PassbildGenerator.Properties.Resources.Drehen_Links_enter;
 		}
 
 		void OpenHelpLink(object sender, EventArgs e)
@@ -523,28 +523,28 @@ private void ShowPhotoPrint()
 		}
 		void ClearAngleChecks()
 		{
-			formatItem20.Checked = false;
-			formatItem1.Checked = false;
-			formatItem2.Checked = false;
-			formatItem3.Checked = false;
-			formatItem4.Checked = false;
-			formatItem5.Checked = false;
-			formatItem6.Checked = false;
-			formatItem7.Checked = false;
-			formatItem8.Checked = false;
-			formatItem9.Checked = false;
-			formatItem10.Checked = false;
-			formatItem11.Checked = false;
-			formatItem12.Checked = false;
-			formatItem13.Checked = false;
-			formatItem14.Checked = false;
-			formatItem15.Checked = false;
-			formatItem16.Checked = false;
-			formatItem17.Checked = false;
-			formatItem18.Checked = false;
-			formatItem19.Checked = false;
-			formatItem21.Checked = false;
-			formatItem22.Checked = false;
+			AngleItem20.Checked = false;
+			AngleItem1.Checked = false;
+			AngleItem2.Checked = false;
+			AngleItem3.Checked = false;
+			AngleItem4.Checked = false;
+			AngleItem5.Checked = false;
+			AngleItem6.Checked = false;
+			AngleItem7.Checked = false;
+			AngleItem8.Checked = false;
+			AngleItem9.Checked = false;
+			AngleItem10.Checked = false;
+			AngleItem11.Checked = false;
+			AngleItem12.Checked = false;
+			AngleItem13.Checked = false;
+			AngleItem14.Checked = false;
+			AngleItem15.Checked = false;
+			AngleItem16.Checked = false;
+			AngleItem17.Checked = false;
+			AngleItem18.Checked = false;
+			AngleItem19.Checked = false;
+			AngleItem21.Checked = false;
+			AngleItem22.Checked = false;
 		}	
 		void SelectZoom3(object sender, EventArgs e)
 		{
@@ -632,20 +632,20 @@ private void ShowPhotoPrint()
 		}
 		void ClearZoomChecks()
 		{
-			angleItem1.Checked = false;
-			angleItem2.Checked = false;
-			angleItem3.Checked = false;
-			angleItem4.Checked = false;
-			angleItem5.Checked = false;
-			angleItem6.Checked = false;
-			angleItem7.Checked = false;
-			angleItem8.Checked = false;
-			angleItem9.Checked = false;
-			angleItem10.Checked = false;
-			angleItem11.Checked = false;
-			angleItem12.Checked = false;
-			angleItem13.Checked = false;
-			angleItem14.Checked = false;
+			ZoomItem1.Checked = false;
+			ZoomItem2.Checked = false;
+			ZoomItem3.Checked = false;
+			ZoomItem4.Checked = false;
+			ZoomItem5.Checked = false;
+			ZoomItem6.Checked = false;
+			ZoomItem7.Checked = false;
+			ZoomItem8.Checked = false;
+			ZoomItem9.Checked = false;
+			ZoomItem10.Checked = false;
+			ZoomItem11.Checked = false;
+			ZoomItem12.Checked = false;
+			ZoomItem13.Checked = false;
+			ZoomItem14.Checked = false;
 		}
 		void SelectMove2(object sender, EventArgs e)
 		{
@@ -736,13 +736,13 @@ private void ShowPhotoPrint()
 		}
 		void ClearMaskChecks()
 		{
-			optionItem1.Checked = false;		
-			optionItem2.Checked = false;
-			optionItem3.Checked = false;
-			optionItem4.Checked = false;
-			optionItem5.Checked = false;
-			optionItem6.Checked = false;
-			optionItem7.Checked = false;
+			MaskItem1.Checked = false;		
+			MaskItem2.Checked = false;
+			MaskItem3.Checked = false;
+			MaskItem4.Checked = false;
+			MaskItem5.Checked = false;
+			MaskItem6.Checked = false;
+			MaskItem7.Checked = false;
 		}
 		void OpenWebsite(object sender, EventArgs e)
 		{

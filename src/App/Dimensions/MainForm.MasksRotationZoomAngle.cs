@@ -10,56 +10,56 @@ public partial class MainForm:System.Windows.Forms.Form{
  /// image unchanged and the menu ticks untouched.
  /// </summary>
  public void UpdateMask(){
- bh.BackColor=System.Drawing.Color.White;
- bi.BackColor=System.Drawing.Color.White;
- bm.BackColor=System.Drawing.Color.White;
- bk.BackColor=System.Drawing.Color.White;
- bj.BackColor=System.Drawing.Color.White;
- bo.BackColor=System.Drawing.Color.White;
- bp.BackColor=System.Drawing.Color.White;
+ MaskButton1.BackColor=System.Drawing.Color.White;
+ MaskButton2.BackColor=System.Drawing.Color.White;
+ MaskButton3.BackColor=System.Drawing.Color.White;
+ MaskButton4.BackColor=System.Drawing.Color.White;
+ MaskButton5.BackColor=System.Drawing.Color.White;
+ MaskButton6.BackColor=System.Drawing.Color.White;
+ MaskButton7.BackColor=System.Drawing.Color.White;
  if(DefaultMask==1){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_gross;
- bh.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton1.BackColor=System.Drawing.Color.LightCyan;
  // Ticks are cleared before one is set, so exactly one template entry stays ticked.
  ClearMaskChecks();
- fm.Checked=true;
+ MaskItem1.Checked=true;
  }
  if(DefaultMask==2){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_gross_ohne;
- bi.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton2.BackColor=System.Drawing.Color.LightCyan;
  ClearMaskChecks();
- fn.Checked=true;
+ MaskItem2.Checked=true;
  }
  if(DefaultMask==3){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_1;
- bm.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton3.BackColor=System.Drawing.Color.LightCyan;
  ClearMaskChecks();
- fp.Checked=true;
+ MaskItem3.Checked=true;
  }
  if(DefaultMask==4){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_1_ohne;
- bk.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton4.BackColor=System.Drawing.Color.LightCyan;
  ClearMaskChecks();
- fq.Checked=true;
+ MaskItem4.Checked=true;
  }
  if(DefaultMask==5){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_2;
- bj.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton5.BackColor=System.Drawing.Color.LightCyan;
  ClearMaskChecks();
- fr.Checked=true;
+ MaskItem5.Checked=true;
  }
  if(DefaultMask==6){
  PreviewPicture.Image=(System.Drawing.Image)PassbildGenerator.Properties.Resources.maske_klein_2_ohne;
- bo.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton6.BackColor=System.Drawing.Color.LightCyan;
  ClearMaskChecks();
- fs.Checked=true;
+ MaskItem6.Checked=true;
  }
  if(DefaultMask==7){
  // Mode 7 shows no template at all; the photo is seen without a mask.
  PreviewPicture.Image=(System.Drawing.Image)null;
- bp.BackColor=System.Drawing.Color.LightCyan;
+ MaskButton7.BackColor=System.Drawing.Color.LightCyan;
  ClearMaskChecks();
- fu.Checked=true;
+ MaskItem7.Checked=true;
  }
  // Focus goes back to the image panel so keyboard input keeps reaching it after a menu or button
  // click.
@@ -279,24 +279,24 @@ public partial class MainForm:System.Windows.Forms.Form{
  // The canvas is twice the photo's size in each direction and rotation pivots on (Width, Height),
  // the canvas centre. For a 400x300 photo the canvas is 800x600, the pivot is (400,300), and the
  // photo is drawn at (200,150), so its own centre sits on the pivot and it turns in place.
- System.Drawing.Bitmap bild=new System.Drawing.Bitmap(originalImage.Width*2,originalImage.Height*2);
+ System.Drawing.Bitmap bild=new System.Drawing.Bitmap(workingImage.Width*2,workingImage.Height*2);
  ProgressBar.Value=Convert.ToInt32("35",System.Globalization.CultureInfo.InvariantCulture);
  // The horizontal resolution is used for both axes, so the canvas takes the photo's horizontal DPI
  // whatever its vertical DPI is.
- bild.SetResolution(originalImage.HorizontalResolution,originalImage.HorizontalResolution);
+ bild.SetResolution(workingImage.HorizontalResolution,workingImage.HorizontalResolution);
  ProgressBar.Value=Convert.ToInt32("45",System.Globalization.CultureInfo.InvariantCulture);
  System.Drawing.Graphics g=System.Drawing.Graphics.FromImage(bild);
  ProgressBar.Value=Convert.ToInt32("55",System.Globalization.CultureInfo.InvariantCulture);
  System.Drawing.Drawing2D.Matrix m=new System.Drawing.Drawing2D.Matrix();
  // RotationAngle is the angle in degrees, measured from the unrotated original each time, so steps
  // never add up rounding from earlier rotated copies.
- m.RotateAt(RotationAngle,new System.Drawing.Point(originalImage.Width,originalImage.Height));
+ m.RotateAt(RotationAngle,new System.Drawing.Point(workingImage.Width,workingImage.Height));
  ProgressBar.Value=Convert.ToInt32("65",System.Globalization.CultureInfo.InvariantCulture);
  g.Transform=m;
  ProgressBar.Value=Convert.ToInt32("75",System.Globalization.CultureInfo.InvariantCulture);
  // The offset is half the photo's size, which puts the photo in the middle of the doubled canvas.
  // Integer division drops a pixel on odd sizes, e.g. 401/2 = 200.
- g.DrawImageUnscaled(originalImage,new System.Drawing.Point(originalImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),originalImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
+ g.DrawImageUnscaled(workingImage,new System.Drawing.Point(workingImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),workingImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
  g.Dispose();
  ProgressBar.Value=Convert.ToInt32("85",System.Globalization.CultureInfo.InvariantCulture);
  // The control gets a clone, so the canvas can be disposed below without touching the displayed
@@ -322,16 +322,16 @@ public partial class MainForm:System.Windows.Forms.Form{
  RotationStarted=true;
  }
  AdvanceProgress();
- System.Drawing.Bitmap bild=new System.Drawing.Bitmap(originalImage.Width*2,originalImage.Height*2);
+ System.Drawing.Bitmap bild=new System.Drawing.Bitmap(workingImage.Width*2,workingImage.Height*2);
  AdvanceProgress();
- bild.SetResolution(originalImage.HorizontalResolution,originalImage.HorizontalResolution);
+ bild.SetResolution(workingImage.HorizontalResolution,workingImage.HorizontalResolution);
  System.Drawing.Graphics g=System.Drawing.Graphics.FromImage(bild);
  System.Drawing.Drawing2D.Matrix m=new System.Drawing.Drawing2D.Matrix();
  AdvanceProgress();
- m.RotateAt(RotationAngle,new System.Drawing.Point(originalImage.Width,originalImage.Height));
+ m.RotateAt(RotationAngle,new System.Drawing.Point(workingImage.Width,workingImage.Height));
  g.Transform=m;
  AdvanceProgress();
- g.DrawImageUnscaled(originalImage,new System.Drawing.Point(originalImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),originalImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
+ g.DrawImageUnscaled(workingImage,new System.Drawing.Point(workingImage.Width/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture),workingImage.Height/Convert.ToInt32("2",System.Globalization.CultureInfo.InvariantCulture)));
  g.Dispose();
  AdvanceProgress();
  SourcePicture.Image=(((System.Drawing.Image)(bild.Clone())));

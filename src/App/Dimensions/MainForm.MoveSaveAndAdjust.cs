@@ -463,7 +463,7 @@ public partial class MainForm : Form
         {
             // Neues Bitmap wird in ein Datenarray gelockt
             this.Cursor = Cursors.WaitCursor;
-            Bitmap bitmap = (Bitmap) originalImage;
+            Bitmap bitmap = (Bitmap) workingImage;
             int height = bitmap.Height;
             int width = bitmap.Width;
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadWrite,
@@ -516,7 +516,7 @@ public partial class MainForm : Form
         {
             // Neues Bitmap wird in ein Datenarray gelockt
             this.Cursor = Cursors.WaitCursor;
-            Bitmap bitmap = (Bitmap) originalImage;
+            Bitmap bitmap = (Bitmap) workingImage;
             int height = bitmap.Height;
             int width = bitmap.Width;
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadWrite,
@@ -568,7 +568,7 @@ public partial class MainForm : Form
         {
             // Neues Bitmap wird in ein Datenarray gelockt
             this.Cursor = Cursors.WaitCursor;
-            Bitmap bitmap = (Bitmap) originalImage;
+            Bitmap bitmap = (Bitmap) workingImage;
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), ImageLockMode.ReadWrite,
                 PixelFormat.Format24bppRgb);
             int stride = data.Stride;
@@ -632,7 +632,7 @@ public partial class MainForm : Form
         {
             // Neues Bitmap wird in ein Datenarray gelockt
             this.Cursor = Cursors.WaitCursor;
-            Bitmap bitmap = (Bitmap) originalImage;
+            Bitmap bitmap = (Bitmap) workingImage;
             BitmapData data = bitmap.LockBits(new Rectangle(0, 0, bitmap.Width, bitmap.Height), ImageLockMode.ReadWrite,
                 PixelFormat.Format24bppRgb);
             int stride = data.Stride;

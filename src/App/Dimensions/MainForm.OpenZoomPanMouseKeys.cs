@@ -61,7 +61,7 @@ namespace App.Dimensions
                 }
                 AdvanceProgress();
                 displayImage = (Bitmap)image.Clone();
-                originalImage = (Bitmap)image.Clone();
+                workingImage = (Bitmap)image.Clone();
                 image.Dispose();
                 AdvanceProgress();
                 SourcePicture.BackColor = Color.Black;
